@@ -1,0 +1,484 @@
+using System;
+using Android.Runtime;
+
+namespace Org.Apache.Sanselan.Formats.Tiff.Constants
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']"
+	public abstract partial class TiffConstants : global::Java.Lang.Object
+	{
+		/// <summary>
+		/// The constructor is internal, so code outside this assembly cannot derive from or create
+		/// this abstract class. The class exists only as a holder for the static tag accessors
+		/// below.
+		/// </summary>
+		internal TiffConstants ()
+		{
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='ALL_TAGS']"
+		[Register ("ALL_TAGS")]
+		public static global::System.Collections.Generic.IList<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> AllTags {
+			// The JNI signature for this property starts with "[", marking a Java array of
+			// TagInfo. Changing it to the single-object form, or the reverse, makes the field
+			// lookup fail at run time instead of at compile time.
+			get {
+				// A zero field ID means the lookup has not run yet. The first read resolves the ID
+				// and stores it, and later reads reuse it. If two threads race here, both may do
+				// the lookup, but they store the same ID, so the extra lookup does no harm.
+				if (ALL_TAGS_jfieldId == System.IntPtr.Zero)
+					ALL_TAGS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ALL_TAGS", "[Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				// The field ID is cached but the value is not: every get reads the Java static
+				// field again and builds a fresh list from the returned array. Callers that loop
+				// should read AllTags once into a local. TransferLocalRef hands the local
+				// reference to the wrapper, so nothing here may release it again.
+				return global::Android.Runtime.JavaArray<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo>.FromJniHandle (JNIEnv.GetStaticObjectField (class_ref, ALL_TAGS_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='ALL_EXIF_TAGS']"
+		[Register ("ALL_EXIF_TAGS")]
+		public static global::System.Collections.Generic.IList<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> AllExifTags {
+			// AllExifTags and AllTags read different Java fields that share one element type. Each
+			// property keeps its own cached field ID, so the two never share or overwrite each
+			// other's lookup.
+			get {
+				// This follows the same once-only ID lookup as AllTags. Zero is the "not looked
+				// up" marker, so the ID field must start at zero and must never be reset to a
+				// stale value.
+				if (ALL_EXIF_TAGS_jfieldId == System.IntPtr.Zero)
+					ALL_EXIF_TAGS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "ALL_EXIF_TAGS", "[Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				// A new list is built from the Java array on every read, and ownership of the
+				// local reference passes to the wrapper. Keep this array form in step with the "["
+				// signature used in the lookup just above.
+				return global::Android.Runtime.JavaArray<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo>.FromJniHandle (JNIEnv.GetStaticObjectField (class_ref, ALL_EXIF_TAGS_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_ACTIVE_AREA']"
+		[Register ("EXIF_TAG_ACTIVE_AREA")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagActiveArea {
+			// The signature string here has no leading "[", because this field is a single TagInfo
+			// rather than an array.
+			get {
+				// Every single-tag property below follows this same pattern: resolve the field ID
+				// on first use, then read the static field on each get. The name string must match
+				// the Java field name exactly, because a typo only shows up when the property is
+				// first read.
+				if (EXIF_TAG_ACTIVE_AREA_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_ACTIVE_AREA_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_ACTIVE_AREA", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				// GetObject wraps the returned reference and takes ownership of the local ref
+				// through TransferLocalRef. If the Java field holds null, the property returns
+				// null, so callers should not assume a tag object is always present.
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_ACTIVE_AREA_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_AFCP_IPTC']"
+		[Register ("EXIF_TAG_AFCP_IPTC")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAfcpIptc {
+			get {
+				// The lookup name is the Java constant name as written, including the IPTC part,
+				// and it differs from the .NET property name in case. Only the string passed to
+				// GetStaticFieldID decides which Java field is read.
+				if (EXIF_TAG_AFCP_IPTC_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_AFCP_IPTC_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_AFCP_IPTC", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				// Each read asks the Java side for the current field value and wraps it again.
+				// Comparing two reads by reference from .NET code is not backed up by anything
+				// shown here.
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_AFCP_IPTC_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_ALIAS_LAYER_METADATA']"
+		[Register ("EXIF_TAG_ALIAS_LAYER_METADATA")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAliasLayerMetadata {
+			get {
+				// The field ID is cached per property. Renaming the Java field without changing
+				// this string breaks only this accessor, and only on first use.
+				if (EXIF_TAG_ALIAS_LAYER_METADATA_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_ALIAS_LAYER_METADATA_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_ALIAS_LAYER_METADATA", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_ALIAS_LAYER_METADATA_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_ALPHA_BYTE_COUNT']"
+		[Register ("EXIF_TAG_ALPHA_BYTE_COUNT")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAlphaByteCount {
+			get {
+				// A zero ID triggers the one-time lookup. After that, the cached ID is reused for
+				// every later read of this tag.
+				if (EXIF_TAG_ALPHA_BYTE_COUNT_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_ALPHA_BYTE_COUNT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_ALPHA_BYTE_COUNT", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_ALPHA_BYTE_COUNT_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_ALPHA_DATA_DISCARD']"
+		[Register ("EXIF_TAG_ALPHA_DATA_DISCARD")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAlphaDataDiscard {
+			get {
+				// The name and signature must both match the Java declaration, or the lookup fails
+				// when this property is first read.
+				if (EXIF_TAG_ALPHA_DATA_DISCARD_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_ALPHA_DATA_DISCARD_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_ALPHA_DATA_DISCARD", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_ALPHA_DATA_DISCARD_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_ALPHA_OFFSET']"
+		[Register ("EXIF_TAG_ALPHA_OFFSET")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAlphaOffset {
+			get {
+				// This property has its own ID slot. Copying this accessor to add a new tag needs
+				// a new ID field as well, because sharing one would return the wrong tag.
+				if (EXIF_TAG_ALPHA_OFFSET_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_ALPHA_OFFSET_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_ALPHA_OFFSET", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_ALPHA_OFFSET_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_ANALOG_BALANCE']"
+		[Register ("EXIF_TAG_ANALOG_BALANCE")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAnalogBalance {
+			get {
+				// The lazy lookup keeps JNI work out of class start-up. The cost is paid only when
+				// this tag is first used.
+				if (EXIF_TAG_ANALOG_BALANCE_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_ANALOG_BALANCE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_ANALOG_BALANCE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_ANALOG_BALANCE_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_ANNOTATIONS']"
+		[Register ("EXIF_TAG_ANNOTATIONS")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAnnotations {
+			get {
+				// This follows the same once-only resolution as the other tag accessors. The ID
+				// stays zero until the first get.
+				if (EXIF_TAG_ANNOTATIONS_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_ANNOTATIONS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_ANNOTATIONS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_ANNOTATIONS_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_ANTI_ALIAS_STRENGTH']"
+		[Register ("EXIF_TAG_ANTI_ALIAS_STRENGTH")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAntiAliasStrength {
+			get {
+				// The Java constant name is passed verbatim. The PascalCase property name above
+				// plays no part in the lookup.
+				if (EXIF_TAG_ANTI_ALIAS_STRENGTH_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_ANTI_ALIAS_STRENGTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_ANTI_ALIAS_STRENGTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_ANTI_ALIAS_STRENGTH_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_APERTURE_VALUE']"
+		[Register ("EXIF_TAG_APERTURE_VALUE")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagApertureValue {
+			get {
+				// The aperture tag is resolved on first access, and its ID is then kept for the
+				// life of the process.
+				if (EXIF_TAG_APERTURE_VALUE_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_APERTURE_VALUE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_APERTURE_VALUE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				// Ownership of the local reference moves to the returned wrapper. Adding a manual
+				// delete of that reference here would release it twice.
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_APERTURE_VALUE_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_APPLICATION_NOTES']"
+		[Register ("EXIF_TAG_APPLICATION_NOTES")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagApplicationNotes {
+			get {
+				// The cached ID is only valid for the class that class_ref names. Resolving it
+				// against any other class reference would break every later read.
+				if (EXIF_TAG_APPLICATION_NOTES_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_APPLICATION_NOTES_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_APPLICATION_NOTES", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_APPLICATION_NOTES_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_ARTIST']"
+		[Register ("EXIF_TAG_ARTIST")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagArtist {
+			get {
+				// The artist tag follows the shared pattern: check for a zero ID, look it up once,
+				// then read the field.
+				if (EXIF_TAG_ARTIST_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_ARTIST_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_ARTIST", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				// A null Java value comes back as null rather than as an exception, so callers
+				// must check before they use the tag.
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_ARTIST_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_AS_SHOT_ICCPROFILE']"
+		[Register ("EXIF_TAG_AS_SHOT_ICCPROFILE")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAsShotIccprofile {
+			get {
+				// The Java name ends in ICCPROFILE as one word. The .NET property splits the
+				// casing differently, but only this string matters for the lookup.
+				if (EXIF_TAG_AS_SHOT_ICCPROFILE_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_AS_SHOT_ICCPROFILE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_AS_SHOT_ICCPROFILE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_AS_SHOT_ICCPROFILE_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_AS_SHOT_NEUTRAL']"
+		[Register ("EXIF_TAG_AS_SHOT_NEUTRAL")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAsShotNeutral {
+			get {
+				// The field ID is resolved lazily and stored in this property's own slot.
+				if (EXIF_TAG_AS_SHOT_NEUTRAL_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_AS_SHOT_NEUTRAL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_AS_SHOT_NEUTRAL", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_AS_SHOT_NEUTRAL_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX']"
+		[Register ("EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAsShotPreProfileMatrix {
+			get {
+				// The long constant name must be copied exactly, including every underscore.
+				if (EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_AS_SHOT_WHITE_XY']"
+		[Register ("EXIF_TAG_AS_SHOT_WHITE_XY")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagAsShotWhiteXy {
+			get {
+				// The lookup string keeps the Java suffix WHITE_XY, while the .NET property name
+				// uses different casing; the lookup depends only on the string.
+				if (EXIF_TAG_AS_SHOT_WHITE_XY_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_AS_SHOT_WHITE_XY_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_AS_SHOT_WHITE_XY", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_AS_SHOT_WHITE_XY_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BACKGROUND_COLOR_INDICATOR']"
+		[Register ("EXIF_TAG_BACKGROUND_COLOR_INDICATOR")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBackgroundColorIndicator {
+			get {
+				// The ID is looked up once. Every later get reads the static field again through
+				// the same ID.
+				if (EXIF_TAG_BACKGROUND_COLOR_INDICATOR_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BACKGROUND_COLOR_INDICATOR_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BACKGROUND_COLOR_INDICATOR", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BACKGROUND_COLOR_INDICATOR_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BACKGROUND_COLOR_VALUE']"
+		[Register ("EXIF_TAG_BACKGROUND_COLOR_VALUE")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBackgroundColorValue {
+			get {
+				// This property has its own cached ID, separate from the similarly named indicator
+				// tag above, so the two tags cannot be mixed up.
+				if (EXIF_TAG_BACKGROUND_COLOR_VALUE_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BACKGROUND_COLOR_VALUE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BACKGROUND_COLOR_VALUE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BACKGROUND_COLOR_VALUE_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BAD_FAX_LINES']"
+		[Register ("EXIF_TAG_BAD_FAX_LINES")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBadFaxLines {
+			get {
+				// The same lazy lookup applies to this tag. A mismatch between name and signature
+				// fails only when the property is first read.
+				if (EXIF_TAG_BAD_FAX_LINES_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BAD_FAX_LINES_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BAD_FAX_LINES", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BAD_FAX_LINES_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BASELINE_EXPOSURE']"
+		[Register ("EXIF_TAG_BASELINE_EXPOSURE")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBaselineExposure {
+			get {
+				// The baseline tags each have separate ID slots. Keep each name string paired with
+				// its own property when editing them.
+				if (EXIF_TAG_BASELINE_EXPOSURE_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BASELINE_EXPOSURE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BASELINE_EXPOSURE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BASELINE_EXPOSURE_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BASELINE_NOISE']"
+		[Register ("EXIF_TAG_BASELINE_NOISE")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBaselineNoise {
+			get {
+				// The field ID is resolved on first use and then reused.
+				if (EXIF_TAG_BASELINE_NOISE_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BASELINE_NOISE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BASELINE_NOISE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BASELINE_NOISE_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BASELINE_SHARPNESS']"
+		[Register ("EXIF_TAG_BASELINE_SHARPNESS")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBaselineSharpness {
+			get {
+				// The once-only lookup is keyed on a zero ID, as in the other accessors.
+				if (EXIF_TAG_BASELINE_SHARPNESS_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BASELINE_SHARPNESS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BASELINE_SHARPNESS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BASELINE_SHARPNESS_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BATTERY_LEVEL']"
+		[Register ("EXIF_TAG_BATTERY_LEVEL")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBatteryLevel {
+			get {
+				// The battery level tag is resolved lazily, like every other tag here.
+				if (EXIF_TAG_BATTERY_LEVEL_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BATTERY_LEVEL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BATTERY_LEVEL", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BATTERY_LEVEL_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BAYER_GREEN_SPLIT']"
+		[Register ("EXIF_TAG_BAYER_GREEN_SPLIT")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBayerGreenSplit {
+			get {
+				// The name string must match the Java constant exactly for this lookup to succeed.
+				if (EXIF_TAG_BAYER_GREEN_SPLIT_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BAYER_GREEN_SPLIT_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BAYER_GREEN_SPLIT", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BAYER_GREEN_SPLIT_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BEST_QUALITY_SCALE']"
+		[Register ("EXIF_TAG_BEST_QUALITY_SCALE")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBestQualityScale {
+			get {
+				// The ID is cached after the first lookup and reused for every later read.
+				if (EXIF_TAG_BEST_QUALITY_SCALE_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BEST_QUALITY_SCALE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BEST_QUALITY_SCALE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BEST_QUALITY_SCALE_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH']"
+		[Register ("EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBitsPerExtendedRunLength {
+			get {
+				// The long constant name is passed verbatim, and its EXTENDED part tells it apart
+				// from the next property's tag.
+				if (EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BITS_PER_RUN_LENGTH']"
+		[Register ("EXIF_TAG_BITS_PER_RUN_LENGTH")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBitsPerRunLength {
+			get {
+				// This tag is a separate Java field from the extended variant above and has its
+				// own cached ID.
+				if (EXIF_TAG_BITS_PER_RUN_LENGTH_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BITS_PER_RUN_LENGTH_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BITS_PER_RUN_LENGTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BITS_PER_RUN_LENGTH_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BITS_PER_SAMPLE']"
+		[Register ("EXIF_TAG_BITS_PER_SAMPLE")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBitsPerSample {
+			get {
+				// The field ID is resolved once and reused for every later read.
+				if (EXIF_TAG_BITS_PER_SAMPLE_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BITS_PER_SAMPLE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BITS_PER_SAMPLE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BITS_PER_SAMPLE_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BLACK_LEVEL']"
+		[Register ("EXIF_TAG_BLACK_LEVEL")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevel {
+			get {
+				// The black level tag and its DELTA and REPEAT_DIM variants below are separate
+				// Java fields, each with its own ID slot.
+				if (EXIF_TAG_BLACK_LEVEL_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BLACK_LEVEL_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BLACK_LEVEL", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BLACK_LEVEL_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BLACK_LEVEL_DELTA_H']"
+		[Register ("EXIF_TAG_BLACK_LEVEL_DELTA_H")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevelDeltaH {
+			get {
+				// The _H suffix must be kept exactly as written, because the _V variant is a
+				// different field.
+				if (EXIF_TAG_BLACK_LEVEL_DELTA_H_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BLACK_LEVEL_DELTA_H_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BLACK_LEVEL_DELTA_H", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BLACK_LEVEL_DELTA_H_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BLACK_LEVEL_DELTA_V']"
+		[Register ("EXIF_TAG_BLACK_LEVEL_DELTA_V")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevelDeltaV {
+			get {
+				// This is the vertical counterpart of the previous tag, with a distinct name and a
+				// distinct cached ID.
+				if (EXIF_TAG_BLACK_LEVEL_DELTA_V_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BLACK_LEVEL_DELTA_V_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BLACK_LEVEL_DELTA_V", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BLACK_LEVEL_DELTA_V_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BLACK_LEVEL_REPEAT_DIM']"
+		[Register ("EXIF_TAG_BLACK_LEVEL_REPEAT_DIM")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevelRepeatDim {
+			get {
+				// The same lazy, once-only field ID lookup applies to this tag.
+				if (EXIF_TAG_BLACK_LEVEL_REPEAT_DIM_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BLACK_LEVEL_REPEAT_DIM_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BLACK_LEVEL_REPEAT_DIM", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BLACK_LEVEL_REPEAT_DIM_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BRIGHTNESS']"
+		[Register ("EXIF_TAG_BRIGHTNESS")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBrightness {
+			get {
+				// BRIGHTNESS and BRIGHTNESS_VALUE are two different Java fields, and each one is
+				// looked up under its own name.
+				if (EXIF_TAG_BRIGHTNESS_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BRIGHTNESS_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BRIGHTNESS", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BRIGHTNESS_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_BRIGHTNESS_VALUE']"
+		[Register ("EXIF_TAG_BRIGHTNESS_VALUE")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBrightnessValue {
+			get {
+				// The _VALUE suffix separates this tag from the plain brightness tag above.
+				if (EXIF_TAG_BRIGHTNESS_VALUE_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_BRIGHTNESS_VALUE_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_BRIGHTNESS_VALUE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_BRIGHTNESS_VALUE_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TiffConstants']/field[@name='EXIF_TAG_CALIBRATION_ILLUMINANT_1']"
+		[Register ("EXIF_TAG_CALIBRATION_ILLUMINANT_1")]
+		public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCalibrationIlluminant1 {
+			get {
+				// The trailing _1 is part of the Java field name. Dropping it would point the
+				// lookup at a field name that differs from the one intended.
+				if (EXIF_TAG_CALIBRATION_ILLUMINANT_1_jfieldId == System.IntPtr.Zero)
+					EXIF_TAG_CALIBRATION_ILLUMINANT_1_jfieldId = JNIEnv.GetStaticFieldID (class_ref, "EXIF_TAG_CALIBRATION_ILLUMINANT_1", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
+				// The wrapper owns the returned reference, and a null field value becomes a null
+				// result.
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_CALIBRATION_ILLUMINANT_1_jfieldId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+	}
+}

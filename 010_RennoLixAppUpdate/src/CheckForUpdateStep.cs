@@ -1,0 +1,10 @@
+namespace RennoLix.AppUpdate
+{
+    enum CheckForUpdateStep
+    {
+        Started,
+        Finished,
+        Skipped,
+        Failed = 5
+    }
+}

@@ -1,0 +1,10 @@
+namespace RennoLix.AppUpdate
+{
+    enum DownloadUpdateStep
+    {
+        Started,
+        Finished,
+        Failed,
+        Cancelled
+    }
+}

@@ -1,0 +1,7 @@
+namespace RennoLix.AppUpdate
+{
+    enum InstallUpdateStep
+    {
+        Initiated
+    }
+}

@@ -1,0 +1,10 @@
+namespace Caltavia.PhotoPicker
+{
+	/// <summary>
+	/// Creates decoder instances of type T on demand.
+	/// </summary>
+	public interface IDecoderFactory<T>
+	{
+		T Make();
+	}
+}

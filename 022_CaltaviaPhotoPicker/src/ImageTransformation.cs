@@ -1,0 +1,20 @@
+using System.ComponentModel;
+
+namespace Caltavia.PhotoPicker
+{
+    /// <summary>
+    /// Offset and scale applied to an image; scale is expected to default to 1.
+    /// </summary>
+    public class ImageTransformation
+    {
+        public int ShiftX { get; set; }
+
+        public int ShiftY { get; set; }
+
+        [DefaultValue(1.0f)]
+        public float ScaleX { get; set; }
+
+        [DefaultValue(1.0f)]
+        public float ScaleY { get; set; }
+    }
+}
