@@ -29,6 +29,23 @@ namespace Caltavia.Catalog
 	}
 
 	[AttributeUsageAttribute(AttributeTargets.Property)]
+	public class IndexedAttribute : Attribute
+	{
+		public virtual bool Unique { get; set; }
+	}
+
+	[AttributeUsageAttribute(AttributeTargets.Property)]
+	public class MaxLengthAttribute : Attribute
+	{
+		public int Value { get; private set; }
+
+		public MaxLengthAttribute(int length)
+		{
+			Value = length;
+		}
+	}
+
+	[AttributeUsageAttribute(AttributeTargets.Property)]
 	public class UniqueAttribute : IndexedAttribute
 	{
 		/// <summary>

@@ -76,6 +76,23 @@ namespace RennoLix.Logger
             csvLoggerClient?.AddRecord(module, eventType, level, transaction, step, value, attribute1, attribute2, attribute3);
         }
 
+        /// <summary>
+        /// Call form of the parts that name their fields: each is written to the column that holds it
+        /// (numbers to Step, names to Attribute_1, details to Attribute_2). The nullable level keeps the
+        /// overloads above preferred wherever they fit.
+        /// </summary>
+        public void LogMessage(string module, string eventType, LogLevel? level = null, string value = null, int? step = null,
+            string queryName = null, string queryParams = null, string executionTime = null, string message = null,
+            int? status = null, string affectedAudits = null, string operation = null, string payload = null, int? code = null,
+            string transactionId = null, string strCode = null, string target = null, string synctask = null, int? syncprogress = null,
+            int? params1 = null, string params2 = null, string params3 = null, string auditorId = null, int? flags = null)
+        {
+            LogMessage(module, eventType, level ?? LogLevel.Regular, value ?? payload, transactionId,
+                step ?? status ?? code ?? syncprogress ?? params1 ?? flags,
+                queryName ?? message ?? affectedAudits ?? strCode ?? synctask ?? params2 ?? auditorId,
+                queryParams ?? operation ?? target ?? params3, executionTime);
+        }
+
         public void LogMessage(string module, string eventType, LogLevel level, IEnumerable<string> attribute1List, string value = null, string transaction = null, int? step = null, string attribute2 = null, string attribute3 = null)
         {
             foreach (var attribute1 in attribute1List)

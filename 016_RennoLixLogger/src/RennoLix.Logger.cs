@@ -17,6 +17,12 @@ namespace RennoLix.Logger
         Critical,
         
         [StringAttribute("D")]
-        Debug
+        Debug,
+
+        // Names the callers use for the levels above.
+        [StringAttribute("R")] Info = Regular, [StringAttribute("R")] Information = Regular, [StringAttribute("R")] Informative = Regular,
+        [StringAttribute("R")] INFO = Regular, [StringAttribute("R")] INFORMATIONAL = Regular, [StringAttribute("R")] Success = Regular,
+        [StringAttribute("C")] Error = Critical, [StringAttribute("C")] ERROR = Critical, [StringAttribute("C")] Err = Critical,
+        [StringAttribute("D")] DEBUG = Debug
     }
 }

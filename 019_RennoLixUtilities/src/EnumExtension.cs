@@ -21,6 +21,24 @@ namespace RennoLix.Utilities
         }
     }
 
+    public class StringAttribute : Attribute
+    {
+        public string Value { get; private set; }
+        public StringAttribute(string value)
+        {
+            Value = value;
+        }
+    }
+
+    public class IntAttribute : Attribute
+    {
+        public int Value { get; private set; }
+        public IntAttribute(int value)
+        {
+            Value = value;
+        }
+    }
+
     public static class EnumExtension
     {
         /// <param name="value">The enum's value</param>

@@ -126,7 +126,7 @@ namespace RennoLix.Utilities
             return ((MemberExpression)exp).Member as PropertyInfo;
         }
 
-        public static bool IsNullable(Type t)
+        public static bool IsNullable(this Type t)
         {
             // string gives true, int? gives true and int gives false.
             return !t.IsValueType ||

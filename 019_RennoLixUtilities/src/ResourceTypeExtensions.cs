@@ -5,7 +5,7 @@ namespace RennoLix.Utilities
 {
     public static class ResourceTypeExtensions
     {
-        public static ResourceType? Parse(string resTypeStr)
+        public static ResourceType? Parse(this string resTypeStr)
         {
             // Empty input gives null, but an unmatched non-empty string gives
             // default(ResourceType) because FirstOrDefault runs on non-nullable values.

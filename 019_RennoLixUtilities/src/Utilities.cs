@@ -201,7 +201,7 @@ namespace RennoLix.Utilities
         // this function compresses the string once if its byte length reaches lengthLimit
         // returned value is true if the resulting bytes are shorter than lengthLimit
         // bytes are filled with the string's UTF-8 bytes or with the compressed bytes
-        public static bool TryCompress(string str, int lengthLimit, out byte[] bytes)
+        public static bool TryCompress(this string str, int lengthLimit, out byte[] bytes)
         {
             int ByteLengthOfString = GetStringLength(str);
             bytes = Encoding.UTF8.GetBytes(str);
