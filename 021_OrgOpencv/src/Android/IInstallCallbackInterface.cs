@@ -1,8 +1,8 @@
 namespace Org.Opencv.Android
 {
 	using System;
-	using Android.Runtime;
-	using Java.Interop;
+	using global::Android.Runtime;
+	using global::Java.Interop;
 
 	/// <summary>
 	/// The Java type name and the invoker name must match the Java interface and the invoker class

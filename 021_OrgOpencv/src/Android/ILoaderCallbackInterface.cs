@@ -1,7 +1,7 @@
 namespace Org.Opencv.Android
 {
-	using Android.Runtime;
-	using Java.Interop;
+	using global::Android.Runtime;
+	using global::Java.Interop;
 
 	/// <summary>
 	/// Calls from Java reach implementations through the handlers named in each Register connector,

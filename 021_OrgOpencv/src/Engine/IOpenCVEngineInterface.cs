@@ -1,8 +1,8 @@
 namespace Org.Opencv.Engine
 {
 	using System;
-	using Android.Runtime;
-	using Java.Interop;
+	using global::Android.Runtime;
+	using global::Java.Interop;
 
 	/// <summary>
 	/// This extends Android.OS.IInterface rather than plain IJavaObject, so it binds an Android
