@@ -31,9 +31,9 @@ namespace RennoLix.Utilities
             timer.Elapsed += (s, e) => Utilities.WeakRefAction<CoreTimer>(thiz, self =>
             {
                 self.Elapsed?.Invoke(self, new EventArgs());
-                // OnStopped runs after every tick, even when the timer is recurring and still
-                // enabled.
-                self.OnStopped();
+                // A one-shot timer has stopped after its tick; a recurring one keeps running.
+                if (!self.IsRecurring)
+                    self.OnStopped();
             });
         }
 

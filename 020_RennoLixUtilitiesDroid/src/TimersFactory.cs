@@ -5,6 +5,8 @@ using Java.Lang;
 using Application = Android.App.Application;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(RennoLix.Utilities.Droid.TimersFactory))]
+
 namespace RennoLix.Utilities.Droid
 {
     public class TimersFactory : ITimersFactory

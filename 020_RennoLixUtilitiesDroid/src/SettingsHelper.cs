@@ -20,6 +20,8 @@ using BuildVersionCodes = Android.OS.BuildVersionCodes;
 using ActivityFlags = Android.Content.ActivityFlags;
 using Uri = Android.Net.Uri;
 
+[assembly: Xamarin.Forms.Dependency(typeof(RennoLix.Utilities.Droid.SettingsHelper))]
+
 namespace RennoLix.Utilities.Droid
 {
     /// <summary>

@@ -16,6 +16,8 @@ using AndroidX.Core.Content;
 using RennoLix.Logger;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(RennoLix.Utilities.Droid.FileSystem))]
+
 namespace RennoLix.Utilities.Droid
 {
     public class FileSystem : IFileSystem

@@ -10,6 +10,7 @@ using XamarinEssentialsPlatform = Xamarin.Essentials.Platform;
 using XamarinForms = Xamarin.Forms;
 using ActivityFlags = Android.Content.ActivityFlags;
 
+[assembly: Xamarin.Forms.Dependency(typeof(RennoLix.Utilities.Droid.SystemAction))]
 
 
 

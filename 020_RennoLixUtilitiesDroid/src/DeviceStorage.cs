@@ -17,6 +17,8 @@ using ActivityFlags = Android.Content.ActivityFlags;
 using File = Java.IO.File;
 using Path = System.IO.Path;
 
+[assembly: Xamarin.Forms.Dependency(typeof(RennoLix.Utilities.Droid.DeviceStorage))]
+
 namespace RennoLix.Utilities.Droid
 {
     public class DeviceStorage : IDeviceStorage

@@ -7,6 +7,8 @@ using Xamarin.Essentials;
 using XamarinEssentialsPlatform = Xamarin.Essentials.Platform;
 using XamarinForms = Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(RennoLix.Utilities.Droid.KeyboardHelper))]
+
 namespace RennoLix.Utilities.Droid
 {
     public class KeyboardHelper : IKeyboardHelper

@@ -10,6 +10,8 @@ using RennoLix.Logger;
 using RennoLix.Widgets;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(RennoLix.Utilities.Droid.RENRITIXNotification))]
+
 namespace RennoLix.Utilities.Droid
 {
     /// <summary>
