@@ -1,7 +1,9 @@
 using System.IO;
 using System.Linq;
 using System.Threading;
+using ImageProcessing;
 using RennoLix.Utilities;
+using SkiaSharp;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xunit;
@@ -59,6 +61,35 @@ namespace Caltavia.Tests
                 File.WriteAllText(Path.Combine(folder, name), "");
             var paths = StorageProvider.GetScreenshotPaths().Select(Path.GetFileName).OrderBy(n => n);
             Assert.Equal(new[] { "a.png", "c.JPG" }, paths);
+        }
+
+        [Fact]
+        public void ReceiptIsFoundAndCroppedUpright()
+        {
+            byte[] photo;
+            using (var bitmap = new SKBitmap(400, 300))
+            using (var canvas = new SKCanvas(bitmap))
+            using (var paper = new SKPath())
+            {
+                canvas.Clear(new SKColor(40, 40, 40));
+                paper.MoveTo(60, 50);
+                paper.LineTo(330, 70);
+                paper.LineTo(320, 260);
+                paper.LineTo(50, 240);
+                paper.Close();
+                canvas.DrawPath(paper, new SKPaint { Color = SKColors.White });
+                photo = SKImage.FromBitmap(bitmap).Encode(SKEncodedImageFormat.Jpeg, 90).ToArray();
+            }
+
+            var found = ImageProcessingAdapter.DetectReceipt(photo).Value;
+            Assert.InRange(found.TopLeft.X, 55, 65);
+            Assert.InRange(found.BottomRight.Y, 255, 265);
+            Assert.Null(ImageProcessingAdapter.DetectReceipt(new byte[] { 1, 2, 3 }));
+
+            using var cropped = SKBitmap.Decode(ImageProcessingAdapter.CropImage(photo, found));
+            Assert.InRange(cropped.Width, 265, 280);
+            Assert.InRange(cropped.Height, 185, 200);
+            Assert.True(cropped.GetPixel(cropped.Width / 2, cropped.Height / 2).Red > 200);
         }
     }
 }
