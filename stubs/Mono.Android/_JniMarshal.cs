@@ -29,6 +29,7 @@ public delegate void _JniMarshal_PPLLLLFF_V(IntPtr p0, IntPtr p1, IntPtr p2, Int
 public delegate void _JniMarshal_PPLLLLF_V(IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5, float p6);
 public delegate void _JniMarshal_PPLLLL_V(IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5);
 public delegate IntPtr _JniMarshal_PPLLL_L(IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
+public delegate IntPtr _JniMarshal_PPLLI_L(IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, int p4);
 public delegate void _JniMarshal_PPLLL_V(IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
 public delegate bool _JniMarshal_PPLLL_Z(IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
 public delegate IntPtr _JniMarshal_PPLLZL_L(IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, bool p4, IntPtr p5);
