@@ -45,7 +45,7 @@ namespace Caltavia.Database
         private readonly object curRequestLock = new object();
         private readonly object requestToCancelLock = new object();
 
-        private readonly ITimer connectionIdleTimer;
+        private readonly RennoLix.Utilities.ITimer connectionIdleTimer;
         private DatabaseRequest requestInWork;
 
         static AbstractDatabase()

@@ -18,10 +18,14 @@ namespace Caltavia.Database
     {
         public enum InsertAlterAction
         {
-            [StringAttribute("IGNORE")]
+            [StringAttribute("OR IGNORE")]
             Ignore,
-            [StringAttribute("REPLACE")]
-            Replace
+            [StringAttribute("OR REPLACE")]
+            Replace,
+            [StringAttribute("OR REPLACE")]
+            InsertOrReplace,
+            [StringAttribute("")]
+            Insert
         }
 
         /// <summary>
@@ -246,7 +250,7 @@ namespace Caltavia.Database
             var uniquesLists = new List<List<PropertyInfo>>();
             foreach (var property in properties)
             {
-                foreach (var idx in property.GetAttributes<Index>())
+                foreach (var idx in property.GetAttributes<Caltavia.Database.Attributes.Index>())
                 {
                     if (!idx.IndexId.HasValue)
                     {
@@ -634,7 +638,7 @@ namespace Caltavia.Database
 						}
 						// IGNORE skips rows that conflict with a constraint, while REPLACE deletes
 						// the conflicting row first.
-						var sql = $@"INSERT OR " + alterAction.GetStringAttributeValue() + " INTO \"" + dbName + "\".\"" + typeof(T).Name + "\"\n                            (" + string.Join(", ", columns) + ")\n                            VALUES " + string.Join(",\n                            ", sqlParameters) + ";";
+						var sql = $@"INSERT " + alterAction.GetStringAttributeValue() + " INTO \"" + dbName + "\".\"" + typeof(T).Name + "\"\n                            (" + string.Join(", ", columns) + ")\n                            VALUES " + string.Join(",\n                            ", sqlParameters) + ";";
 						// The result reflects only the last batch. It is null when that batch
 						// affected no rows, even if earlier batches inserted rows.
 						if (Execute(sql, new LogData(moduleName, queryName, queryParams), args.ToArray()) == 0)
@@ -1003,7 +1007,7 @@ namespace Caltavia.Database
 				{
 					i--;
 				}
-				else if (SQLite3Result.OK != bindResult)
+				else if (SQLite3Result.Ok != bindResult)
 				{
 					throw new DatabaseException(string.Format("Cannot bind argument {0} to position {1}", i, index));
 				}

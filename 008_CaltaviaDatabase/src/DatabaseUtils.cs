@@ -1,7 +1,7 @@
 using Caltavia.Database.Attributes;
 using RennoLix.Logger;
 using RennoLix.Utilities;
-using SQLite3Defines;
+using static Caltavia.Database.SQLite3Defines;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -623,7 +623,7 @@ namespace Caltavia.Database
                 dbConnection.ModifyTable(dbName, table, (string newName, string oldName) =>
                     dbConnection.Execute($@"INSERT INTO {newName}
                             SELECT
-                                {table.GetAllColumns(updated: true)}
+                                {table.GetAllColumns(excludeIgnored: true)}
                             FROM {oldName};"));
             });
         }

@@ -2,11 +2,14 @@ using Caltavia.Database.Attributes;
 using RennoLix.Utilities;
 using System;
 using System.Linq;
+using System.Reflection;
 
 namespace Caltavia.Database
 {
     public static class TableExtension
     {
+        public static string GetColumnName(this PropertyInfo pi) => ColumnName.GetColumnName(pi);
+
         public static string GetPrimaryKeyColumns(this Type table)
         {
             // Each name is wrapped in double quotes so it is read as an SQL identifier, even when

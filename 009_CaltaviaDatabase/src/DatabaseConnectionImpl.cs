@@ -53,9 +53,9 @@ namespace Caltavia.Database
             if (isOK)
             {
                 SQLite3Facade.InitializeUtilitiesExtension(dbConnection);
-                // NoCase needs no custom collation, so the pinyin collation is registered only for
+                // Default needs no custom collation, so the pinyin collation is registered only for
                 // the other types.
-                if (CollationType.NoCase != collation)
+                if (CollationType.Default != collation)
                 {
                     SQLite3Facade.CreatePinyinCollation(dbConnection, (int)collation);
                 }
@@ -90,7 +90,7 @@ namespace Caltavia.Database
                 throw new InterruptException("SQL prepare statement interrupted");
             }
 
-            return (int)SQLite3Defines.SQLite3Result.OK == result ? new Statement(this, nativeStatement) : null;
+            return (int)SQLite3Defines.SQLite3Result.Ok == result ? new Statement(this, nativeStatement) : null;
         }
 
         public bool InitializeRegexpExtension()

@@ -1,3 +1,5 @@
+[assembly: Xamarin.Forms.Dependency(typeof(Caltavia.Database.DatabaseConnectionImplFactory))]
+
 namespace Caltavia.Database
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
-using SQLite3Native;
-using static SQLite3Native.SQLite3Defines;
+using static Caltavia.Database.SQLite3Defines;
 
 namespace Caltavia.Database
 {

@@ -158,6 +158,20 @@ namespace Caltavia.Database.Attributes
         }
     }
 
+    /// <summary>
+    /// Turns a TEXT column into VARCHAR(Value).
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property)]
+    public class MaxLength : Attribute
+    {
+        public int Value { get; private set; }
+
+        public MaxLength(int value)
+        {
+            Value = value;
+        }
+    }
+
     [AttributeUsage(AttributeTargets.Property)]
     public class NoCase : Attribute
     {
