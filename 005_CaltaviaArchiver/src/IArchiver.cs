@@ -19,7 +19,8 @@ namespace Caltavia.Archiver
     public enum CompressionType
     {
         SevenZip,
-        Zip
+        Zip,
+        Encrypt
     }
 
     public interface IArgumentItem

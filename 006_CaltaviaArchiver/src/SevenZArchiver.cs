@@ -6,6 +6,8 @@ using System.Linq;
 using System.Threading;
 using static Caltavia.SevenZ.SevenZDefines;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Caltavia.Archiver.SevenZArchiver))]
+
 namespace Caltavia.Archiver
 {
     public class SevenZArchiver : IArchiver
@@ -153,7 +155,7 @@ namespace Caltavia.Archiver
         }
 
         /// <summary>
-        /// Maps the public level to the native enum; Best maps to SZ_COMPRESSION_LEVEL_MAX.
+        /// Maps the public level to the native enum; Maximum maps to SZ_COMPRESSION_LEVEL_MAX.
         /// </summary>
         private SevenZDefines.CompressionLevel GetCompressionLevel(CompressionLevel compressionLevel)
         {
@@ -164,13 +166,13 @@ namespace Caltavia.Archiver
                 case CompressionLevel.None:
                     levelValue = SevenZDefines.CompressionLevel.SZ_COMPRESSION_LEVEL_STORE;
                     break;
-                case CompressionLevel.Fast:
+                case CompressionLevel.Low:
                     levelValue = SevenZDefines.CompressionLevel.SZ_COMPRESSION_LEVEL_FAST;
                     break;
                 case CompressionLevel.Normal:
                     levelValue = SevenZDefines.CompressionLevel.SZ_COMPRESSION_LEVEL_NORMAL;
                     break;
-                case CompressionLevel.Best:
+                case CompressionLevel.Maximum:
                     levelValue = SevenZDefines.CompressionLevel.SZ_COMPRESSION_LEVEL_MAX;
                     break;
 
