@@ -28,10 +28,8 @@ namespace Caltavia.Archiver
                 throw new FileNotFoundException($"Some files {itemsNotFound.Count()} can not be found");
             }
 
-            // The registration is never disposed, so the callback stays attached to the token
-            // after this call returns; a later cancel still calls BreakSevenZExecution, which is
-            // not tied to this call.
-            cancellationToken.Register(() => BreakSevenZExecution());
+            // The registration ends with this call, so a later cancel of the token breaks no other run.
+            using var registration = cancellationToken.Register(() => BreakSevenZExecution());
 
             var archiveFilePath = Path.Combine(destinationFolder, archiveName);
             var levelValue = GetCompressionLevel(compressionLevel);
@@ -65,14 +63,12 @@ namespace Caltavia.Archiver
 
             if (singleItemsNotFound.Any())
             {
-                // string.Join calls ToString on each item, so the message shows whatever
-                // SingleItem.ToString returns.
-                throw new FileNotFoundException("Some files (" + string.Join(",\n", singleItemsNotFound) + ") can not be found");
+                throw new FileNotFoundException("Some files (" + string.Join(",\n", singleItemsNotFound.Select(item => item.Path)) + ") can not be found");
             }
 
             if (directoriesItemsNotFound.Any())
             {
-                throw new DirectoryNotFoundException("Some directories (" + string.Join(",\n", directoriesItemsNotFound) + ") can not be found");
+                throw new DirectoryNotFoundException("Some directories (" + string.Join(",\n", directoriesItemsNotFound.Select(item => item.Path)) + ") can not be found");
             }
 
             List<string> itemsToCompressAbsolutePath = new List<string>();
@@ -107,7 +103,7 @@ namespace Caltavia.Archiver
 
             // Registering only after validation means a cancel during the checks has no effect on
             // them; it only reaches the native run.
-            cancellationToken.Register(() => BreakSevenZExecution());
+            using var registration = cancellationToken.Register(() => BreakSevenZExecution());
 
             var archiveFilePath = Path.Combine(destinationFolder, archiveName);
             var levelValue = GetCompressionLevel(compressionLevel);
@@ -127,7 +123,7 @@ namespace Caltavia.Archiver
                 throw new FileNotFoundException("Archive can not be found", archiveFilePath);
             }
 
-            cancellationToken.Register(() => BreakSevenZExecution());
+            using var registration = cancellationToken.Register(() => BreakSevenZExecution());
 
             SevenZResult res = SevenZImpl.Decode(archiveFilePath, destinationDirectory, secretKey, progress);
 

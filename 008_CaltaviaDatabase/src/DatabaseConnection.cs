@@ -125,8 +125,8 @@ namespace Caltavia.Database
                     if (fk.RefTable != null && !string.IsNullOrEmpty(fk.RefColumn))
                     {
                         PropertyInfo refTableProp = fk.RefTable.GetProperty(fk.RefColumn);
-                        Type first = Nullable.GetUnderlyingType(property.GetType()) ?? property.GetType();
-                        Type second = refTableProp == null ? null : Nullable.GetUnderlyingType(refTableProp.GetType()) ?? refTableProp.GetType();
+                        Type first = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                        Type second = refTableProp == null ? null : Nullable.GetUnderlyingType(refTableProp.PropertyType) ?? refTableProp.PropertyType;
                         if (refTableProp == null || !first.Equals(second))
                         {
                             throw new DatabaseException(string.Format("{0} attribute refers to wrong property {1} of type {2}", columnName, fk.RefColumn, fk.RefTable));
@@ -222,7 +222,7 @@ namespace Caltavia.Database
             var sw0 = DateTime.Now;
             Execute(false, sb.ToString());
             var sw1 = DateTime.Now;
-            Logger.Instance.LogMessage("DB", "CREATE_TABLE", LogLevel.Info, sb.ToString(), step: 1, queryName: string.Format("{0}", (sw1-sw0).Milliseconds));
+            Logger.Instance.LogMessage("DB", "CREATE_TABLE", LogLevel.Info, sb.ToString(), step: 1, queryName: string.Format("{0}", (int)(sw1-sw0).TotalMilliseconds));
         }
 
         public void CreateIndex<T>(string dbName = "main")
@@ -400,7 +400,7 @@ namespace Caltavia.Database
 				var resExeTimeSW = DateTime.Now;
 				// queryParams falls back to the joined args. The log entry is written only when
 				// both moduleName and queryName are set.
-				LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (resExeTimeSW - getExeTimeSW).Milliseconds), dbImpl.LastRowsAffected.ToString());
+				LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (int)(resExeTimeSW - getExeTimeSW).TotalMilliseconds), dbImpl.LastRowsAffected.ToString());
 			}
 			return dbImpl.LastRowsAffected;
 		}
@@ -453,7 +453,7 @@ namespace Caltavia.Database
 					output.Add(ReadData(dataType, statement, columns));
 				}
 				var resExeTimeSW = DateTime.Now;
-				LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (resExeTimeSW - getExeTimeSW).Milliseconds), dbImpl.LastRowsAffected.ToString());
+				LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (int)(resExeTimeSW - getExeTimeSW).TotalMilliseconds), dbImpl.LastRowsAffected.ToString());
 			}
 			return output;
 		}
@@ -490,7 +490,7 @@ namespace Caltavia.Database
 					output.Add((T)ReadColumn(statement, 0, typeof(T)));
 				}
                 var resExeTimeSW = DateTime.Now;
-                LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (resExeTimeSW - getExeTimeSW).Milliseconds), dbImpl.LastRowsAffected.ToString());
+                LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (int)(resExeTimeSW - getExeTimeSW).TotalMilliseconds), dbImpl.LastRowsAffected.ToString());
             }
 			return output;
 		}
@@ -527,7 +527,7 @@ namespace Caltavia.Database
 						throw new DatabaseException(string.Format("Cannot execute SQL statement with error code:{0}-{1} and message:{2}", (int)errorCode, errorCode, dbImpl.ErrorMessage), queryResult);
 				}
 				var resExeTimeSW = DateTime.Now;
-				LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (resExeTimeSW - getExeTimeSW).Milliseconds), dbImpl.LastRowsAffected.ToString());
+				LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (int)(resExeTimeSW - getExeTimeSW).TotalMilliseconds), dbImpl.LastRowsAffected.ToString());
 			}
 			return output;
 		}
