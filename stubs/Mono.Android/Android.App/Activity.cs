@@ -1,4 +1,8 @@
 // Stand-in for Android.App.Activity: one screen of the app, with its window and the views of its content.
+// The activity flow is kept: StartActivity[ForResult] creates the activity of the intent, sets its Intent and
+// runs OnCreate, OnStart, OnResume (the caller pauses before and stops after, as on the device); SetResult and
+// Finish hand the result to the caller's OnActivityResult; Finish runs OnPause..OnDestroy and resumes the caller.
+using System;
 using System.Collections.Generic;
 using Android.Content;
 using Android.OS;
@@ -9,12 +13,32 @@ namespace Android.App
     public partial class Activity : ContextWrapper
     {
         readonly Dictionary<int, View> views = new Dictionary<int, View>();
+        Activity caller;
+        int requestCode = -1;
+        Result resultCode = Result.Canceled;
+        Intent resultData;
 
         public Activity() : base(Application.Context) { }
 
         internal IBinder WindowToken { get; } = new Binder();
 
+        public Intent Intent { get; set; }
+
+        public bool IsFinishing { get; private set; }
+
         protected virtual void OnCreate(Bundle savedInstanceState) { }
+
+        protected virtual void OnStart() { }
+
+        protected virtual void OnResume() { }
+
+        protected virtual void OnPause() { }
+
+        protected virtual void OnStop() { }
+
+        protected virtual void OnDestroy() { }
+
+        protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
 
         // The view of that id in the content set, created on first look-up.
         public View FindViewById(int id)
@@ -26,5 +50,64 @@ namespace Android.App
                 return view;
             }
         }
+
+        public override void StartActivity(Intent intent) => StartActivityForResult(intent, -1);
+
+        public void StartActivityForResult(Intent intent, int requestCode)
+        {
+            if (intent.Component == null)
+            {
+                base.StartActivity(intent);
+                return;
+            }
+            var started = (Activity)System.Activator.CreateInstance(intent.Component);
+            started.caller = this;
+            started.requestCode = requestCode;
+            OnPause();
+            Launch(started, intent);
+            OnStop();
+        }
+
+        internal static void Launch(Activity activity, Intent intent)
+        {
+            activity.Intent = intent;
+            activity.OnCreate(null);
+            activity.OnStart();
+            activity.OnResume();
+            Xamarin.Essentials.Platform.CurrentActivity = activity;
+        }
+
+        public void SetResult(Result resultCode) => SetResult(resultCode, null);
+
+        public void SetResult(Result resultCode, Intent data)
+        {
+            this.resultCode = resultCode;
+            resultData = data;
+        }
+
+        public virtual void Finish()
+        {
+            if (IsFinishing)
+                return;
+            IsFinishing = true;
+            OnPause();
+            if (caller != null && !caller.IsFinishing)
+            {
+                if (requestCode >= 0)
+                    caller.OnActivityResult(requestCode, resultCode, resultData);
+                caller.OnStart();
+                caller.OnResume();
+                Xamarin.Essentials.Platform.CurrentActivity = caller;
+            }
+            OnStop();
+            OnDestroy();
+        }
+    }
+
+    public enum Result
+    {
+        Canceled = 0,
+        FirstUser = 1,
+        Ok = -1
     }
 }
