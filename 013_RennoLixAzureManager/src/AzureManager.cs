@@ -889,7 +889,7 @@ namespace RennoLix.AzureManager
 
                 if (authType == AuthType.SasTokenAuth)
                 {
-                    uriRequest += encodedSasToken.StartsWith(QuestionMark.ToString()) ? encodedSasToken.Replace(QuestionMark, Ampersand) : $"{Ampersand}{encodedSasToken}";
+                    uriRequest += $"{(encodedQuery == "" ? QuestionMark : Ampersand)}{encodedSasToken}";
                 }
 
                 var httpRequestMessage = new HttpRequestMessage(HttpMethod.Get, uriRequest);
@@ -1224,7 +1224,7 @@ namespace RennoLix.AzureManager
                     // The result list holds an AzureFileDetails only on a 200 response. On any
                     // other status it is empty, LastOrDefault yields null, and the method returns
                     // the status with an empty result instead of throwing.
-                    AzureFileDetails fileDetails = response.result.LastOrDefault();
+                    AzureFileDetails fileDetails = response.result.LastOrDefault() as AzureFileDetails;
 
                     azureManagerResponse.statusCode = response.statusCode;
                     azureManagerResponse.result = new List<object>();
@@ -1764,6 +1764,10 @@ namespace RennoLix.AzureManager
         /// <param name="accountName">Azure account name</param>
         private string GetUriString(string storageName, string accountName)
         {
+            // The setting AZURE_STORAGE_ENDPOINTS ("blob=http://127.0.0.1:10000/;queue=...;table=...")
+            // sends each service to its endpoint, with the account as the first path segment.
+            var endpoint = System.Environment.GetEnvironmentVariable("AZURE_STORAGE_ENDPOINTS")?.Split(';').FirstOrDefault(e => e.StartsWith(storageName + "="))?.Substring(storageName.Length + 1);
+            if (endpoint != null) return $"{endpoint}{accountName}/";
             return $"https://{accountName}.{storageName}.core.windows.net/";
         }
 

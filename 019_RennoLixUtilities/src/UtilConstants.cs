@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace RennoLix.Utilities
 {
@@ -33,7 +34,9 @@ namespace RennoLix.Utilities
 
         /// <summary>
         /// Every value ends in "/" so relative paths can be appended. PRODNA shares PROD's address,
-        /// UATNA shares UAT's, and MOCK maps to an empty string.
+        /// UATNA shares UAT's, and MOCK maps to an empty string. The setting BACKEND_BASE_URL (e.g.
+        /// "http://127.0.0.1:5000/") takes the place of "https://": "https://qa.rms.test.example/"
+        /// becomes "http://127.0.0.1:5000/qa.rms.test.example/".
         /// </summary>
         public static readonly Dictionary<Environment, string> HostUrls =
             new Dictionary<Environment, string>()
@@ -50,6 +53,6 @@ namespace RennoLix.Utilities
                 {Environment.UAT3, "https://uat3.rms.test.example/"},
                 {Environment.UATNA, "https://uat.rms.test.example/"},
                 {Environment.MOCK, string.Empty}
-            };
+            }.ToDictionary(host => host.Key, host => host.Value.Replace("https://", System.Environment.GetEnvironmentVariable("BACKEND_BASE_URL") ?? "https://"));
     }
 }

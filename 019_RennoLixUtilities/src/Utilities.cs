@@ -31,7 +31,8 @@ namespace RennoLix.Utilities
         PRODNA,
         PERF,
         QA,
-        DEV
+        DEV,
+        RENRITIXOri
     }
 
     public static class Utilities

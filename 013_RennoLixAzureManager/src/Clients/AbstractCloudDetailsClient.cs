@@ -53,7 +53,7 @@ namespace RennoLix.AzureManager.Clients
         internal async Task<string> GetContent()
         {
             var transaction = Guid.NewGuid().ToString();
-            Logger.Logger.Instance.LogMessage(AzureConstants.ModuleType, GetCloudDetailsEventType, default(LogLevel), null, transaction, (int)CloudDetailsStep.Requested, null, null, null);
+            Logger.Logger.Instance.LogMessage(AzureConstants.ModuleType, GetCloudDetailsEventType, default(LogLevel), (string)null, transaction, (int)CloudDetailsStep.Requested, null, null, null);
 
             // Key is the parts joined by ";", e.g. app, device, user gives "a1;d7;u3". Null parts
             // become empty, so different nulls can share a key.
@@ -81,19 +81,19 @@ namespace RennoLix.AzureManager.Clients
                         CloudDetails.Add(cloudDetailsKey, cachedCloudDetails);
                     }
 
-                    Logger.Logger.Instance.LogMessage(AzureConstants.ModuleType, GetCloudDetailsEventType, default(LogLevel), null, transaction, (int)CloudDetailsStep.RequestCompleted, null, null, null);
+                    Logger.Logger.Instance.LogMessage(AzureConstants.ModuleType, GetCloudDetailsEventType, default(LogLevel), (string)null, transaction, (int)CloudDetailsStep.RequestCompleted, null, null, null);
                     return result;
                 }
                 else
                 {
-                    Logger.Logger.Instance.LogMessage(AzureConstants.ModuleType, GetCloudDetailsEventType, default(LogLevel), null, transaction, (int)CloudDetailsStep.RequestFailed, null, null, null);
+                    Logger.Logger.Instance.LogMessage(AzureConstants.ModuleType, GetCloudDetailsEventType, default(LogLevel), (string)null, transaction, (int)CloudDetailsStep.RequestFailed, null, null, null);
                     // Failed or invalid responses are never cached; the next call retries.
                     throw new NotExpectedServerResponseException();
                 }
             }
             else
             {
-                Logger.Logger.Instance.LogMessage(AzureConstants.ModuleType, GetCloudDetailsEventType, default(LogLevel), null, transaction, (int)CloudDetailsStep.RequestCompleted, ReturnedFromCacheAttribute, null, null);
+                Logger.Logger.Instance.LogMessage(AzureConstants.ModuleType, GetCloudDetailsEventType, default(LogLevel), (string)null, transaction, (int)CloudDetailsStep.RequestCompleted, ReturnedFromCacheAttribute, null, null);
                 return cachedCloudDetails.Value;
             }
         }
