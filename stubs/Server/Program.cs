@@ -1,0 +1,77 @@
+// Stands in for the product's back end: mobile-api-service/cloudDetails, computed from the request
+// and data.json; the storage it names is Azurite (setting AZURE_STORAGE_ENDPOINTS), which it fills
+// at start with the containers, queues and table rows of data.json.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net.Http;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.Encodings.Web;
+using System.Text.Json;
+using System.Text.Json.Nodes;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+
+var data = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data.json")));
+var storage = data["storage"];
+string account = (string)storage["account"], key = (string)storage["key"];
+
+// An account SAS (version 2017-04-17) for blob, queue and table, over http or https.
+string Sas(DateTime start, DateTime expiry)
+{
+    string st = start.ToString("yyyy-MM-ddTHH:mm:ssZ"), se = expiry.ToString("yyyy-MM-ddTHH:mm:ssZ");
+    var toSign = $"{account}\nrwdlacup\nbqt\nsco\n{st}\n{se}\n\nhttps,http\n2017-04-17\n";
+    var sig = Convert.ToBase64String(new HMACSHA256(Convert.FromBase64String(key)).ComputeHash(Encoding.UTF8.GetBytes(toSign)));
+    return $"sv=2017-04-17&ss=bqt&srt=sco&sp=rwdlacup&st={st}&se={se}&spr=https,http&sig={Uri.EscapeDataString(sig)}";
+}
+
+var endpoints = (Environment.GetEnvironmentVariable("AZURE_STORAGE_ENDPOINTS") ?? "").Split(';', StringSplitOptions.RemoveEmptyEntries)
+    .Select(e => e.Split('=', 2)).ToDictionary(e => e[0], e => $"{e[1]}{account}/");
+if (endpoints.Count == 3)
+{
+    var seedSas = Sas(DateTime.UtcNow.AddMinutes(-5), DateTime.UtcNow.AddHours(1));
+    using var http = new HttpClient();
+    void Send(HttpMethod method, string url, JsonNode body = null)
+    {
+        var request = new HttpRequestMessage(method, $"{url}{(url.Contains('?') ? '&' : '?')}{seedSas}");
+        if (body != null) request.Content = new StringContent(body.ToJsonString(), Encoding.UTF8, "application/json");
+        request.Headers.Add("Accept", "application/json;odata=nometadata");
+        var status = (int)http.Send(request).StatusCode;
+        if (status >= 300 && status != 409) throw new InvalidOperationException($"{method} {url}: {status}");
+    }
+    foreach (var container in storage["containers"].AsArray()) Send(HttpMethod.Put, $"{endpoints["blob"]}{container}?restype=container");
+    foreach (var queue in storage["queues"].AsArray()) Send(HttpMethod.Put, $"{endpoints["queue"]}{queue}");
+    foreach (var table in storage["tables"].AsObject())
+    {
+        Send(HttpMethod.Post, $"{endpoints["table"]}Tables", new JsonObject { ["TableName"] = table.Key });
+        foreach (var row in table.Value.AsArray()) Send(HttpMethod.Post, $"{endpoints["table"]}{table.Key}", row.DeepClone());
+    }
+}
+
+var app = WebApplication.CreateBuilder(args).Build();
+
+// The reply of data.json's cloudDetails for the request's boAppId, with its placeholders filled in.
+IResult CloudDetails(HttpRequest request)
+{
+    var query = request.Query;
+    var missing = new[] { "env", "AppId", "DeviceId", "TokenId", "UserName" }.FirstOrDefault(name => string.IsNullOrEmpty(query[name]));
+    if (missing != null) return Results.Json(new { statusCode = 101, statusMsg = $"{missing} is missing" }, statusCode: 400);
+    var template = data["cloudDetails"][(string)query["boAppId"] ?? "default"];
+    if (template == null) return Results.Json(new { statusCode = 101, statusMsg = $"no cloud details for boAppId {query["boAppId"]}" }, statusCode: 404);
+    DateTime start = DateTime.UtcNow.AddMinutes(-15), expiry = DateTime.UtcNow.AddHours(24);
+    var values = new Dictionary<string, string>
+    {
+        ["{sas}"] = Sas(start, expiry), ["{account}"] = account, ["{user}"] = query["UserName"], ["{requestId}"] = Guid.NewGuid().ToString(),
+        ["{start}"] = start.ToString("yyyy-MM-ddTHH:mm:ssZ"), ["{expiry}"] = expiry.ToString("yyyy-MM-ddTHH:mm:ssZ"),
+    };
+    var reply = values.Aggregate(template.ToJsonString(), (text, value) => text.Replace(value.Key, JsonEncodedText.Encode(value.Value, JavaScriptEncoder.UnsafeRelaxedJsonEscaping).ToString()));
+    return Results.Text(reply, "application/json");
+}
+
+// The product's hosts keep their name as the first path segments ("/qa.rms.test.example/..."), see BACKEND_BASE_URL.
+app.MapGet("{**path}", (string path, HttpRequest request) =>
+    path.EndsWith("mobile-api-service/cloudDetails") ? CloudDetails(request) : Results.NotFound());
+
+app.Run();
