@@ -10,6 +10,7 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using RennoLix.AzureManager;
+using RennoLix.HTTP;
 using RennoLix.Utilities;
 using Xunit;
 
@@ -139,6 +140,19 @@ namespace Caltavia.Tests
                 Assert.Equal(text, new StreamReader(gzip).ReadToEnd());
             Assert.Equal(HttpStatusCode.NoContent, (await azure.DeleteMessage(message)).statusCode);
             Assert.Empty((await azure.GetMessage(1)).result);
+        }
+
+        [Fact]
+        public async Task FailuresReachTheCallersInTheFormTheyExpect()
+        {
+            // A reply without statusCode 100 (here a 404 for an unknown boAppId) is refused.
+            await Assert.ThrowsAsync<NotExpectedServerResponseException>(() => GCDManager.GetCloudDetails(Auth("NONE", "2004")));
+            // Azure Storage replies reach the Azure manager whatever their status.
+            var details = (await CloudDetails(null, "2004"))["response"];
+            var azure = new AzureManager(new AzureDetails { AccountName = (string)details["accountName"], SasToken = (string)details["sasToken"] });
+            Assert.Equal(HttpStatusCode.NotFound, (await azure.ReadTextBlob("cashslips/none.txt")).statusCode);
+            // A host that does not answer.
+            await Assert.ThrowsAsync<RennoLixHTTPClientException>(() => new RennoLixHTTPClient().GetAsync("http://127.0.0.1:1/"));
         }
     }
 }
