@@ -402,35 +402,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
             /// Each static starts as zero, which the getters treat as "not looked up". Once set, it
             /// is never cleared in this class.
             /// </summary>
-            static IntPtr EXIF_TAG_YPOSITION_jfieldId;
-            static IntPtr EXIF_TAG_YRESOLUTION_jfieldId;
-            static IntPtr EXIF_DIRECTORIES_jfieldId;
-            static IntPtr EXIF_DIRECTORY_EXIF_IFD_jfieldId;
-            static IntPtr EXIF_DIRECTORY_GPS_jfieldId;
-            static IntPtr EXIF_DIRECTORY_IFD0_jfieldId;
-            static IntPtr EXIF_DIRECTORY_IFD1_jfieldId;
-            static IntPtr EXIF_DIRECTORY_IFD2_jfieldId;
-            static IntPtr EXIF_DIRECTORY_IFD3_jfieldId;
-            static IntPtr EXIF_DIRECTORY_INTEROP_IFD_jfieldId;
-            static IntPtr EXIF_DIRECTORY_MAKER_NOTES_jfieldId;
-            static IntPtr EXIF_DIRECTORY_SUB_IFD_jfieldId;
-            static IntPtr EXIF_DIRECTORY_SUB_IFD1_jfieldId;
-            static IntPtr EXIF_DIRECTORY_SUB_IFD2_jfieldId;
-            static IntPtr EXIF_DIRECTORY_UNKNOWN_jfieldId;
-            static IntPtr TIFF_DIRECTORY_IFD0_jfieldId;
-            static IntPtr TIFF_DIRECTORY_IFD1_jfieldId;
-            static IntPtr TIFF_DIRECTORY_IFD2_jfieldId;
-            static IntPtr TIFF_DIRECTORY_IFD3_jfieldId;
-            static IntPtr TIFF_DIRECTORY_ROOT_jfieldId;
-            static IntPtr FIELD_TYPES_jfieldId;
-            static IntPtr FIELD_TYPE_ANY_jfieldId;
-            static IntPtr FIELD_TYPE_ASCII_jfieldId;
-            static IntPtr FIELD_TYPE_BYTE_jfieldId;
-            static IntPtr FIELD_TYPE_DESCRIPTION_ANY_jfieldId;
-            static IntPtr FIELD_TYPE_DESCRIPTION_ASCII_jfieldId;
-            static IntPtr FIELD_TYPE_DESCRIPTION_BYTE_jfieldId;
-            static IntPtr FIELD_TYPE_DESCRIPTION_BYTE_OR_SHORT_jfieldId;
-            static IntPtr FIELD_TYPE_DESCRIPTION_LONG_jfieldId;
         }
     }
 }

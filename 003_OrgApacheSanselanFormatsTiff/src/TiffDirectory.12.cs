@@ -11,7 +11,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// been looked up yet, so no other value may be used as a sentinel. Every property
 			/// below follows this same pattern.
 			/// </summary>
-			static IntPtr EXIF_TAG_TILE_BYTE_COUNTS_jfieldId;
 
 			/// <summary>
 			/// The Register name must match the Java field name exactly, because the Java side
@@ -38,7 +37,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_TILE_DEPTH_jfieldId;
 
 			[Register ("EXIF_TAG_TILE_DEPTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileDepth {
@@ -56,7 +54,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_TILE_LENGTH_jfieldId;
 
 			[Register ("EXIF_TAG_TILE_LENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileLength {
@@ -72,7 +69,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_TILE_OFFSETS_jfieldId;
 
 			[Register ("EXIF_TAG_TILE_OFFSETS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileOffsets {
@@ -86,7 +82,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_TILE_WIDTH_jfieldId;
 
 			[Register ("EXIF_TAG_TILE_WIDTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTileWidth {
@@ -100,7 +95,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_TIME_ZONE_OFFSET_jfieldId;
 
 			[Register ("EXIF_TAG_TIME_ZONE_OFFSET")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTimeZoneOffset {
@@ -114,7 +108,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_TRANSFER_FUNCTION_jfieldId;
 
 			[Register ("EXIF_TAG_TRANSFER_FUNCTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransferFunction {
@@ -128,7 +121,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_TRANSFER_RANGE_jfieldId;
 
 			[Register ("EXIF_TAG_TRANSFER_RANGE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransferRange {
@@ -143,7 +135,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// The spelling TRANSFOMATION is used as it stands in the Java field name and the
 			/// Register string. Changing either string alone makes the lookup fail.
 			/// </summary>
-			static IntPtr EXIF_TAG_TRANSFOMATION_jfieldId;
 
 			/// <summary>
 			/// This Register string must stay identical to the string passed to GetStaticFieldID
@@ -161,7 +152,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_TRANSPARENCY_INDICATOR_jfieldId;
 
 			[Register ("EXIF_TAG_TRANSPARENCY_INDICATOR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagTransparencyIndicator {
@@ -175,7 +165,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_UNCOMPRESSED_jfieldId;
 
 			[Register ("EXIF_TAG_UNCOMPRESSED")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagUncompressed {
@@ -189,7 +178,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_UNIQUE_CAMERA_MODEL_jfieldId;
 
 			[Register ("EXIF_TAG_UNIQUE_CAMERA_MODEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagUniqueCameraModel {
@@ -203,7 +191,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_USER_COMMENT_jfieldId;
 
 			[Register ("EXIF_TAG_USER_COMMENT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagUserComment {
@@ -217,7 +204,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_VERSION_YEAR_jfieldId;
 
 			[Register ("EXIF_TAG_VERSION_YEAR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagVersionYear {
@@ -231,7 +217,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_WANG_ANNOTATION_jfieldId;
 
 			[Register ("EXIF_TAG_WANG_ANNOTATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWangAnnotation {
@@ -246,7 +231,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// The field ID is cached on first use. The numeric suffix is part of the Java field
 			/// name, which is distinct from EXIF_TAG_WHITE_BALANCE_2.
 			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_BALANCE_1_jfieldId;
 
 			[Register ("EXIF_TAG_WHITE_BALANCE_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhiteBalance1 {
@@ -261,7 +245,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// The field ID is cached on first use. This is a separate Java field from
 			/// EXIF_TAG_WHITE_BALANCE_1, with its own ID.
 			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_BALANCE_2_jfieldId;
 
 			[Register ("EXIF_TAG_WHITE_BALANCE_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhiteBalance2 {
@@ -275,7 +258,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_LEVEL_jfieldId;
 
 			[Register ("EXIF_TAG_WHITE_LEVEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhiteLevel {
@@ -289,7 +271,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_WHITE_POINT_jfieldId;
 
 			[Register ("EXIF_TAG_WHITE_POINT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWhitePoint {
@@ -303,7 +284,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_WIDTH_RESOLUTION_jfieldId;
 
 			[Register ("EXIF_TAG_WIDTH_RESOLUTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagWidthResolution {
@@ -318,7 +298,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// The field ID is cached on first use. The C# name ExifTagXclipPathUnits is derived
 			/// from the Java name, but only the Java string is used for the lookup.
 			/// </summary>
-			static IntPtr EXIF_TAG_XCLIP_PATH_UNITS_jfieldId;
 
 			[Register ("EXIF_TAG_XCLIP_PATH_UNITS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXclipPathUnits {
@@ -333,7 +312,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// The field ID is cached on first use. The C# name ExifTagXpauthor is derived from the
 			/// Java name, but only the Java string is used for the lookup.
 			/// </summary>
-			static IntPtr EXIF_TAG_XPAUTHOR_jfieldId;
 
 			[Register ("EXIF_TAG_XPAUTHOR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXpauthor {
@@ -347,7 +325,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_XPCOMMENT_jfieldId;
 
 			[Register ("EXIF_TAG_XPCOMMENT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXpcomment {
@@ -361,7 +338,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_XPKEYWORDS_jfieldId;
 
 			[Register ("EXIF_TAG_XPKEYWORDS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXpkeywords {
@@ -375,7 +351,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_XPOSITION_jfieldId;
 
 			[Register ("EXIF_TAG_XPOSITION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXposition {
@@ -389,7 +364,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_XPSUBJECT_jfieldId;
 
 			[Register ("EXIF_TAG_XPSUBJECT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXpsubject {
@@ -403,7 +377,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_XPTITLE_jfieldId;
 
 			[Register ("EXIF_TAG_XPTITLE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXptitle {
@@ -417,7 +390,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_XRESOLUTION_jfieldId;
 
 			[Register ("EXIF_TAG_XRESOLUTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagXresolution {
@@ -431,7 +403,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_YCBCR_COEFFICIENTS_jfieldId;
 
 			[Register ("EXIF_TAG_YCBCR_COEFFICIENTS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYcbcrCoefficients {
@@ -445,7 +416,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_YCBCR_POSITIONING_jfieldId;
 
 			[Register ("EXIF_TAG_YCBCR_POSITIONING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYcbcrPositioning {
@@ -459,7 +429,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// <summary>
 			/// The field ID is cached on first use, as for ExifTagTileByteCounts.
 			/// </summary>
-			static IntPtr EXIF_TAG_YCBCR_SUB_SAMPLING_jfieldId;
 
 			[Register ("EXIF_TAG_YCBCR_SUB_SAMPLING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYcbcrSubSampling {
@@ -474,7 +443,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// The field ID is cached on first use. This is the Y counterpart of
 			/// EXIF_TAG_XCLIP_PATH_UNITS and is looked up separately.
 			/// </summary>
-			static IntPtr EXIF_TAG_YCLIP_PATH_UNITS_jfieldId;
 
 			[Register ("EXIF_TAG_YCLIP_PATH_UNITS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagYclipPathUnits {

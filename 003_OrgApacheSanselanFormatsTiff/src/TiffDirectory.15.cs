@@ -10,7 +10,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 			/// Holds the cached JNI field ID, resolved lazily by the getter below. Only that getter
 			/// writes it, and it never resets it to zero.
 			/// </summary>
-			static IntPtr TIFF_TAG_ORIENTATION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_ORIENTATION']"
 			[Register ("TIFF_TAG_ORIENTATION")]
@@ -36,7 +35,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_NEW_SUBFILE_TYPE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_NEW_SUBFILE_TYPE']"
 			[Register ("TIFF_TAG_NEW_SUBFILE_TYPE")]
@@ -52,7 +50,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_IMAGE_WIDTH_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_IMAGE_WIDTH']"
 			[Register ("TIFF_TAG_IMAGE_WIDTH")]
@@ -68,7 +65,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_IMAGE_LENGTH_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_IMAGE_LENGTH']"
 			[Register ("TIFF_TAG_IMAGE_LENGTH")]
@@ -82,7 +78,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_MAKE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_MAKE']"
 			[Register ("TIFF_TAG_MAKE")]
@@ -98,7 +93,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_MODEL_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_MODEL']"
 			[Register ("TIFF_TAG_MODEL")]
@@ -111,7 +105,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_PLANAR_CONFIGURATION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_PLANAR_CONFIGURATION']"
 			[Register ("TIFF_TAG_PLANAR_CONFIGURATION")]
@@ -124,7 +117,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_PRIMARY_CHROMATICITIES']"
 			[Register ("TIFF_TAG_PRIMARY_CHROMATICITIES")]
@@ -138,7 +130,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_PAGE_NAME_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_PAGE_NAME']"
 			[Register ("TIFF_TAG_PAGE_NAME")]
@@ -151,7 +142,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_PAGE_NUMBER_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_PAGE_NUMBER']"
 			[Register ("TIFF_TAG_PAGE_NUMBER")]
@@ -164,7 +154,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_IMAGE_DESCRIPTION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_IMAGE_DESCRIPTION']"
 			[Register ("TIFF_TAG_IMAGE_DESCRIPTION")]
@@ -177,7 +166,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_PHOTOMETRIC_INTERPRETATION_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_PHOTOMETRIC_INTERPRETATION']"
 			[Register ("TIFF_TAG_PHOTOMETRIC_INTERPRETATION")]
@@ -190,7 +178,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_PREDICTOR_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_PREDICTOR']"
 			[Register ("TIFF_TAG_PREDICTOR")]
@@ -203,7 +190,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_GRAY_RESPONSE_UNIT']"
 			[Register ("TIFF_TAG_GRAY_RESPONSE_UNIT")]
@@ -216,7 +202,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_GRAY_RESPONSE_CURVE']"
 			[Register ("TIFF_TAG_GRAY_RESPONSE_CURVE")]
@@ -229,7 +214,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_MIN_SAMPLE_VALUE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_MIN_SAMPLE_VALUE']"
 			[Register ("TIFF_TAG_MIN_SAMPLE_VALUE")]
@@ -242,7 +226,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_MAX_SAMPLE_VALUE_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_MAX_SAMPLE_VALUE']"
 			[Register ("TIFF_TAG_MAX_SAMPLE_VALUE")]
@@ -255,7 +238,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_HOST_COMPUTER_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_HOST_COMPUTER']"
 			[Register ("TIFF_TAG_HOST_COMPUTER")]
@@ -269,7 +251,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_INK_SET_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_INK_SET']"
 			[Register ("TIFF_TAG_INK_SET")]
@@ -282,7 +263,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_HALFTONE_HINTS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_HALFTONE_HINTS']"
 			[Register ("TIFF_TAG_HALFTONE_HINTS")]
@@ -295,7 +275,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_NUMBER_OF_INKS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_NUMBER_OF_INKS']"
 			[Register ("TIFF_TAG_NUMBER_OF_INKS")]
@@ -308,7 +287,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_INK_NAMES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_INK_NAMES']"
 			[Register ("TIFF_TAG_INK_NAMES")]
@@ -321,7 +299,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_JPEG_PROC_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_JPEG_PROC']"
 			[Register ("TIFF_TAG_JPEG_PROC")]
@@ -334,7 +311,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_JPEG_INTERCHANGE_FORMAT']"
 			[Register ("TIFF_TAG_JPEG_INTERCHANGE_FORMAT")]
@@ -347,7 +323,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH']"
 			[Register ("TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH")]
@@ -361,7 +336,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_JPEG_LOSSLESS_PREDICTORS']"
 			[Register ("TIFF_TAG_JPEG_LOSSLESS_PREDICTORS")]
@@ -374,7 +348,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_JPEG_POINT_TRANSFORMS']"
 			[Register ("TIFF_TAG_JPEG_POINT_TRANSFORMS")]
@@ -387,7 +360,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_JPEG_QTABLES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_JPEG_QTABLES']"
 			[Register ("TIFF_TAG_JPEG_QTABLES")]
@@ -400,7 +372,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_JPEG_DCTABLES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_JPEG_DCTABLES']"
 			[Register ("TIFF_TAG_JPEG_DCTABLES")]
@@ -413,7 +384,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_JPEG_ACTABLES_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_JPEG_ACTABLES']"
 			[Register ("TIFF_TAG_JPEG_ACTABLES")]
@@ -426,7 +396,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 				}
 			}
 
-			static IntPtr TIFF_TAG_JPEG_RESTART_INTERVAL_jfieldId;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/field[@name='TIFF_TAG_JPEG_RESTART_INTERVAL']"
 			[Register ("TIFF_TAG_JPEG_RESTART_INTERVAL")]

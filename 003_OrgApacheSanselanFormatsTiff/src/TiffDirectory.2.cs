@@ -4,7 +4,6 @@ using Android.Runtime;
 namespace Org.Apache.Sanselan.Formats.Tiff
 {
 	public partial class TiffDirectory : global::Org.Apache.Sanselan.Formats.Tiff.TiffElement {
-		static IntPtr id_findField_Lorg_apache_sanselan_formats_tiff_constants_TagInfo_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/method[@name='findField' and count(parameter)=2 and parameter[1][@type='org.apache.sanselan.formats.tiff.constants.TagInfo'] and parameter[2][@type='boolean']]"
 		[Register ("findField", "(Lorg/apache/sanselan/formats/tiff/constants/TagInfo;Z)Lorg/apache/sanselan/formats/tiff/TiffField;", "GetFindField_Lorg_apache_sanselan_formats_tiff_constants_TagInfo_ZHandler")]
 		public unsafe virtual global::Org.Apache.Sanselan.Formats.Tiff.TiffField FindField (global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo p0, bool p1)
@@ -32,7 +31,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 			return __ret;
 		}
 
-		static Delegate cb_getElementDescription_Z;
 #pragma warning disable 0169
 		/// <summary>
 		/// The runtime reaches this through the name given in the Register attribute, so it must
@@ -57,7 +55,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getElementDescription_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/method[@name='getElementDescription' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("getElementDescription", "(Z)Ljava/lang/String;", "GetGetElementDescription_ZHandler")]
 		public override unsafe string GetElementDescription (bool p0)
@@ -72,7 +69,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getElementDescription", "(Z)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_imageDataInStrips;
 #pragma warning disable 0169
 		static Delegate GetImageDataInStripsHandler ()
 		{
@@ -89,7 +85,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_imageDataInStrips;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffDirectory']/method[@name='imageDataInStrips' and count(parameter)=0]"
 		[Register ("imageDataInStrips", "()Z", "GetImageDataInStripsHandler")]
 		public virtual unsafe bool ImageDataInStrips ()

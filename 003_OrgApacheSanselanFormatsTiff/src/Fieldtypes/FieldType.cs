@@ -8,7 +8,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Fieldtypes
     /// Java class already exists in the bound library.
     /// </summary>
     [Register ("org/apache/sanselan/formats/tiff/fieldtypes/FieldType", DoNotGenerateAcw = true)]
-    public abstract class FieldType : Org.Apache.Sanselan.Common.BinaryFileFunctions
+    public abstract partial class FieldType : Org.Apache.Sanselan.Common.BinaryFileFunctions
     {
         static IntPtr length_jfieldId;
         static IntPtr name_jfieldId;

@@ -17,7 +17,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// the first read of TiffTagDotRange. This class never resets it, so every later read uses the
 	/// stored ID.
 	/// </summary>
-	static IntPtr TIFF_TAG_DOT_RANGE_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -50,7 +49,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_EXTRA_SAMPLES, filled on the first read.
 	/// </summary>
-	static IntPtr TIFF_TAG_EXTRA_SAMPLES_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -79,7 +77,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_FILL_ORDER.
 	/// </summary>
-	static IntPtr TIFF_TAG_FILL_ORDER_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -105,7 +102,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// TIFF_TAG_FREE_OFFSETS. For example, offsets {100, 400} with counts {20, 8} mark bytes
 	/// 100–119 and 400–407 as unused.
 	/// </summary>
-	static IntPtr TIFF_TAG_FREE_BYTE_COUNTS_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -127,7 +123,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_FREE_OFFSETS. It must have the same count as FREE_BYTE_COUNTS.
 	/// </summary>
-	static IntPtr TIFF_TAG_FREE_OFFSETS_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -150,7 +145,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// Cached field ID for TIFF_TAG_GRAY_RESPONSE_CURVE. The curve's values are scaled by
 	/// GRAY_RESPONSE_UNIT.
 	/// </summary>
-	static IntPtr TIFF_TAG_GRAY_RESPONSE_CURVE_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -173,7 +167,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// Cached field ID for TIFF_TAG_GRAY_RESPONSE_UNIT. With unit 3 (thousandths), a curve entry of
 	/// 1500 stands for 1.500.
 	/// </summary>
-	static IntPtr TIFF_TAG_GRAY_RESPONSE_UNIT_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -195,7 +188,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_HALFTONE_HINTS.
 	/// </summary>
-	static IntPtr TIFF_TAG_HALFTONE_HINTS_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -217,7 +209,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_HOST_COMPUTER, an ASCII tag.
 	/// </summary>
-	static IntPtr TIFF_TAG_HOST_COMPUTER_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -239,7 +230,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_IMAGE_DESCRIPTION, an ASCII tag.
 	/// </summary>
-	static IntPtr TIFF_TAG_IMAGE_DESCRIPTION_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -262,7 +252,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// Cached field ID for TIFF_TAG_IMAGE_LENGTH. The tag takes a Short or a Long, so heights above
 	/// 65535 need the Long form.
 	/// </summary>
-	static IntPtr TIFF_TAG_IMAGE_LENGTH_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -284,7 +273,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_IMAGE_WIDTH, which takes a Short or a Long like IMAGE_LENGTH.
 	/// </summary>
-	static IntPtr TIFF_TAG_IMAGE_WIDTH_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -307,7 +295,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// Cached field ID for TIFF_TAG_INK_NAMES. The name count is InkSet plus one, so InkSet 1 gives
 	/// two NUL-terminated names packed in one ASCII value.
 	/// </summary>
-	static IntPtr TIFF_TAG_INK_NAMES_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -331,7 +318,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_INK_SET. INK_NAMES takes its name count from this value.
 	/// </summary>
-	static IntPtr TIFF_TAG_INK_SET_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -354,7 +340,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// Cached field ID for TIFF_TAG_JPEG_ACTABLES. Normally this is 2 tables for YCC and 4 for RGB
 	/// or K.
 	/// </summary>
-	static IntPtr TIFF_TAG_JPEG_ACTABLES_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -376,7 +361,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_JPEG_DCTABLES, whose count usually matches the AC table count.
 	/// </summary>
-	static IntPtr TIFF_TAG_JPEG_DCTABLES_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -399,7 +383,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// Cached field ID for TIFF_TAG_JPEG_INTERCHANGE_FORMAT, the start offset of the compressed
 	/// JPEG data.
 	/// </summary>
-	static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -422,7 +405,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// Cached field ID for TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH. With offset 1000 and length
 	/// 5000, the JPEG data spans bytes 1000–5999.
 	/// </summary>
-	static IntPtr TIFF_TAG_JPEG_INTERCHANGE_FORMAT_LENGTH_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -445,7 +427,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// Cached field ID for TIFF_TAG_JPEG_LOSSLESS_PREDICTORS. The count is three for YCC or RGB and
 	/// one for K.
 	/// </summary>
-	static IntPtr TIFF_TAG_JPEG_LOSSLESS_PREDICTORS_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -468,7 +449,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// Cached field ID for TIFF_TAG_JPEG_POINT_TRANSFORMS. Its values go with the entries of the
 	/// lossless predictors table.
 	/// </summary>
-	static IntPtr TIFF_TAG_JPEG_POINT_TRANSFORMS_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -491,7 +471,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// Cached field ID for TIFF_TAG_JPEG_PROC. Here 1 means baseline sequential and 14 means
 	/// lossless Huffman.
 	/// </summary>
-	static IntPtr TIFF_TAG_JPEG_PROC_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -514,7 +493,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// Cached field ID for TIFF_TAG_JPEG_QTABLES. Normally this is 2 tables for YCC and 4 for RGB
 	/// or K.
 	/// </summary>
-	static IntPtr TIFF_TAG_JPEG_QTABLES_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -536,7 +514,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_JPEG_RESTART_INTERVAL.
 	/// </summary>
-	static IntPtr TIFF_TAG_JPEG_RESTART_INTERVAL_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -558,7 +535,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_MAKE, an ASCII tag.
 	/// </summary>
-	static IntPtr TIFF_TAG_MAKE_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -580,7 +556,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_MAX_SAMPLE_VALUE, which takes a Short or Longs.
 	/// </summary>
-	static IntPtr TIFF_TAG_MAX_SAMPLE_VALUE_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -602,7 +577,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_MIN_SAMPLE_VALUE. It is read together with BitsPerSample.
 	/// </summary>
-	static IntPtr TIFF_TAG_MIN_SAMPLE_VALUE_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -624,7 +598,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_MODEL, an ASCII tag.
 	/// </summary>
-	static IntPtr TIFF_TAG_MODEL_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -647,7 +620,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// Cached field ID for TIFF_TAG_NEW_SUBFILE_TYPE. The value is a bit set: 5 sets bits 0 and 2,
 	/// marking a reduced-resolution image that is also a transparency mask.
 	/// </summary>
-	static IntPtr TIFF_TAG_NEW_SUBFILE_TYPE_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -674,7 +646,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_NUMBER_OF_INKS. DOT_RANGE holds twice this many shorts.
 	/// </summary>
-	static IntPtr TIFF_TAG_NUMBER_OF_INKS_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -696,7 +667,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_ORIENTATION.
 	/// </summary>
-	static IntPtr TIFF_TAG_ORIENTATION_jfieldId;
 
 			/// <summary>
 			///   <java-name>
@@ -718,7 +688,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 	/// <summary>
 	/// Cached field ID for TIFF_TAG_PAGE_NAME, an ASCII tag.
 	/// </summary>
-	static IntPtr TIFF_TAG_PAGE_NAME_jfieldId;
 
 			/// <summary>
 			///   <java-name>

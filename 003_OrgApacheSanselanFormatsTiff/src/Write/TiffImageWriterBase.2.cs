@@ -15,10 +15,9 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 		/// properties. Each property keeps its own cached JNI field ID and looks up the Java field
 		/// on every get, so a value changed on the Java side is seen on the next read.
 		/// </summary>
-		public static class InterfaceConsts {
+		public static partial class InterfaceConsts {
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='ALL_TAGS']/@static"
-			static IntPtr ALL_TAGS_jfieldId;
 			/// <summary>
 			/// The Register name ties this property to the Java field name. Keep it in step with
 			/// the string passed to GetStaticFieldID below, because both refer to the same Java
@@ -44,7 +43,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write']/class[@name='TiffImageWriterBase']/field[@name='ALL_EXIF_TAGS']/@static"
-			static IntPtr ALL_EXIF_TAGS_jfieldId;
 			[Register ("ALL_EXIF_TAGS")]
 			public static IList<TagInfo> AllExifTags {
 				get {
@@ -59,7 +57,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_ACTIVE_AREA']/@static"
-			static IntPtr EXIF_TAG_ACTIVE_AREA_jfieldId;
 			[Register ("EXIF_TAG_ACTIVE_AREA")]
 			public static TagInfo ExifTagActiveArea {
 				get {
@@ -76,7 +73,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_AFCP_IPTC']/@static"
-			static IntPtr EXIF_TAG_AFCP_IPTC_jfieldId;
 			/// <summary>
 			/// The Register name must equal the Java field name used in the lookup string below. A
 			/// mismatch between the two would bind the property to the wrong member or to none.
@@ -95,7 +91,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_ALIAS_LAYER_METADATA']/@static"
-			static IntPtr EXIF_TAG_ALIAS_LAYER_METADATA_jfieldId;
 			/// <summary>
 			/// The name string must match the Java constant character for character, including
 			/// underscores.
@@ -112,7 +107,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_ALPHA_BYTE_COUNT']/@static"
-			static IntPtr EXIF_TAG_ALPHA_BYTE_COUNT_jfieldId;
 			[Register ("EXIF_TAG_ALPHA_BYTE_COUNT")]
 			public static TagInfo ExifTagAlphaByteCount {
 				get {
@@ -125,7 +119,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_ALPHA_DATA_DISCARD']/@static"
-			static IntPtr EXIF_TAG_ALPHA_DATA_DISCARD_jfieldId;
 			[Register ("EXIF_TAG_ALPHA_DATA_DISCARD")]
 			public static TagInfo ExifTagAlphaDataDiscard {
 				get {
@@ -138,7 +131,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_ALPHA_OFFSET']/@static"
-			static IntPtr EXIF_TAG_ALPHA_OFFSET_jfieldId;
 			[Register ("EXIF_TAG_ALPHA_OFFSET")]
 			public static TagInfo ExifTagAlphaOffset {
 				get {
@@ -149,7 +141,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_ANALOG_BALANCE']/@static"
-			static IntPtr EXIF_TAG_ANALOG_BALANCE_jfieldId;
 			[Register ("EXIF_TAG_ANALOG_BALANCE")]
 			public static TagInfo ExifTagAnalogBalance {
 				get {
@@ -160,7 +151,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_ANNOTATIONS']/@static"
-			static IntPtr EXIF_TAG_ANNOTATIONS_jfieldId;
 			[Register ("EXIF_TAG_ANNOTATIONS")]
 			public static TagInfo ExifTagAnnotations {
 				get {
@@ -171,7 +161,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_ANTI_ALIAS_STRENGTH']/@static"
-			static IntPtr EXIF_TAG_ANTI_ALIAS_STRENGTH_jfieldId;
 			[Register ("EXIF_TAG_ANTI_ALIAS_STRENGTH")]
 			public static TagInfo ExifTagAntiAliasStrength {
 				get {
@@ -183,7 +172,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_APERTURE_VALUE']/@static"
-			static IntPtr EXIF_TAG_APERTURE_VALUE_jfieldId;
 			[Register ("EXIF_TAG_APERTURE_VALUE")]
 			public static TagInfo ExifTagApertureValue {
 				get {
@@ -194,7 +182,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_APPLICATION_NOTES']/@static"
-			static IntPtr EXIF_TAG_APPLICATION_NOTES_jfieldId;
 			[Register ("EXIF_TAG_APPLICATION_NOTES")]
 			public static TagInfo ExifTagApplicationNotes {
 				get {
@@ -205,7 +192,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_ARTIST']/@static"
-			static IntPtr EXIF_TAG_ARTIST_jfieldId;
 			[Register ("EXIF_TAG_ARTIST")]
 			public static TagInfo ExifTagArtist {
 				get {
@@ -216,7 +202,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_AS_SHOT_ICCPROFILE']/@static"
-			static IntPtr EXIF_TAG_AS_SHOT_ICCPROFILE_jfieldId;
 			/// <summary>
 			/// The Register name keeps the Java spelling "ICCPROFILE", while the .NET name is
 			/// Iccprofile. The lookup string must keep the Java spelling.
@@ -233,7 +218,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_AS_SHOT_NEUTRAL']/@static"
-			static IntPtr EXIF_TAG_AS_SHOT_NEUTRAL_jfieldId;
 			[Register ("EXIF_TAG_AS_SHOT_NEUTRAL")]
 			public static TagInfo ExifTagAsShotNeutral {
 				get {
@@ -244,7 +228,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX']/@static"
-			static IntPtr EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX_jfieldId;
 			[Register ("EXIF_TAG_AS_SHOT_PRE_PROFILE_MATRIX")]
 			public static TagInfo ExifTagAsShotPreProfileMatrix {
 				get {
@@ -255,7 +238,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_AS_SHOT_WHITE_XY']/@static"
-			static IntPtr EXIF_TAG_AS_SHOT_WHITE_XY_jfieldId;
 			/// <summary>
 			/// The lookup string uses the Java spelling "WHITE_XY", which the .NET name renders as
 			/// WhiteXy. Keep the Java spelling in the lookup.
@@ -270,7 +252,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_BACKGROUND_COLOR_INDICATOR']/@static"
-			static IntPtr EXIF_TAG_BACKGROUND_COLOR_INDICATOR_jfieldId;
 			[Register ("EXIF_TAG_BACKGROUND_COLOR_INDICATOR")]
 			public static TagInfo ExifTagBackgroundColorIndicator {
 				get {
@@ -281,7 +262,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_BACKGROUND_COLOR_VALUE']/@static"
-			static IntPtr EXIF_TAG_BACKGROUND_COLOR_VALUE_jfieldId;
 			[Register ("EXIF_TAG_BACKGROUND_COLOR_VALUE")]
 			public static TagInfo ExifTagBackgroundColorValue {
 				get {
@@ -292,7 +272,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_BAD_FAX_LINES']/@static"
-			static IntPtr EXIF_TAG_BAD_FAX_LINES_jfieldId;
 			[Register ("EXIF_TAG_BAD_FAX_LINES")]
 			public static TagInfo ExifTagBadFaxLines {
 				get {
@@ -303,7 +282,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_BASELINE_EXPOSURE']/@static"
-			static IntPtr EXIF_TAG_BASELINE_EXPOSURE_jfieldId;
 			[Register ("EXIF_TAG_BASELINE_EXPOSURE")]
 			public static TagInfo ExifTagBaselineExposure {
 				get {
@@ -314,7 +292,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_BASELINE_NOISE']/@static"
-			static IntPtr EXIF_TAG_BASELINE_NOISE_jfieldId;
 			[Register ("EXIF_TAG_BASELINE_NOISE")]
 			public static TagInfo ExifTagBaselineNoise {
 				get {
@@ -325,7 +302,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_BASELINE_SHARPNESS']/@static"
-			static IntPtr EXIF_TAG_BASELINE_SHARPNESS_jfieldId;
 			[Register ("EXIF_TAG_BASELINE_SHARPNESS")]
 			public static TagInfo ExifTagBaselineSharpness {
 				get {
@@ -336,7 +312,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_BATTERY_LEVEL']/@static"
-			static IntPtr EXIF_TAG_BATTERY_LEVEL_jfieldId;
 			[Register ("EXIF_TAG_BATTERY_LEVEL")]
 			public static TagInfo ExifTagBatteryLevel {
 				get {
@@ -347,7 +322,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_BAYER_GREEN_SPLIT']/@static"
-			static IntPtr EXIF_TAG_BAYER_GREEN_SPLIT_jfieldId;
 			[Register ("EXIF_TAG_BAYER_GREEN_SPLIT")]
 			public static TagInfo ExifTagBayerGreenSplit {
 				get {
@@ -358,7 +332,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_BEST_QUALITY_SCALE']/@static"
-			static IntPtr EXIF_TAG_BEST_QUALITY_SCALE_jfieldId;
 			[Register ("EXIF_TAG_BEST_QUALITY_SCALE")]
 			public static TagInfo ExifTagBestQualityScale {
 				get {
@@ -369,7 +342,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH']/@static"
-			static IntPtr EXIF_TAG_BITS_PER_EXTENDED_RUN_LENGTH_jfieldId;
 			/// <summary>
 			/// Two constants with similar names follow, with and without "EXTENDED". Each has its
 			/// own field-ID slot, so copying one getter to make another requires renaming both the
@@ -387,7 +359,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_BITS_PER_RUN_LENGTH']/@static"
-			static IntPtr EXIF_TAG_BITS_PER_RUN_LENGTH_jfieldId;
 			[Register ("EXIF_TAG_BITS_PER_RUN_LENGTH")]
 			public static TagInfo ExifTagBitsPerRunLength {
 				get {
@@ -398,7 +369,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			}
 
 			// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.write.TiffImageWriterBase']/field[@name='EXIF_TAG_BITS_PER_SAMPLE']/@static"
-			static IntPtr EXIF_TAG_BITS_PER_SAMPLE_jfieldId;
 			/// <summary>
 			/// Last tag property in this class. New properties need a new ID field, a matching
 			/// Register name, and a matching descriptor string.

@@ -14,37 +14,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// constants. A zero value means the ID has not been looked up yet, so the first read
 			/// of the matching property fills it in.
 			/// </summary>
-			static nint EXIF_TAG_JPG_FROM_RAW_START_SUB_IFD2_jfieldId;
-			static nint EXIF_TAG_LEAF_DATA_jfieldId;
-			static nint EXIF_TAG_LEAF_SUB_IFD_jfieldId;
-			static nint EXIF_TAG_LENS_jfieldId;
-			static nint EXIF_TAG_LIGHT_SOURCE_jfieldId;
-			static nint EXIF_TAG_LINEARIZATION_TABLE_jfieldId;
-			static nint EXIF_TAG_LINEAR_RESPONSE_LIMIT_jfieldId;
-			static nint EXIF_TAG_LOCALIZED_CAMERA_MODEL_jfieldId;
-			static nint EXIF_TAG_MAKE_jfieldId;
-			static nint EXIF_TAG_MAKER_NOTE_jfieldId;
-			static nint EXIF_TAG_MAKER_NOTE_SAFETY_jfieldId;
-			static nint EXIF_TAG_MASKED_AREAS_jfieldId;
-			static nint EXIF_TAG_MATTEING_jfieldId;
-			static nint EXIF_TAG_MAX_APERTURE_VALUE_jfieldId;
-			static nint EXIF_TAG_MAX_SAMPLE_VALUE_jfieldId;
-			static nint EXIF_TAG_MDCOLOR_TABLE_jfieldId;
-			static nint EXIF_TAG_MDFILE_TAG_jfieldId;
-			static nint EXIF_TAG_MDFILE_UNITS_jfieldId;
-			static nint EXIF_TAG_MDLAB_NAME_jfieldId;
-			static nint EXIF_TAG_MDPREP_DATE_jfieldId;
-			static nint EXIF_TAG_MDPREP_TIME_jfieldId;
-			static nint EXIF_TAG_MDSAMPLE_INFO_jfieldId;
-			static nint EXIF_TAG_MDSCALE_PIXEL_jfieldId;
-			static nint EXIF_TAG_METERING_MODE_jfieldId;
-			static nint EXIF_TAG_MIN_SAMPLE_VALUE_jfieldId;
-			static nint EXIF_TAG_MODEL_jfieldId;
-			static nint EXIF_TAG_MODEL_2_jfieldId;
-			static nint EXIF_TAG_MODEL_TIE_POINT_jfieldId;
-			static nint EXIF_TAG_MODEL_TRANSFORM_jfieldId;
-			static nint EXIF_TAG_MODE_NUMBER_jfieldId;
-			static nint EXIF_TAG_MODIFY_DATE_jfieldId;
 
 			/// <summary>
 			/// The Register attribute ties this property to the Java field of the same name, so

@@ -11,7 +11,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// later read. IntPtr.Zero means the lookup has not happened yet, so this must never be
 			/// set to zero once a real ID is stored.
 			/// </summary>
-			static IntPtr TIFF_TAG_REFERENCE_BLACK_WHITE_jfieldId;
 
 			/// <summary>
 			/// The name in Register must match the Java field name exactly. It is what ties this
@@ -41,7 +40,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// Same lazy-ID pattern as the other fields. The cached ID belongs to the class behind
 			/// class_ref and is only valid with that class.
 			/// </summary>
-			static IntPtr TIFF_TAG_RESOLUTION_UNIT_jfieldId;
 
 			[Register ("TIFF_TAG_RESOLUTION_UNIT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagResolutionUnit {
@@ -62,7 +60,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// Each tag property has its own static ID slot. Sharing a slot between properties
 			/// would make one property read another's field.
 			/// </summary>
-			static IntPtr TIFF_TAG_ROWS_PER_STRIP_jfieldId;
 
 			[Register ("TIFF_TAG_ROWS_PER_STRIP")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagRowsPerStrip {
@@ -82,7 +79,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// The ID is cached for the life of the process, which is sound only while the class
 			/// behind class_ref stays loaded.
 			/// </summary>
-			static IntPtr TIFF_TAG_SAMPLES_PER_PIXEL_jfieldId;
 
 			[Register ("TIFF_TAG_SAMPLES_PER_PIXEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSamplesPerPixel {
@@ -97,7 +93,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// Field ID cache for the sample-format tag descriptor. It starts at zero until the
 			/// first read.
 			/// </summary>
-			static IntPtr TIFF_TAG_SAMPLE_FORMAT_jfieldId;
 
 			[Register ("TIFF_TAG_SAMPLE_FORMAT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSampleFormat {
@@ -112,7 +107,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// Field ID cache for TIFF_TAG_SMAX_SAMPLE_VALUE. The odd spelling follows the Java
 			/// field name and must stay as it is.
 			/// </summary>
-			static IntPtr TIFF_TAG_SMAX_SAMPLE_VALUE_jfieldId;
 
 			[Register ("TIFF_TAG_SMAX_SAMPLE_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSmaxSampleValue {
@@ -123,7 +117,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_SMIN_SAMPLE_VALUE_jfieldId;
 
 			[Register ("TIFF_TAG_SMIN_SAMPLE_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSminSampleValue {
@@ -137,7 +130,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// <summary>
 			/// Field ID cache for the software tag descriptor.
 			/// </summary>
-			static IntPtr TIFF_TAG_SOFTWARE_jfieldId;
 
 			[Register ("TIFF_TAG_SOFTWARE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSoftware {
@@ -152,7 +144,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// Field ID cache for the strip byte counts descriptor. It is looked up independently
 			/// of the strip offsets descriptor below, so reading one does not resolve the other.
 			/// </summary>
-			static IntPtr TIFF_TAG_STRIP_BYTE_COUNTS_jfieldId;
 
 			[Register ("TIFF_TAG_STRIP_BYTE_COUNTS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagStripByteCounts {
@@ -163,7 +154,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_STRIP_OFFSETS_jfieldId;
 
 			[Register ("TIFF_TAG_STRIP_OFFSETS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagStripOffsets {
@@ -177,7 +167,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// <summary>
 			/// Field ID cache for the subfile type descriptor.
 			/// </summary>
-			static IntPtr TIFF_TAG_SUBFILE_TYPE_jfieldId;
 
 			[Register ("TIFF_TAG_SUBFILE_TYPE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagSubfileType {
@@ -188,7 +177,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_T4_OPTIONS_jfieldId;
 
 			[Register ("TIFF_TAG_T4_OPTIONS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagT4Options {
@@ -199,7 +187,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_T6_OPTIONS_jfieldId;
 
 			[Register ("TIFF_TAG_T6_OPTIONS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagT6Options {
@@ -210,7 +197,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_TARGET_PRINTER_jfieldId;
 
 			[Register ("TIFF_TAG_TARGET_PRINTER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTargetPrinter {
@@ -225,7 +211,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// The Java field name is spelled TIFF_TAG_THRESHHOLDING, and both the Register string
 			/// and the lookup string must keep that exact spelling, or the lookup fails.
 			/// </summary>
-			static IntPtr TIFF_TAG_THRESHHOLDING_jfieldId;
 
 			/// <summary>
 			/// The property name mirrors the Java spelling, so correcting it would change the
@@ -244,7 +229,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// Field ID cache for the tile byte counts descriptor. Tiles and strips have separate
 			/// descriptors, each resolved on its own first read.
 			/// </summary>
-			static IntPtr TIFF_TAG_TILE_BYTE_COUNTS_jfieldId;
 
 			[Register ("TIFF_TAG_TILE_BYTE_COUNTS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTileByteCounts {
@@ -255,7 +239,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_TILE_LENGTH_jfieldId;
 
 			[Register ("TIFF_TAG_TILE_LENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTileLength {
@@ -266,7 +249,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_TILE_OFFSETS_jfieldId;
 
 			[Register ("TIFF_TAG_TILE_OFFSETS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTileOffsets {
@@ -277,7 +259,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_TILE_WIDTH_jfieldId;
 
 			[Register ("TIFF_TAG_TILE_WIDTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTileWidth {
@@ -288,7 +269,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_TRANSFER_FUNCTION_jfieldId;
 
 			[Register ("TIFF_TAG_TRANSFER_FUNCTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTransferFunction {
@@ -299,7 +279,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_TRANSFER_RANGE_jfieldId;
 
 			[Register ("TIFF_TAG_TRANSFER_RANGE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagTransferRange {
@@ -314,7 +293,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// Field ID cache for TIFF_TAG_UNKNOWN. It follows the same pattern as the real tags,
 			/// and the value it yields comes entirely from the Java side.
 			/// </summary>
-			static IntPtr TIFF_TAG_UNKNOWN_jfieldId;
 
 			[Register ("TIFF_TAG_UNKNOWN")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagUnknown {
@@ -325,7 +303,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_WHITE_POINT_jfieldId;
 
 			[Register ("TIFF_TAG_WHITE_POINT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagWhitePoint {
@@ -339,7 +316,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// <summary>
 			/// Field ID cache for the XMP tag descriptor.
 			/// </summary>
-			static IntPtr TIFF_TAG_XMP_jfieldId;
 
 			/// <summary>
 			/// The property name TiffTagXmp follows the binding's casing of the Java name
@@ -354,7 +330,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_XPOSITION_jfieldId;
 
 			[Register ("TIFF_TAG_XPOSITION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagXposition {
@@ -370,7 +345,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// resolution and resolution unit descriptors when naming resolution fields, but each
 			/// caches its own ID.
 			/// </summary>
-			static IntPtr TIFF_TAG_XRESOLUTION_jfieldId;
 
 			[Register ("TIFF_TAG_XRESOLUTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagXresolution {
@@ -384,7 +358,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// <summary>
 			/// Field ID cache for the YCbCr coefficients descriptor.
 			/// </summary>
-			static IntPtr TIFF_TAG_YCBCR_COEFFICIENTS_jfieldId;
 
 			[Register ("TIFF_TAG_YCBCR_COEFFICIENTS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYcbcrCoefficients {
@@ -395,7 +368,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_YCBCR_POSITIONING_jfieldId;
 
 			[Register ("TIFF_TAG_YCBCR_POSITIONING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYcbcrPositioning {
@@ -409,7 +381,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// <summary>
 			/// Field ID cache for the YCbCr subsampling descriptor.
 			/// </summary>
-			static IntPtr TIFF_TAG_YCBCR_SUB_SAMPLING_jfieldId;
 
 			[Register ("TIFF_TAG_YCBCR_SUB_SAMPLING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYcbcrSubSampling {
@@ -420,7 +391,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 				}
 			}
 
-			static IntPtr TIFF_TAG_YPOSITION_jfieldId;
 
 			[Register ("TIFF_TAG_YPOSITION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYposition {
@@ -436,7 +406,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 			/// parts: a zero-initialised ID slot, a Register name matching the Java field, and a
 			/// getter that resolves the ID lazily and transfers the local reference to GetObject.
 			/// </summary>
-			static IntPtr TIFF_TAG_YRESOLUTION_jfieldId;
 
 			[Register ("TIFF_TAG_YRESOLUTION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo TiffTagYresolution {

@@ -5,7 +5,7 @@ using Org.Apache.Sanselan.Common;
 
 namespace Org.Apache.Sanselan.Formats.Tiff.Write {
     [global::Android.Runtime.Register("org/apache/sanselan/formats/tiff/write/TiffOutputItem", DoNotGenerateAcw=true)]
-    public abstract class TiffOutputItem : global::Java.Lang.Object {
+    public abstract partial class TiffOutputItem : global::Java.Lang.Object {
 
         /// <summary>
         /// The Register attribute maps this constant to the Java field of the same name.

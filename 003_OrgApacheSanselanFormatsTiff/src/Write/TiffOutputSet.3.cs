@@ -11,7 +11,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// reused for the life of the process, so only the first read pays for the JNI name
 			/// lookup.
 			/// </summary>
-			static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_H_jfieldId;
 
 			/// <summary>
 			/// The Register string must stay the exact Java field name. The binding maps this
@@ -41,7 +40,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// ID. The two must not share one cache slot, or one property would return the other's
 			/// tag.
 			/// </summary>
-			static IntPtr EXIF_TAG_BLACK_LEVEL_DELTA_V_jfieldId;
 
 			/// <summary>
 			/// The field name and the type signature on the next lookup must both match the Java
@@ -60,7 +58,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// Like every cache slot in this class, this one starts at zero and is written at most
 			/// once per successful lookup.
 			/// </summary>
-			static IntPtr EXIF_TAG_BLACK_LEVEL_REPEAT_DIM_jfieldId;
 
 			[Register ("EXIF_TAG_BLACK_LEVEL_REPEAT_DIM")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBlackLevelRepeatDim {
@@ -74,7 +71,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// EXIF_TAG_BRIGHTNESS and EXIF_TAG_BRIGHTNESS_VALUE below are two distinct Java
 			/// fields. Keep both bindings even though the names look alike.
 			/// </summary>
-			static IntPtr EXIF_TAG_BRIGHTNESS_jfieldId;
 
 			[Register ("EXIF_TAG_BRIGHTNESS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBrightness {
@@ -89,7 +85,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// block without renaming every occurrence of the slot would make two properties share
 			/// one field ID.
 			/// </summary>
-			static IntPtr EXIF_TAG_BRIGHTNESS_VALUE_jfieldId;
 
 			[Register ("EXIF_TAG_BRIGHTNESS_VALUE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagBrightnessValue {
@@ -103,7 +98,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// Illuminant 1 and 2 are bound separately. The trailing digit is part of the Java
 			/// field name, so the C# name ExifTagCalibrationIlluminant1 keeps it.
 			/// </summary>
-			static IntPtr EXIF_TAG_CALIBRATION_ILLUMINANT_1_jfieldId;
 
 			[Register ("EXIF_TAG_CALIBRATION_ILLUMINANT_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCalibrationIlluminant1 {
@@ -117,7 +111,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// This block differs from the one above only in the trailing 2. Check the slot name,
 			/// the Register string and the lookup string all end in 2 when editing.
 			/// </summary>
-			static IntPtr EXIF_TAG_CALIBRATION_ILLUMINANT_2_jfieldId;
 
 			[Register ("EXIF_TAG_CALIBRATION_ILLUMINANT_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCalibrationIlluminant2 {
@@ -131,7 +124,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// The numbered calibration pair follows the same rule as the illuminant pair: one
 			/// cache slot and one Java field each.
 			/// </summary>
-			static IntPtr EXIF_TAG_CAMERA_CALIBRATION_1_jfieldId;
 
 			[Register ("EXIF_TAG_CAMERA_CALIBRATION_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCameraCalibration1 {
@@ -141,7 +133,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_CAMERA_CALIBRATION_1_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
-			static IntPtr EXIF_TAG_CAMERA_CALIBRATION_2_jfieldId;
 
 			[Register ("EXIF_TAG_CAMERA_CALIBRATION_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCameraCalibration2 {
@@ -156,7 +147,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// JNI form of the Java type. It must keep the leading L, the slashes and the closing
 			/// semicolon for the lookup to match.
 			/// </summary>
-			static IntPtr EXIF_TAG_CAMERA_SERIAL_NUMBER_jfieldId;
 
 			[Register ("EXIF_TAG_CAMERA_SERIAL_NUMBER")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCameraSerialNumber {
@@ -170,7 +160,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// Length and width below are separate fields and separate slots, even though their
 			/// getters are otherwise identical.
 			/// </summary>
-			static IntPtr EXIF_TAG_CELL_LENGTH_jfieldId;
 
 			[Register ("EXIF_TAG_CELL_LENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCellLength {
@@ -180,7 +169,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_CELL_LENGTH_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
-			static IntPtr EXIF_TAG_CELL_WIDTH_jfieldId;
 
 			[Register ("EXIF_TAG_CELL_WIDTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCellWidth {
@@ -195,7 +183,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// Renaming the property changes public API for callers, but the Java-side strings must
 			/// not change.
 			/// </summary>
-			static IntPtr EXIF_TAG_CFALAYOUT_jfieldId;
 
 			[Register ("EXIF_TAG_CFALAYOUT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfalayout {
@@ -209,7 +196,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// EXIF_TAG_CFAPATTERN and EXIF_TAG_CFAPATTERN_2 are different Java fields. The suffix
 			/// is not a version of the same tag in this binding, so both getters are kept.
 			/// </summary>
-			static IntPtr EXIF_TAG_CFAPATTERN_jfieldId;
 
 			[Register ("EXIF_TAG_CFAPATTERN")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfapattern {
@@ -223,7 +209,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// The slot name carries the _2 suffix so it stays distinct from the slot directly
 			/// above.
 			/// </summary>
-			static IntPtr EXIF_TAG_CFAPATTERN_2_jfieldId;
 
 			[Register ("EXIF_TAG_CFAPATTERN_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfapattern2 {
@@ -233,7 +218,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_CFAPATTERN_2_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
-			static IntPtr EXIF_TAG_CFAPLANE_COLOR_jfieldId;
 
 			[Register ("EXIF_TAG_CFAPLANE_COLOR")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfaplaneColor {
@@ -247,7 +231,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// As elsewhere, a null Java value comes back as null. Callers passing this tag on
 			/// should check for null first.
 			/// </summary>
-			static IntPtr EXIF_TAG_CFAREPEAT_PATTERN_DIM_jfieldId;
 
 			[Register ("EXIF_TAG_CFAREPEAT_PATTERN_DIM")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCfarepeatPatternDim {
@@ -257,7 +240,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_CFAREPEAT_PATTERN_DIM_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
-			static IntPtr EXIF_TAG_CHROMA_BLUR_RADIUS_jfieldId;
 
 			[Register ("EXIF_TAG_CHROMA_BLUR_RADIUS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagChromaBlurRadius {
@@ -272,7 +254,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// follows the usual rules for Java.Lang.Object wrappers, not those of a plain managed
 			/// value.
 			/// </summary>
-			static IntPtr EXIF_TAG_CLEAN_FAX_DATA_jfieldId;
 
 			[Register ("EXIF_TAG_CLEAN_FAX_DATA")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCleanFaxData {
@@ -287,7 +268,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// class must belong together, because a field ID is only meaningful against the class
 			/// it was resolved from.
 			/// </summary>
-			static IntPtr EXIF_TAG_CLIP_PATH_jfieldId;
 
 			[Register ("EXIF_TAG_CLIP_PATH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagClipPath {
@@ -297,7 +277,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_CLIP_PATH_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
-			static IntPtr EXIF_TAG_CODING_METHODS_jfieldId;
 
 			[Register ("EXIF_TAG_CODING_METHODS")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCodingMethods {
@@ -311,7 +290,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// The cached ID is never reset here. If the owning class were unloaded and reloaded,
 			/// this slot would not be refreshed by the shown code.
 			/// </summary>
-			static IntPtr EXIF_TAG_COLOR_CHARACTERIZATION_jfieldId;
 
 			[Register ("EXIF_TAG_COLOR_CHARACTERIZATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorCharacterization {
@@ -321,7 +299,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_COLOR_CHARACTERIZATION_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_MAP_jfieldId;
 
 			[Register ("EXIF_TAG_COLOR_MAP")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorMap {
@@ -335,7 +312,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// Matrix 1 and 2 follow the numbered-pair pattern: separate slots, separate Java
 			/// fields, identical getter shape.
 			/// </summary>
-			static IntPtr EXIF_TAG_COLOR_MATRIX_1_jfieldId;
 
 			[Register ("EXIF_TAG_COLOR_MATRIX_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorMatrix1 {
@@ -345,7 +321,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_COLOR_MATRIX_1_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_MATRIX_2_jfieldId;
 
 			[Register ("EXIF_TAG_COLOR_MATRIX_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorMatrix2 {
@@ -359,7 +334,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// A failed lookup throws before anything is stored, so the slot stays zero and the
 			/// next read retries the lookup.
 			/// </summary>
-			static IntPtr EXIF_TAG_COLOR_RESPONSE_UNIT_jfieldId;
 
 			[Register ("EXIF_TAG_COLOR_RESPONSE_UNIT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorResponseUnit {
@@ -369,7 +343,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_COLOR_RESPONSE_UNIT_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_SEQUENCE_jfieldId;
 
 			[Register ("EXIF_TAG_COLOR_SEQUENCE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorSequence {
@@ -383,7 +356,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// The same property name can be read from any thread. Only the first-time lookup
 			/// races, and that race is described at the top of the class.
 			/// </summary>
-			static IntPtr EXIF_TAG_COLOR_SPACE_jfieldId;
 
 			[Register ("EXIF_TAG_COLOR_SPACE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorSpace {
@@ -393,7 +365,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 					return global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (JNIEnv.GetStaticObjectField (class_ref, EXIF_TAG_COLOR_SPACE_jfieldId), JniHandleOwnership.TransferLocalRef);
 				}
 			}
-			static IntPtr EXIF_TAG_COLOR_TABLE_jfieldId;
 
 			[Register ("EXIF_TAG_COLOR_TABLE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagColorTable {
@@ -407,7 +378,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// Adding a new tag means copying one whole block, a slot plus a property, and changing
 			/// all four occurrences of the Java name together.
 			/// </summary>
-			static IntPtr EXIF_TAG_COMPONENTS_CONFIGURATION_jfieldId;
 
 			[Register ("EXIF_TAG_COMPONENTS_CONFIGURATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagComponentsConfiguration {
@@ -422,7 +392,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// order. The ID must exist before GetStaticObjectField is called, so the two
 			/// statements cannot be swapped.
 			/// </summary>
-			static IntPtr EXIF_TAG_COMPRESSED_BITS_PER_PIXEL_jfieldId;
 
 			[Register ("EXIF_TAG_COMPRESSED_BITS_PER_PIXEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagCompressedBitsPerPixel {

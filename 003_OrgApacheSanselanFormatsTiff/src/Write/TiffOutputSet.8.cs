@@ -11,7 +11,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// yet. A field ID stays valid while the class is loaded, so only the ID is cached
 			/// here, never the field's value.
 			/// </summary>
-			static IntPtr EXIF_TAG_PREVIEW_IMAGE_START_SUB_IFD1_jfieldId;
 			/// <summary>
 			/// The Java field name in this attribute must match the one passed to GetStaticFieldID
 			/// below. Renaming the C# property is fine, but changing either string breaks the
@@ -40,7 +39,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// TagInfo type, and it must agree with the field's declared type or GetStaticFieldID
 			/// fails.
 			/// </summary>
-			static IntPtr EXIF_TAG_PRIMARY_CHROMATICITIES_jfieldId;
 			/// <summary>
 			/// The attribute binds this member to its Java field name.
 			/// </summary>
@@ -60,7 +58,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached field ID, filled in on first use.
 			/// </summary>
-			static IntPtr EXIF_TAG_PRINT_IM_jfieldId;
 			[Register ("EXIF_TAG_PRINT_IM")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagPrintIm {
 				get {
@@ -76,7 +73,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached field ID for the processing-software tag constant.
 			/// </summary>
-			static IntPtr EXIF_TAG_PROCESSING_SOFTWARE_jfieldId;
 			[Register ("EXIF_TAG_PROCESSING_SOFTWARE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagProcessingSoftware {
 				get {
@@ -90,7 +86,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached field ID; zero until the first read.
 			/// </summary>
-			static IntPtr EXIF_TAG_PROFILE_TYPE_jfieldId;
 			[Register ("EXIF_TAG_PROFILE_TYPE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagProfileType {
 				get {
@@ -104,7 +99,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached field ID, lazily filled.
 			/// </summary>
-			static IntPtr EXIF_TAG_RASTER_PADDING_jfieldId;
 			[Register ("EXIF_TAG_RASTER_PADDING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRasterPadding {
 				get {
@@ -119,7 +113,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// Cached field ID for the rating constant. The rating-percent constant below is a
 			/// separate field with its own ID.
 			/// </summary>
-			static IntPtr EXIF_TAG_RATING_jfieldId;
 			[Register ("EXIF_TAG_RATING")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRating {
 				get {
@@ -133,7 +126,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Separate cache from the rating field above; the two must not share an ID.
 			/// </summary>
-			static IntPtr EXIF_TAG_RATING_PERCENT_jfieldId;
 			[Register ("EXIF_TAG_RATING_PERCENT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRatingPercent {
 				get {
@@ -147,7 +139,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached field ID, zero until first read.
 			/// </summary>
-			static IntPtr EXIF_TAG_RAW_DATA_UNIQUE_ID_jfieldId;
 			[Register ("EXIF_TAG_RAW_DATA_UNIQUE_ID")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRawDataUniqueId {
 				get {
@@ -161,7 +152,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached field ID for the raw-file constant.
 			/// </summary>
-			static IntPtr EXIF_TAG_RAW_FILE_jfieldId;
 			[Register ("EXIF_TAG_RAW_FILE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRawFile {
 				get {
@@ -176,7 +166,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// The numbered constants 1 and 2 are distinct Java fields, each with its own cached
 			/// ID.
 			/// </summary>
-			static IntPtr EXIF_TAG_REDUCTION_MATRIX_1_jfieldId;
 			[Register ("EXIF_TAG_REDUCTION_MATRIX_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagReductionMatrix1 {
 				get {
@@ -190,7 +179,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cache for the _2 field, independent of the _1 field above.
 			/// </summary>
-			static IntPtr EXIF_TAG_REDUCTION_MATRIX_2_jfieldId;
 			[Register ("EXIF_TAG_REDUCTION_MATRIX_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagReductionMatrix2 {
 				get {
@@ -204,7 +192,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached field ID, filled on first use.
 			/// </summary>
-			static IntPtr EXIF_TAG_REFERENCE_BLACK_WHITE_jfieldId;
 			[Register ("EXIF_TAG_REFERENCE_BLACK_WHITE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagReferenceBlackWhite {
 				get {
@@ -218,7 +205,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// The three related-image constants here each keep their own cached ID.
 			/// </summary>
-			static IntPtr EXIF_TAG_RELATED_IMAGE_FILE_FORMAT_jfieldId;
 			[Register ("EXIF_TAG_RELATED_IMAGE_FILE_FORMAT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRelatedImageFileFormat {
 				get {
@@ -232,7 +218,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached ID for the related-image length constant.
 			/// </summary>
-			static IntPtr EXIF_TAG_RELATED_IMAGE_LENGTH_jfieldId;
 			[Register ("EXIF_TAG_RELATED_IMAGE_LENGTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRelatedImageLength {
 				get {
@@ -246,7 +231,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached ID for the related-image width constant.
 			/// </summary>
-			static IntPtr EXIF_TAG_RELATED_IMAGE_WIDTH_jfieldId;
 			[Register ("EXIF_TAG_RELATED_IMAGE_WIDTH")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRelatedImageWidth {
 				get {
@@ -260,7 +244,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached field ID, zero until looked up.
 			/// </summary>
-			static IntPtr EXIF_TAG_RELATED_SOUND_FILE_jfieldId;
 			[Register ("EXIF_TAG_RELATED_SOUND_FILE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRelatedSoundFile {
 				get {
@@ -274,7 +257,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached field ID for the resolution-unit constant.
 			/// </summary>
-			static IntPtr EXIF_TAG_RESOLUTION_UNIT_jfieldId;
 			[Register ("EXIF_TAG_RESOLUTION_UNIT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagResolutionUnit {
 				get {
@@ -288,7 +270,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached field ID, lazily set.
 			/// </summary>
-			static IntPtr EXIF_TAG_ROWS_PER_STRIP_jfieldId;
 			[Register ("EXIF_TAG_ROWS_PER_STRIP")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagRowsPerStrip {
 				get {
@@ -303,7 +284,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// This cache is distinct from the sample-format cache below, even though the names are
 			/// similar.
 			/// </summary>
-			static IntPtr EXIF_TAG_SAMPLES_PER_PIXEL_jfieldId;
 			[Register ("EXIF_TAG_SAMPLES_PER_PIXEL")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSamplesPerPixel {
 				get {
@@ -317,7 +297,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached ID for the sample-format constant.
 			/// </summary>
-			static IntPtr EXIF_TAG_SAMPLE_FORMAT_jfieldId;
 			[Register ("EXIF_TAG_SAMPLE_FORMAT")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSampleFormat {
 				get {
@@ -331,7 +310,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// The numbered saturation constants are separate Java fields with separate caches.
 			/// </summary>
-			static IntPtr EXIF_TAG_SATURATION_1_jfieldId;
 			[Register ("EXIF_TAG_SATURATION_1")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSaturation1 {
 				get {
@@ -345,7 +323,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cache for the _2 field.
 			/// </summary>
-			static IntPtr EXIF_TAG_SATURATION_2_jfieldId;
 			[Register ("EXIF_TAG_SATURATION_2")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSaturation2 {
 				get {
@@ -359,7 +336,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// The scene-capture-type and scene-type constants are different fields.
 			/// </summary>
-			static IntPtr EXIF_TAG_SCENE_CAPTURE_TYPE_jfieldId;
 			[Register ("EXIF_TAG_SCENE_CAPTURE_TYPE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSceneCaptureType {
 				get {
@@ -373,7 +349,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached ID for the scene-type constant.
 			/// </summary>
-			static IntPtr EXIF_TAG_SCENE_TYPE_jfieldId;
 			[Register ("EXIF_TAG_SCENE_TYPE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSceneType {
 				get {
@@ -388,7 +363,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// Plain and _EXIF_IFD variants are separate Java fields. Picking the wrong property
 			/// yields the other tag definition.
 			/// </summary>
-			static IntPtr EXIF_TAG_SECURITY_CLASSIFICATION_jfieldId;
 			[Register ("EXIF_TAG_SECURITY_CLASSIFICATION")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSecurityClassification {
 				get {
@@ -402,7 +376,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cache for the _EXIF_IFD variant, independent of the plain field above.
 			/// </summary>
-			static IntPtr EXIF_TAG_SECURITY_CLASSIFICATION_EXIF_IFD_jfieldId;
 			[Register ("EXIF_TAG_SECURITY_CLASSIFICATION_EXIF_IFD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSecurityClassificationExifIfd {
 				get {
@@ -416,7 +389,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cached field ID, zero until first use.
 			/// </summary>
-			static IntPtr EXIF_TAG_SELF_TIMER_MODE_jfieldId;
 			[Register ("EXIF_TAG_SELF_TIMER_MODE")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSelfTimerMode {
 				get {
@@ -430,7 +402,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// The property name keeps the Java spelling, folded into one word.
 			/// </summary>
-			static IntPtr EXIF_TAG_SEMINFO_jfieldId;
 			[Register ("EXIF_TAG_SEMINFO")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSeminfo {
 				get {
@@ -444,7 +415,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// The plain field; its _EXIF_IFD counterpart follows with its own cache.
 			/// </summary>
-			static IntPtr EXIF_TAG_SENSING_METHOD_jfieldId;
 			[Register ("EXIF_TAG_SENSING_METHOD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSensingMethod {
 				get {
@@ -458,7 +428,6 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write
 			/// <summary>
 			/// Cache for the _EXIF_IFD variant of the sensing-method constant.
 			/// </summary>
-			static IntPtr EXIF_TAG_SENSING_METHOD_EXIF_IFD_jfieldId;
 			[Register ("EXIF_TAG_SENSING_METHOD_EXIF_IFD")]
 			public static global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo ExifTagSensingMethodExifIfd {
 				get {
