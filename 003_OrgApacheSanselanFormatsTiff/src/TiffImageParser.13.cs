@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']"
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 		public static partial class InterfaceConsts {
 			// Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']/field[@name='TIFF_TAG_GRAY_RESPONSE_CURVE']"
 			[Register ("TIFF_TAG_GRAY_RESPONSE_CURVE")]

@@ -9,7 +9,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 	/// <namespace>org.apache.sanselan.formats.tiff</namespace>
 	/// <java-name>org/apache/sanselan/formats/tiff/TiffImageParser</java-name>
 	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 		public static partial class InterfaceConsts {
 			/// <java-name>
 			/// TIFF_TAG_REFERENCE_BLACK_WHITE

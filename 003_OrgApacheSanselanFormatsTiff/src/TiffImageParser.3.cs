@@ -20,7 +20,7 @@ using Org.Apache.Sanselan.Formats.Tiff.Write;
 namespace Org.Apache.Sanselan.Formats.Tiff
 {
 	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 
 		public static partial class InterfaceConsts {
 

@@ -5,7 +5,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffImageParser']"
 	[global::Android.Runtime.Register ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 
 		public static partial class InterfaceConsts {
 			// The following are fields from: org.apache.sanselan.formats.tiff.TiffImageParser

@@ -6,7 +6,7 @@ using Java.Interop;
 
 namespace Org.Apache.Sanselan.Formats.Tiff {
 	[global::Android.Runtime.RegisterAttribute ("org/apache/sanselan/formats/tiff/TiffImageParser", DoNotGenerateAcw=true)]
-	public partial class TiffImageParser : global::Org.Apache.Sanselan.Formats.ImageParser {
+	public partial class TiffImageParser : global::Org.Apache.Sanselan.ImageParser {
 
 		/// <summary>
 		/// Cached JNI class reference, filled on the first use of class_ref. It is shared by every

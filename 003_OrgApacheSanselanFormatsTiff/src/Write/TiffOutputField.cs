@@ -121,6 +121,44 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Write {
 		static IntPtr id_ctor_Lorg_apache_sanselan_formats_tiff_constants_TagInfo_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_IarrayB;
 		static IntPtr id_ctor_ILorg_apache_sanselan_formats_tiff_constants_TagInfo_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_IarrayB;
 
+		[Register (".ctor", "(Lorg/apache/sanselan/formats/tiff/constants/TagInfo;Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;I[B)V", "")]
+		public unsafe TiffOutputField (global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo p0, global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType p1, int p2, byte[] p3) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(Lorg/apache/sanselan/formats/tiff/constants/TagInfo;Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;I[B)V";
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				if (GetType () != typeof (TiffOutputField)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), __id, __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, __id, __args);
+					return;
+				}
+
+				if (id_ctor_Lorg_apache_sanselan_formats_tiff_constants_TagInfo_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_IarrayB == IntPtr.Zero)
+					id_ctor_Lorg_apache_sanselan_formats_tiff_constants_TagInfo_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_IarrayB = JNIEnv.GetMethodID (class_ref, "<init>", __id);
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Lorg_apache_sanselan_formats_tiff_constants_TagInfo_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_IarrayB, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lorg_apache_sanselan_formats_tiff_constants_TagInfo_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_IarrayB, __args);
+			} finally {
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
 		static Delegate cb_isLocalValue;
 #pragma warning disable 0169
 		/// <summary>

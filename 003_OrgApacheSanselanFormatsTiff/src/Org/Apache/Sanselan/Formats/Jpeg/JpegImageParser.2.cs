@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Org.Apache.Sanselan.Formats.Jpeg
 {
-	public partial class JpegImageParser : global::Org.Apache.Sanselan.Formats.ImageParser
+	public partial class JpegImageParser : global::Org.Apache.Sanselan.ImageParser
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.jpeg']/class[@name='JpegImageParser']/method[@name='getICCProfileBytes' and count(parameter)=2 and parameter[1][@type='org.apache.sanselan.common.byteSources.ByteSource'] and parameter[2][@type='java.util.Map']]"
 		[Register("getICCProfileBytes", "(Lorg/apache/sanselan/common/byteSources/ByteSource;Ljava/util/Map;)[B", "GetGetICCProfileBytes_Lorg_apache_sanselan_common_byteSources_ByteSource_Ljava_util_Map_Handler")]

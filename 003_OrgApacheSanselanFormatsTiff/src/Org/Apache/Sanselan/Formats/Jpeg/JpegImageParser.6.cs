@@ -7,7 +7,7 @@ namespace Org.Apache.Sanselan.Formats.Jpeg
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.jpeg']/class[@name='JpegImageParser']"
 	[Register ("org/apache/sanselan/formats/jpeg/JpegImageParser", DoNotGenerateAcw=true)]
-	public partial class JpegImageParser : global::Org.Apache.Sanselan.Formats.ImageParser
+	public partial class JpegImageParser : global::Org.Apache.Sanselan.ImageParser
 	{
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.formats.jpeg']/class[@name='JpegImageParser']/field[@name='InterfaceConsts']"
