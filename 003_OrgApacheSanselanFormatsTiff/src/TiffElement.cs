@@ -23,25 +23,9 @@ namespace Org.Apache.Sanselan.Formats.Tiff {
 
 		protected TiffElement (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		static Delegate cb_getElementDescription_Z;
-#pragma warning disable 0169
-		static Delegate GetGetElementDescription_ZHandler ()
-		{
-			if (cb_getElementDescription_Z == null)
-				cb_getElementDescription_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_L) n_GetElementDescription_Z);
-			return cb_getElementDescription_Z;
-		}
-
-		static IntPtr n_GetElementDescription_Z (IntPtr jnienv, IntPtr native__this, bool p0)
-		{
-			global::Org.Apache.Sanselan.Formats.Tiff.TiffElement __this = global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.TiffElement> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.GetElementDescription (p0));
-		}
-#pragma warning restore 0169
-
 		static IntPtr id_getElementDescription_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff']/class[@name='TiffElement']/method[@name='getElementDescription' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("getElementDescription", "(Z)Ljava/lang/String;", "GetGetElementDescription_ZHandler")]
+		[Register ("getElementDescription", "(Z)Ljava/lang/String;", "")]
 		public virtual unsafe string GetElementDescription (bool p0)
 		{
 			if (id_getElementDescription_Z == IntPtr.Zero)

@@ -36,27 +36,9 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Constants {
 			}
 		}
 
-		static Delegate cb_encodeValue_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_Ljava_lang_Object_I;
-#pragma warning disable 0169
-		static Delegate GetEncodeValue_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_Ljava_lang_Object_IHandler ()
-		{
-			if (cb_encodeValue_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_Ljava_lang_Object_I == null)
-				cb_encodeValue_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_Ljava_lang_Object_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLI_L) n_EncodeValue_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_Ljava_lang_Object_I);
-			return cb_encodeValue_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_Ljava_lang_Object_I;
-		}
-
-		static IntPtr n_EncodeValue_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_Ljava_lang_Object_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2)
-		{
-			global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo __this = global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType p0 = global::Java.Lang.Object.GetObject<global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p1, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewArray (__this.EncodeValue (p0, p1, p2));
-		}
-#pragma warning restore 0169
-
 		static IntPtr id_encodeValue_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_Ljava_lang_Object_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='org.apache.sanselan.formats.tiff.constants']/class[@name='TagInfo']/method[@name='encodeValue' and count(parameter)=3 and parameter[1][@type='org.apache.sanselan.formats.tiff.fieldtypes.FieldType'] and parameter[2][@type='java.lang.Object'] and parameter[3][@type='int']]"
-		[Register ("encodeValue", "(Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;Ljava/lang/Object;I)[B", "GetEncodeValue_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_Ljava_lang_Object_IHandler")]
+		[Register ("encodeValue", "(Lorg/apache/sanselan/formats/tiff/fieldtypes/FieldType;Ljava/lang/Object;I)[B", "")]
 		public virtual unsafe byte[] EncodeValue (global::Org.Apache.Sanselan.Formats.Tiff.Fieldtypes.FieldType p0, global::Java.Lang.Object p1, int p2)
 		{
 			if (id_encodeValue_Lorg_apache_sanselan_formats_tiff_fieldtypes_FieldType_Ljava_lang_Object_I == IntPtr.Zero)
