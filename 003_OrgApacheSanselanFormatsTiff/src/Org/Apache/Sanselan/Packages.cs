@@ -16,10 +16,3 @@ namespace Org.Apache.Sanselan.Formats.Tiff.Photometricinterpreters.Cie { }
 // Host packages the pieces import without using any of their classes.
 namespace Java.Util.Concurrent { }
 namespace Java.Util.Regex { }
-// Until the Android host stand-in (branch android) is merged:
-namespace Java.Util { }
-namespace Android.App { }
-namespace Android.Content { }
-namespace Android.Content.Res { }
-namespace Android.Views { }
-namespace Android.Widget { }
