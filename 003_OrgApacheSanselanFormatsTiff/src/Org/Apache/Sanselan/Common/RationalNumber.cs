@@ -5,7 +5,7 @@ namespace Org.Apache.Sanselan.Common {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.apache.sanselan.common']/class[@name='RationalNumber']"
 	[global::Android.Runtime.Register ("org/apache/sanselan/common/RationalNumber", DoNotGenerateAcw=true)]
-	public class RationalNumber : global::Java.Lang.Object {
+	public class RationalNumber : global::Java.Lang.Number {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
