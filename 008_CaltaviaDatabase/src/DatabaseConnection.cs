@@ -18,10 +18,14 @@ namespace Caltavia.Database
     {
         public enum InsertAlterAction
         {
-            [StringAttribute("IGNORE")]
+            [StringAttribute("OR IGNORE")]
             Ignore,
-            [StringAttribute("REPLACE")]
-            Replace
+            [StringAttribute("OR REPLACE")]
+            Replace,
+            [StringAttribute("OR REPLACE")]
+            InsertOrReplace,
+            [StringAttribute("")]
+            Insert
         }
 
         /// <summary>
@@ -121,8 +125,8 @@ namespace Caltavia.Database
                     if (fk.RefTable != null && !string.IsNullOrEmpty(fk.RefColumn))
                     {
                         PropertyInfo refTableProp = fk.RefTable.GetProperty(fk.RefColumn);
-                        Type first = Nullable.GetUnderlyingType(property.GetType()) ?? property.GetType();
-                        Type second = refTableProp == null ? null : Nullable.GetUnderlyingType(refTableProp.GetType()) ?? refTableProp.GetType();
+                        Type first = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                        Type second = refTableProp == null ? null : Nullable.GetUnderlyingType(refTableProp.PropertyType) ?? refTableProp.PropertyType;
                         if (refTableProp == null || !first.Equals(second))
                         {
                             throw new DatabaseException(string.Format("{0} attribute refers to wrong property {1} of type {2}", columnName, fk.RefColumn, fk.RefTable));
@@ -218,7 +222,7 @@ namespace Caltavia.Database
             var sw0 = DateTime.Now;
             Execute(false, sb.ToString());
             var sw1 = DateTime.Now;
-            Logger.Instance.LogMessage("DB", "CREATE_TABLE", LogLevel.Info, sb.ToString(), step: 1, queryName: string.Format("{0}", (sw1-sw0).Milliseconds));
+            Logger.Instance.LogMessage("DB", "CREATE_TABLE", LogLevel.Info, sb.ToString(), step: 1, queryName: string.Format("{0}", (int)(sw1-sw0).TotalMilliseconds));
         }
 
         public void CreateIndex<T>(string dbName = "main")
@@ -246,7 +250,7 @@ namespace Caltavia.Database
             var uniquesLists = new List<List<PropertyInfo>>();
             foreach (var property in properties)
             {
-                foreach (var idx in property.GetAttributes<Index>())
+                foreach (var idx in property.GetAttributes<Caltavia.Database.Attributes.Index>())
                 {
                     if (!idx.IndexId.HasValue)
                     {
@@ -396,7 +400,7 @@ namespace Caltavia.Database
 				var resExeTimeSW = DateTime.Now;
 				// queryParams falls back to the joined args. The log entry is written only when
 				// both moduleName and queryName are set.
-				LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (resExeTimeSW - getExeTimeSW).Milliseconds), dbImpl.LastRowsAffected.ToString());
+				LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (int)(resExeTimeSW - getExeTimeSW).TotalMilliseconds), dbImpl.LastRowsAffected.ToString());
 			}
 			return dbImpl.LastRowsAffected;
 		}
@@ -449,7 +453,7 @@ namespace Caltavia.Database
 					output.Add(ReadData(dataType, statement, columns));
 				}
 				var resExeTimeSW = DateTime.Now;
-				LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (resExeTimeSW - getExeTimeSW).Milliseconds), dbImpl.LastRowsAffected.ToString());
+				LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (int)(resExeTimeSW - getExeTimeSW).TotalMilliseconds), dbImpl.LastRowsAffected.ToString());
 			}
 			return output;
 		}
@@ -486,7 +490,7 @@ namespace Caltavia.Database
 					output.Add((T)ReadColumn(statement, 0, typeof(T)));
 				}
                 var resExeTimeSW = DateTime.Now;
-                LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (resExeTimeSW - getExeTimeSW).Milliseconds), dbImpl.LastRowsAffected.ToString());
+                LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (int)(resExeTimeSW - getExeTimeSW).TotalMilliseconds), dbImpl.LastRowsAffected.ToString());
             }
 			return output;
 		}
@@ -523,7 +527,7 @@ namespace Caltavia.Database
 						throw new DatabaseException(string.Format("Cannot execute SQL statement with error code:{0}-{1} and message:{2}", (int)errorCode, errorCode, dbImpl.ErrorMessage), queryResult);
 				}
 				var resExeTimeSW = DateTime.Now;
-				LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (resExeTimeSW - getExeTimeSW).Milliseconds), dbImpl.LastRowsAffected.ToString());
+				LogRequest(1, logData.moduleName, logData.queryName, logData.queryParams ?? string.Join(";", args), string.Format("{0}", (int)(resExeTimeSW - getExeTimeSW).TotalMilliseconds), dbImpl.LastRowsAffected.ToString());
 			}
 			return output;
 		}
@@ -634,7 +638,7 @@ namespace Caltavia.Database
 						}
 						// IGNORE skips rows that conflict with a constraint, while REPLACE deletes
 						// the conflicting row first.
-						var sql = $@"INSERT OR " + alterAction.GetStringAttributeValue() + " INTO \"" + dbName + "\".\"" + typeof(T).Name + "\"\n                            (" + string.Join(", ", columns) + ")\n                            VALUES " + string.Join(",\n                            ", sqlParameters) + ";";
+						var sql = $@"INSERT " + alterAction.GetStringAttributeValue() + " INTO \"" + dbName + "\".\"" + typeof(T).Name + "\"\n                            (" + string.Join(", ", columns) + ")\n                            VALUES " + string.Join(",\n                            ", sqlParameters) + ";";
 						// The result reflects only the last batch. It is null when that batch
 						// affected no rows, even if earlier batches inserted rows.
 						if (Execute(sql, new LogData(moduleName, queryName, queryParams), args.ToArray()) == 0)
@@ -1003,7 +1007,7 @@ namespace Caltavia.Database
 				{
 					i--;
 				}
-				else if (SQLite3Result.OK != bindResult)
+				else if (SQLite3Result.Ok != bindResult)
 				{
 					throw new DatabaseException(string.Format("Cannot bind argument {0} to position {1}", i, index));
 				}
