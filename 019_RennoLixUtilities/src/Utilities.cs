@@ -32,7 +32,9 @@ namespace RennoLix.Utilities
         PERF,
         QA,
         DEV,
-        RENRITIXOri
+        RENRITIXOri,
+        UAT1,
+        D1
     }
 
     public static class Utilities

@@ -46,7 +46,7 @@ namespace RennoLix.Assignments
 			typeof(AuditArchive),
 			typeof(TransferMerge),
 			typeof(QCTEvent),
-			typeof(Preferences),
+			typeof(Tables.Preferences),
 			typeof(QCTAlert),
 			typeof(QCTData),
 			typeof(RPAVersions),
@@ -54,7 +54,9 @@ namespace RennoLix.Assignments
 			typeof(RPADetails),
 			typeof(QCTExecutive),
 			typeof(RPAInbox),
-			typeof(ChatConversation)
+			typeof(ChatConversation),
+			typeof(AlertReason),
+			typeof(AlertReasonDuplicate)
 		};
 
 		/// <summary>
@@ -1348,7 +1350,7 @@ namespace RennoLix.Assignments
 
 			public override object Execute(DatabaseConnection dbConnection)
 			{
-				var preferences = dbConnection.Select<Preferences>(
+				var preferences = dbConnection.Select<Tables.Preferences>(
 					@"SELECT *
                        FROM Preferences
                        WHERE Key = ?;",
@@ -1371,7 +1373,7 @@ namespace RennoLix.Assignments
 
 			public override object Execute(DatabaseConnection dbConnection)
 			{
-				var preferences = dbConnection.Select<Preferences>(
+				var preferences = dbConnection.Select<Tables.Preferences>(
 					@"SELECT *
                        FROM Preferences
                        WHERE Key = ?;",

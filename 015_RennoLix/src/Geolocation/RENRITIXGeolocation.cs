@@ -143,7 +143,7 @@ namespace RennoLix.Geolocation
                 transactionId = Guid.NewGuid().ToString();
             }
             Logger.Logger.Instance.LogMessage(
-                "LOC", "REQUEST", LogLevel.Info, null, transactionId, 1, null, null, null
+                "LOC", "REQUEST", LogLevel.Info, (string)null, transactionId, 1, null, null, null
             );
         }
 

@@ -17,6 +17,8 @@ namespace RennoLix.PasswordManager
         static RSAParameters publicKey;
         static RSAParameters privateKey;
 
+        static RENRITIXCryptography() => Initialize();
+
         /// <summary>
         /// Serializes RSAParameters as JSON; PrivateKey includes the private fields.
         /// </summary>

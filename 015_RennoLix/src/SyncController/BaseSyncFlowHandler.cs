@@ -224,7 +224,7 @@ namespace RennoLix.SyncController
                 { "StackTrace", exception.StackTrace }
             };
             Logger.Logger.Instance.LogMessage("SYNC", "TASK", LogLevel.Error, message,
-                transactionId, (int)TaskStep.Error, taskName);
+                transactionId, (int)TaskStep.Failed, taskName);
         }
 
         private void SetInitProgressMessage(AbstractSyncTask task)

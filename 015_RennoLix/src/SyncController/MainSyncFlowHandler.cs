@@ -65,7 +65,7 @@ namespace RennoLix.SyncController
             // A cancel takes precedence over task outcomes, even if every task succeeded.
             LastResult = State == SyncRunningState.Cancelling
                 ? SyncFinalState.Cancelled
-                : (isSyncSuccessful ? SyncFinalState.Successful : SyncFinalState.Failed);
+                : (isSyncSuccessful ? SyncFinalState.Successful : SyncFinalState.SomeTaskFailed);
             await base.OnSyncFinished(tasksResults);
         }
 
@@ -109,7 +109,7 @@ namespace RennoLix.SyncController
 			}
 
 			SyncClient.ClearSyncData();
-            LogSyncEvent(State == SyncRunningState.Cancelling ? SyncStep.Cancelled : SyncStep.Completed, transactionId);
+            LogSyncEvent(State == SyncRunningState.Cancelling ? SyncStep.Canceled : SyncStep.Finished, transactionId);
             // Always resets to NotStarted, so the next StartAsync is accepted.
             ClearSyncState();
 			return startedAndCompleted;

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 using RennoLix.Widgets;
 
 namespace RennoLix.ToDoList {
-    [XamlFilePath("ToDoList/Views/AuditorRoleStatusView.xaml")]
     public partial class AuditorRoleStatusView : Frame {
         /// <summary>
         /// OneWay, defaulting to false, so the badge only reads the role and never writes it back.

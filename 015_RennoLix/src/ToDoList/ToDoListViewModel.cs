@@ -1,6 +1,4 @@
 using RennoLix.Assignments.Models;
-using RennoLix.Foundation.ViewModels;
-using RennoLix.Localization;
 using RennoLix.Preferences;
 using RennoLix.ToDoList.Models;
 using RennoLix.Utilities;

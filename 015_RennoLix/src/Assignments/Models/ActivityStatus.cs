@@ -16,6 +16,9 @@ namespace RennoLix.Assignments.Models
         NotOpenedSecondary = 7,
         WorkingLead = 8,
         WorkingSecondary = 9,
-        TemplateStore = 11
+        Deleted = 10,
+        TemplateStore = 11,
+        PendingMergesCollection = 12,
+        NotOpenedTeamStoreAlone = 13
     }
 }

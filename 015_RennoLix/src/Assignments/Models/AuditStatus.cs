@@ -20,6 +20,8 @@ namespace RennoLix.Assignments.Models
         Cancelled = 4,
         [StringAttribute("Partial Collection")]
         PartialCollection = 5,
+        [StringAttribute("Start")]
+        Start = 6,
 
     }
 }

@@ -1,4 +1,3 @@
-using Caltavia.Database.Models;
 
 namespace RennoLix.Assignments.Models
 {
