@@ -1,4 +1,4 @@
-// Stands in for the product's back end: mobile-api-service/cloudDetails, computed from the request
+// Stands in for the product's back end: mobile-api-service/cloudDetails and sqlite/data, computed from the request
 // and data.json; the storage it names is Azurite (setting AZURE_STORAGE_ENDPOINTS), which it fills
 // at start with the containers, queues and table rows of data.json.
 using System;
@@ -73,5 +73,24 @@ IResult CloudDetails(HttpRequest request)
 // The product's hosts keep their name as the first path segments ("/qa.rms.test.example/..."), see BACKEND_BASE_URL.
 app.MapGet("{**path}", (string path, HttpRequest request) =>
     path.EndsWith("mobile-api-service/cloudDetails") ? CloudDetails(request) : Results.NotFound());
+
+// The password of data.json's sqliteFiles[filePath], RSA-OAEP-SHA1 encrypted (UTF-16) with the caller's public key
+// (the JSON of .NET RSAParameters); statusCode 101 when the file has no password.
+IResult SqliteData(JsonNode body)
+{
+    var missing = new[] { "userName", "tokenId", "filePath", "publicKey" }.FirstOrDefault(name => string.IsNullOrEmpty((string)body?[name]));
+    if (missing != null) return Results.Json(new { statusCode = 101, statusMsg = $"{missing} is missing" }, statusCode: 400);
+    var password = (string)data["sqliteFiles"]?[(string)body["filePath"]];
+    if (password == null) return Results.Json(new { statusCode = 101, statusMsg = "no password for the file" });
+    var key = JsonNode.Parse((string)body["publicKey"]);
+    using var rsa = RSA.Create();
+    rsa.ImportParameters(new RSAParameters { Modulus = Convert.FromBase64String((string)key["Modulus"]), Exponent = Convert.FromBase64String((string)key["Exponent"]) });
+    return Results.Json(new { filePassword = Convert.ToBase64String(rsa.Encrypt(Encoding.Unicode.GetBytes(password), RSAEncryptionPadding.OaepSHA1)), statusCode = 100 });
+}
+
+// POST routes by the end of the path, as for GET.
+var posts = new Dictionary<string, Func<JsonNode, IResult>> { ["mobile-api-service/sqlite/data"] = SqliteData };
+app.MapPost("{**path}", async (string path, HttpRequest request) =>
+    posts.FirstOrDefault(post => path.EndsWith(post.Key)).Value is { } handler ? handler(await JsonNode.ParseAsync(request.Body)) : Results.NotFound());
 
 app.Run();
