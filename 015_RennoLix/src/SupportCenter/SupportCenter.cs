@@ -17,7 +17,7 @@ namespace RennoLix.SupportCenter
     /// </summary>
     public static class SupportCenter
     {
-        public static async void ShowSupportDialog(Page page = null, string message = null, bool closePage = false, bool needScreenshot = true)
+        public static void ShowSupportDialog(Page page = null, string message = null, bool closePage = false, bool needScreenshot = true)
         {
             page = page ?? Application.Current?.MainPage;
             if (page == null)
@@ -32,15 +32,10 @@ namespace RennoLix.SupportCenter
             views.AddRange(checkBoxes);
 
             RENRITIXDialog dialog = null;
-            async Task Close()
-            {
-                await dialog.Dismiss(page);
-                if (closePage)
-                    await page.Navigation.PopAsync();
-            }
+            void Close() => dialog.Dismiss(page, closePage ? async () => await page.Navigation.PopAsync() : (System.Action)null);
             var actions = new List<ButtonInfo>
             {
-                new ButtonInfo { Title = MCOEStringResources.Cancel, ButtonType = ButtonType.Secondary, OnClicked = async view => await Close() },
+                new ButtonInfo { Title = MCOEStringResources.Cancel, ButtonType = ButtonType.Secondary, OnClicked = view => Close() },
             };
             if (callbacks != null)
             {
@@ -54,12 +49,12 @@ namespace RennoLix.SupportCenter
                         for (int i = 0; i < options.Count; i++)
                             options[i].State = checkBoxes[i].IsChecked;
                         await Send(callbacks, options);
-                        await Close();
+                        Close();
                     }
                 });
             }
             dialog = new RENRITIXDialog(MCOEStringResources.SupportCenter, actions, views);
-            await dialog.Show(page);
+            dialog.Show(page);
         }
 
         static async Task Send(ISupportCenterCallbacks callbacks, List<SupportOption> options)
