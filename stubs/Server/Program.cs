@@ -1,4 +1,5 @@
-// Stands in for the product's back end: mobile-api-service/cloudDetails and sqlite/data, computed from the request
+// Stands in for the product's back end: mobile-api-service/cloudDetails, configSettings and sqlite/data and the
+// cashslip activity log, computed from the request
 // and data.json; the storage it names is Azurite (setting AZURE_STORAGE_ENDPOINTS), which it fills
 // at start with the containers, queues and table rows of data.json.
 using System;
@@ -70,9 +71,20 @@ IResult CloudDetails(HttpRequest request)
     return Results.Text(reply, "application/json");
 }
 
+// The photo settings of data.json's configSettings for the request's env.
+IResult ConfigSettings(HttpRequest request)
+{
+    var missing = new[] { "env", "appId", "deviceId", "tokenId", "userName" }.FirstOrDefault(name => string.IsNullOrEmpty(request.Query[name]));
+    if (missing != null) return Results.Json(new { statusCode = 101, statusMsg = $"{missing} is missing" }, statusCode: 400);
+    var preferences = data["configSettings"][(string)request.Query["env"]];
+    if (preferences == null) return Results.Json(new { statusCode = 101, statusMsg = $"no settings for env {request.Query["env"]}" }, statusCode: 404);
+    return Results.Json(new JsonObject { ["ConfigurableSettingsResponse"] = new JsonObject { ["Preferences"] = preferences.DeepClone() } });
+}
+
 // The product's hosts keep their name as the first path segments ("/qa.rms.test.example/..."), see BACKEND_BASE_URL.
 app.MapGet("{**path}", (string path, HttpRequest request) =>
-    path.EndsWith("mobile-api-service/cloudDetails") ? CloudDetails(request) : Results.NotFound());
+    path.EndsWith("mobile-api-service/cloudDetails") ? CloudDetails(request)
+    : path.EndsWith("mobile-api-service/configSettings") ? ConfigSettings(request) : Results.NotFound());
 
 // The password of data.json's sqliteFiles[filePath], RSA-OAEP-SHA1 encrypted (UTF-16) with the caller's public key
 // (the JSON of .NET RSAParameters); statusCode 101 when the file has no password.
@@ -88,8 +100,20 @@ IResult SqliteData(JsonNode body)
     return Results.Json(new { filePassword = Convert.ToBase64String(rsa.Encrypt(Encoding.Unicode.GetBytes(password), RSAEncryptionPadding.OaepSHA1)), statusCode = 100 });
 }
 
+// The cashslip activity log: an entry needs a timestamp and one of data.json's activityCodes.
+IResult LogActivity(JsonNode body)
+{
+    var activity = (string)data["activityCodes"][body?["activityCode"]?.ToString() ?? ""];
+    if (activity == null) return Results.Json(new { statusCode = 101, statusMsg = $"unknown activity code {body?["activityCode"]}" }, statusCode: 400);
+    if (!DateTime.TryParse((string)body["timestamp"], out _)) return Results.Json(new { statusCode = 101, statusMsg = "timestamp is missing or invalid" }, statusCode: 400);
+    return Results.Json(new { statusCode = 100, statusMsg = $"{activity} logged for {(string)body["userId"]}" });
+}
+
 // POST routes by the end of the path, as for GET.
-var posts = new Dictionary<string, Func<JsonNode, IResult>> { ["mobile-api-service/sqlite/data"] = SqliteData };
+var posts = new Dictionary<string, Func<JsonNode, IResult>>
+{
+    ["mobile-api-service/sqlite/data"] = SqliteData, ["cashslipapi/v1.0/log/mobileRequest"] = LogActivity,
+};
 app.MapPost("{**path}", async (string path, HttpRequest request) =>
     posts.FirstOrDefault(post => path.EndsWith(post.Key)).Value is { } handler ? handler(await JsonNode.ParseAsync(request.Body)) : Results.NotFound());
 

@@ -31,17 +31,18 @@ namespace Caltavia.Sync
             entity.PartitionKey = AuthDataProvider.CountryID;
             entity.Timestamp = DateTime.Now;
 
-            var _azureManager = new AzureManagerCashslips(new AzureDetails
-            {
-                AccountName = cloudDetails.accountName,
-                BaseUri = cloudDetails.blobUrl,
-                SasToken = cloudDetails.sasToken,
-                TableName = cloudDetails.collectionStageTable
-            });
-
             try
             {
-                // Waits on the task synchronously; any failure comes back as null.
+                var _azureManager = new AzureManagerCashslips(new AzureDetails
+                {
+                    AccountName = cloudDetails.accountName,
+                    BaseUri = cloudDetails.blobUrl,
+                    SasToken = cloudDetails.sasToken,
+                    TableName = cloudDetails.collectionStageTable
+                });
+
+                // Waits on the task synchronously; any failure, missing cloud details included,
+                // comes back as null.
                 return _azureManager.UpdateEntity(entity).Result;
             }
             catch (Exception)

@@ -96,7 +96,7 @@ namespace Caltavia.Utils
 
                 switch (AuthDataProvider.Environment) {
                     case RennoLix.Utilities.Environment.UAT:
-                    case RennoLix.Utilities.Environment.UAT_USA:
+                    case RennoLix.Utilities.Environment.UATNA:
                         serverUrl = HostUrls[AuthDataProvider.Environment] + ConfigSettingsServiceName;
                         break;
 
@@ -189,7 +189,7 @@ namespace Caltavia.Utils
                         break;
                     
                     case RennoLix.Utilities.Environment.PROD:
-                    case RennoLix.Utilities.Environment.PROD_USA:
+                    case RennoLix.Utilities.Environment.PRODNA:
                         url = LogOperationPROD;
                         break;
 
@@ -250,7 +250,9 @@ namespace Caltavia.Utils
         private static HttpRequestMessage GetRequestMessage(string json, string url)
         {
             var content = new StringContent(json, Encoding.UTF8, "application/json");
-            var httpRequestMessage = new HttpRequestMessage(HttpMethod.Post, url)
+            // The setting BACKEND_BASE_URL (e.g. "http://127.0.0.1:5000/") takes the place of the scheme,
+            // so "https://qa.cashslips.example/..." is sent to "http://127.0.0.1:5000/qa.cashslips.example/...".
+            var httpRequestMessage = new HttpRequestMessage(HttpMethod.Post, Regex.Replace(url, "^https?://", System.Environment.GetEnvironmentVariable("BACKEND_BASE_URL") ?? "$0"))
             {
                 Content = content,
                     Headers = { { "Accept", "application/json" } },

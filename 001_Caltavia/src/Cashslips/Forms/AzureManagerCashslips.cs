@@ -172,11 +172,7 @@ namespace Cashslips.Forms
 
                 if (authType == AuthType.SasTokenAuth)
                 {
-                    // The token is appended as-is with no separator, so this path only forms a
-                    // valid URL when the stored token already begins with "?". Other blob calls
-                    // insert "?" themselves, so the stored form works for some calls and not for
-                    // others.
-                    requestString = requestString + encodedSasToken;
+                    requestString = requestString + QuestionMark + encodedSasToken;
                 }
 
                 HttpRequestMessage httpRequestMessage = new HttpRequestMessage(HttpMethod.Put, requestString);
@@ -699,14 +695,11 @@ namespace Cashslips.Forms
 
                 if (authType == AuthType.SasTokenAuth)
                 {
-                    // As in UploadFile, the token is appended with no separator.
-                    requestString = requestString + encodedSasToken;
+                    requestString = requestString + QuestionMark + encodedSasToken;
                 }
 
-                // This replaces the process-wide JsonConvert default settings, not just the
-                // settings for this call. Any other code that uses default serialization is
-                // affected after this runs.
-                JsonConvert.DefaultSettings = () => new JsonSerializerSettings
+                // Null members are left out of this entity's JSON.
+                var jsonSettings = new JsonSerializerSettings
                 {
                     NullValueHandling = NullValueHandling.Ignore
                 };
@@ -717,11 +710,11 @@ namespace Cashslips.Forms
                     // The serialized entity would carry a "Properties" member. That member is
                     // removed so only the real columns are sent. When it is null or empty, the
                     // whole member is stripped, including its leading comma.
-                    entityJson = JsonConvert.SerializeObject(entity).Replace(",\"Properties\":null", "");
+                    entityJson = JsonConvert.SerializeObject(entity, jsonSettings).Replace(",\"Properties\":null", "");
                 }
                 else if (!entity.Properties.Any())
                 {
-                    entityJson = JsonConvert.SerializeObject(entity).Replace(",\"Properties\":{}", "");
+                    entityJson = JsonConvert.SerializeObject(entity, jsonSettings).Replace(",\"Properties\":{}", "");
                 }
                 else
                 {
@@ -729,7 +722,7 @@ namespace Cashslips.Forms
                     // pairs sit in the top-level object. The last character is then dropped to
                     // remove the extra closing brace. This only works if Properties is the last
                     // member serialized.
-                    entityJson = JsonConvert.SerializeObject(entity).Replace("\"Properties\":{", "");
+                    entityJson = JsonConvert.SerializeObject(entity, jsonSettings).Replace("\"Properties\":{", "");
                     entityJson = entityJson.Remove(entityJson.Length - 1);
                 }
 
@@ -1086,6 +1079,10 @@ namespace Cashslips.Forms
 
         private string GetUriString(string storageName, string accountName)
         {
+            // The setting AZURE_STORAGE_ENDPOINTS ("blob=http://127.0.0.1:10000/;queue=...;table=...")
+            // sends each service to its endpoint, with the account as the first path segment.
+            var endpoint = System.Environment.GetEnvironmentVariable("AZURE_STORAGE_ENDPOINTS")?.Split(';').FirstOrDefault(e => e.StartsWith(storageName + "="))?.Substring(storageName.Length + 1);
+            if (endpoint != null) return endpoint + accountName + "/";
             return @"https://" + accountName + "." + storageName + ".core.windows.net/";
         }
 

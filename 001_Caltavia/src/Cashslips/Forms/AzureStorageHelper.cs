@@ -17,10 +17,9 @@ namespace Cashslips.Forms
         public static AzureStorageConfiguration GetCloudDetais()
         {
             AuthParameters authParameters = AuthorityController.AuthParameters as AuthParameters;
-            // PROV2 and DEV use country id 99, every other environment an empty string; the shared
-            // AuthParameters object is changed in place.
-            authParameters.CountryId = AuthDataProvider.Environment == RennoLix.Utilities.Environment.PROV2 || 
-                                       AuthDataProvider.Environment == RennoLix.Utilities.Environment.DEV ? "99" : "";
+            // DEV uses country id 99, every other environment an empty string (the environments have
+            // no PROV2); the shared AuthParameters object is changed in place.
+            authParameters.CountryId = AuthDataProvider.Environment == RennoLix.Utilities.Environment.DEV ? "99" : "";
             authParameters.UserName = AuthDataProvider.UserEmail;
             AzureStorageConfiguration azureStorageConfiguration = null;
 
