@@ -3,7 +3,6 @@ using RennoLix.Logger;
 using RennoLix.Widgets;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using RennoLix.Foundation;
 
 namespace RennoLix.Authority
 {

@@ -10,5 +10,7 @@ namespace RennoLix.Authority
     [DataContract]
     internal class AuthenticationRequestWrapper : WebRequestModelWrapper
     {
+        [DataMember(Name = AuthConstants.RequestRootPropertyName)]
+        public AuthenticationRequest Root { get; set; }
     }
 }

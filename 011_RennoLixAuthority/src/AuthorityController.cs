@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.Linq;
 using RennoLix.Alerts;
-using RennoLix.Foundation;
 using RennoLix.HTTP;
 using RennoLix.HTTP.Models;
 using RennoLix.Utilities;
@@ -20,7 +19,7 @@ namespace RennoLix.Authority
 	/// the inactivity timer, and exposes start, lock, unlock and logout. Every cached value lives
 	/// in a static field and is backed by a preference key, so it survives app restarts.
 	/// </summary>
-	public static class AuthorityController
+	public static partial class AuthorityController
     {
         private static ITimersFactory timersFactory = DependencyService.Get<ITimersFactory>();
 
@@ -91,9 +90,9 @@ namespace RennoLix.Authority
                     inactivityTimer = timersFactory.NewTimer(TimeIntervalForInactivityLock * 1000, true);
                     inactivityTimer.Elapsed += (sender, e) =>
                     {
-                        Utilities.ConsoleLog("[AuthenticationManager] InactivityTimer elapsed");
+                        Utilities.Utilities.ConsoleLog("[AuthenticationManager] InactivityTimer elapsed");
                         OnInactivityTimerElapsed();
-                        Logger.Logger.Instance.LogMessage("AUTH", "LOCK", default(LogLevel), null, null, 0, FlowSequence.UserIdentifier);
+                        Logger.Logger.Instance.LogMessage("AUTH", "LOCK", default(LogLevel), (string)null, null, 0, FlowSequence.UserIdentifier);
                     };
                     // The subscription is made only once, on first creation of the timer, so each
                     // user interaction message restarts the timer while the state is Logged.
@@ -241,11 +240,11 @@ namespace RennoLix.Authority
         {
             get
             {
-                // Undefined is the "not loaded" marker; it is also the default stored value, so an
+                // MOCK (member 0) is the "not loaded" marker; it is also the default stored value, so an
                 // unset key keeps reloading.
-                if (environment == Environment.Undefined)
+                if (environment == Environment.MOCK)
                 {
-                    environment = (Environment)Enum.Parse(typeof(Environment), RENRITIXPreferences.Get("com.rennolix.authority.EnvironmentKey", Environment.Undefined.ToString()));
+                    environment = (Environment)Enum.Parse(typeof(Environment), RENRITIXPreferences.Get("com.rennolix.authority.EnvironmentKey", Environment.MOCK.ToString()));
                 }
 
                 return environment;
@@ -258,9 +257,9 @@ namespace RennoLix.Authority
         {
             get
             {
-                if (resourceType == ResourceType.Undefined)
+                if (resourceType == ResourceType.InvalidUserType)
                 {
-                    resourceType = (ResourceType)Enum.Parse(typeof(ResourceType), RENRITIXPreferences.Get("com.rennolix.authority.UserTypeKey", ResourceType.Undefined.ToString()));
+                    resourceType = (ResourceType)Enum.Parse(typeof(ResourceType), RENRITIXPreferences.Get("com.rennolix.authority.UserTypeKey", ResourceType.InvalidUserType.ToString()));
                 }
 
                 return resourceType;
@@ -546,7 +545,7 @@ namespace RennoLix.Authority
                     break;
             }
             // Every result is logged; the message is non-null only for the security-answers case.
-            Utilities.LogOperationInfo(result, message);
+            LogOperationInfo(result, message);
         }
 
         #endregion
@@ -584,10 +583,10 @@ namespace RennoLix.Authority
 
         private static void SetAuthenticationClient()
         {
-            // Undefined environment selects the Azure client, and a defined one the RENRITIX client. An
+            // The MOCK environment (member 0, no host) selects the Azure client, and a defined one the RENRITIX client. An
             // existing client is replaced only when it is of the other kind, so repeated calls
             // keep the same instance.
-            if (Environment == Environment.Undefined)
+            if (Environment == Environment.MOCK)
             {
                 if (AuthDataProvider.RENRITIXClient == null || AuthDataProvider.RENRITIXClient is RENRITIXAuthenticationClient)
                 {

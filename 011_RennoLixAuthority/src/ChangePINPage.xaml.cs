@@ -1,4 +1,5 @@
 using Xamarin.Forms;
+using RennoLix.Authority.ViewModels;
 using Xamarin.Forms.Xaml;
 
 namespace RennoLix.Authority

@@ -1,11 +1,8 @@
-using RennoLix.AzureManager.Models;
-using RennoLix.Foundation.Interfaces;
 using RennoLix.Widgets;
 using System.Collections.Generic;
 
 namespace RennoLix.Authority {
     using static RennoLix.Utilities.MCOEStringResources;
-    using static RennoLix.Utilities.Helpers;
 
     using System;
     using System.Linq;
@@ -13,7 +10,6 @@ namespace RennoLix.Authority {
     using Xamarin.Forms.Xaml;
 
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Views/ChangePasswordVendorPage.xaml")]
     public partial class ChangePasswordVendorPage : ContentPage
     {
         public ChangePasswordVendorPage(bool forgotPassword = true)

@@ -15,7 +15,7 @@ namespace RennoLix.Authority
 
         public override string UserIdentifier
         {
-            get => this.internalFlowSequence.UserIdentifier;
+            get => this.internalFlowSequence?.UserIdentifier;
             set => this.internalFlowSequence.UserIdentifier = value;
         }
 
@@ -25,7 +25,7 @@ namespace RennoLix.Authority
         {
             switch (AuthorityController.CurrentState)
             {
-                case AuthenticationState.Registering:
+                case AuthenticationState.NotInitialized:
                     return new RegisterPage();
             }
 

@@ -175,7 +175,7 @@ namespace RennoLix.Authority
                 Preferences.RENRITIXPreferences.Set("com.rennolix.authority.CountryIdKey", AuthorityController.CountryId);
                 Preferences.RENRITIXPreferences.Set("com.rennolix.authority.UserTypeKey", AuthorityController.ResourceType.ToString());
                 // The token goes to a different storage area from the other preferences.
-                Preferences.RENRITIXPreferences.Set("com.rennolix.authority.TokenKey", AuthorityController.Token, Preferences.PreferencesStorage.UnInitializedStorage);
+                Preferences.RENRITIXPreferences.Set("com.rennolix.authority.TokenKey", AuthorityController.Token, Preferences.PreferencesStorage.Secure);
             }
 
             if (moveForward)

@@ -200,7 +200,7 @@ namespace RennoLix.Authority
                 AuthorityController.ResourceType = ((String)loginResponse.UserType).Parse().Value;
                 Preferences.RENRITIXPreferences.Set("com.rennolix.authority.CountryIdKey", AuthorityController.CountryId);
                 // The token goes to a separate storage area from the other preferences.
-                Preferences.RENRITIXPreferences.Set("com.rennolix.authority.TokenKey", AuthorityController.Token, Preferences.PreferencesStorage.UnInitializedStorage);
+                Preferences.RENRITIXPreferences.Set("com.rennolix.authority.TokenKey", AuthorityController.Token, Preferences.PreferencesStorage.Secure);
                 Preferences.RENRITIXPreferences.Set("com.rennolix.authority.UserTypeKey", AuthDataProvider.ResourceType.ToString());
             }
 

@@ -3,8 +3,8 @@ using RennoLix.Utilities;
 namespace RennoLix.Authority
 {
     /// <summary>
-    /// Numbers are server codes and must not change. Codes such as 113, 116–123, 125–127 and 135
-    /// have no member, so casting one gives an unnamed value. The String attribute holds display
+    /// Numbers are server codes and must not change. Codes 113 and 116–123 name the Azure table sign-in's
+    /// results; 125–127 and 135 have no member, so casting one gives an unnamed value. The String attribute holds display
     /// text.
     /// </summary>
     public enum StatusCode
@@ -71,6 +71,26 @@ namespace RennoLix.Authority
         [String("Invalid New PIN")]
         InvalidNewPin = 141,
         [String("Pending Security Questions")]
-        PendingSecurityQuestions = 142
+        PendingSecurityQuestions = 142,
+
+        // Codes of the Azure table sign-in (AzureAuthenticationClient), put on free numbers.
+        [String("Vendor Id not registered")]
+        VendorIdNotRegistered = 113,
+        [String("Vendor has no security questions")]
+        VendorDoesNotHaveQuestions = 116,
+        [String("Cannot identify the user")]
+        CanotIdentifyUser = 117,
+        [String("Invalid User Password")]
+        InvalidUserPassword = 118,
+        [String("Data input error")]
+        DataInputError = 119,
+        [String("Invalid security question answers")]
+        InvalidSecurityQuestionAnswers = 120,
+        [String("Data access error")]
+        DataAccessError = 121,
+        [String("Failed to send the e-mail")]
+        FailToSendEmail = 122,
+        [String("Activation code sent")]
+        ActivationCodeSent = 123
     }
 }

@@ -37,7 +37,7 @@ namespace RennoLix.Utilities
         D1
     }
 
-    public static class Utilities
+    public static partial class Utilities
     {
         private const string DeviceIdKey = "com.rennolix.utilities.DeviceIdKey";
 

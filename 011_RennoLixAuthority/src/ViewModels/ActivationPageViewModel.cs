@@ -160,7 +160,7 @@ namespace RennoLix.Authority.ViewModels
             // The path is appended directly, so the host URL must end with '/'.
             var activationPath = $"{Utilities.Utilities.GetHostUrl(AuthDataProvider.Environment)}common-auth-service/userActivation";
             var activationRequest = GetActivationRequest();
-            await TrySendRequest(activationRequest, activationPath, SetError, newSequence: true);
+            await TrySendRequest(activationRequest, activationPath, SetError);
         }
 
         private ActivateAuditorRequest GetActivationRequest() 

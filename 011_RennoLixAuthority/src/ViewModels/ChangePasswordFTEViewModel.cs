@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -61,7 +62,7 @@ namespace RennoLix.Authority.ViewModels
         public ChangePasswordFTEViewModel(Page page, bool forgotPassword) : base(page)
         {
             this.forgotPassword = forgotPassword;
-            FlowSequence.Operation = forgotPassword ? OperationType.ChangePasswordWithForgotPassword : OperationType.ChangePassword;
+            FlowSequence.Operation = forgotPassword ? OperationType.ForgotPassword : OperationType.ChangePassword;
             ChangePasswordCommand = new Command(OnChangePasswordCommand);
             if (AuthorityController.TrySetAuthenticationClient() && FlowSequence.IsRegistrationFlow && forgotPassword)
                 _ = SendForgotPasswordRequest();
@@ -82,7 +83,7 @@ namespace RennoLix.Authority.ViewModels
             base.SetError(errorMessage, statusCode);
         }
 
-        protected override void OnPropertyChanged(string propertyName)
+        protected override void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
             switch (propertyName)
             {
@@ -143,9 +144,9 @@ namespace RennoLix.Authority.ViewModels
 
         ChangePasswordRequest GetChangePasswordRequest()
         {
-            var md5Email = AuthDataProvider.UserID.ToLower();
-            var currentPass = Utilities.PinToSHA1Hash(CurrentPassword, md5Email);
-            var newPass = Utilities.PinToSHA1Hash(NewPassword, md5Email);
+            var md5Email = AuthDataProvider.UserEmail.ToLower();
+            var currentPass = Utilities.Utilities.PinToSHA1Hash(CurrentPassword, md5Email);
+            var newPass = Utilities.Utilities.PinToSHA1Hash(NewPassword, md5Email);
 
             var changePasswordRequest = new ChangePasswordRequest
             {

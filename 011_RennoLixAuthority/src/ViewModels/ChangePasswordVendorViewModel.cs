@@ -1,5 +1,6 @@
 using Newtonsoft.Json;
 using System;
+using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -65,7 +66,7 @@ namespace RennoLix.Authority.ViewModels
         {
             ForgotPasswordCommand = new Command(OnSetSecurityQuestionCommand);
             TitleHeader = forgotPassword ? MCOEStringResources.ForgotPassword : MCOEStringResources.ChangePassword;
-            FlowSequence.Operation = forgotPassword ? OperationType.ChangePasswordWithForgotPassword : OperationType.ChangePassword;
+            FlowSequence.Operation = forgotPassword ? OperationType.ForgotPassword : OperationType.ChangePassword;
             if (AuthorityController.TrySetAuthenticationClient())
                 _ = InitViewModel();
         }
@@ -86,7 +87,7 @@ namespace RennoLix.Authority.ViewModels
             base.SetError(errorMessage, statusCode);
         }
 
-        protected override void OnPropertyChanged(string propertyName)
+        protected override void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
             switch (propertyName)
             {

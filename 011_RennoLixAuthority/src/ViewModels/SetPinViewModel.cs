@@ -133,8 +133,8 @@ namespace RennoLix.Authority.ViewModels
                     // The PIN goes to secure storage, and the invalid-attempt records are cleared
                     // from local storage, so a new PIN starts with no earlier failures counted.
                     RENRITIXPreferences.Set(AuthConstants.PinKey, Pin, PreferencesStorage.Secure);
-                    RENRITIXPreferences.Remove(AuthConstants.LastInvalidAttemptKey, PreferencesStorage.Local);
-                    RENRITIXPreferences.Remove(AuthConstants.InvalidAttemptsCountKey, PreferencesStorage.Local);
+                    RENRITIXPreferences.Remove(AuthConstants.LastInvalidAttemptKey);
+                    RENRITIXPreferences.Remove(AuthConstants.InvalidAttemptsCountKey);
                     AuthDataProvider.FlowSequence.SetNextState();
                     PinEntered?.Invoke(this, null);
 

@@ -7,6 +7,8 @@ namespace RennoLix.Preferences
     {
         Default,
         Database,
-        Platform
+        Platform,
+        // Named by the sign-in (011); like Default it uses the default client.
+        Secure
     }
 }
