@@ -1,4 +1,5 @@
-// Stands in for the product's back end: mobile-api-service/cloudDetails and sqlite/data, computed from the request
+// Stands in for the product's back end: mobile-api-service/cloudDetails and sqlite/data, the sign-in
+// (common-auth-service/*) and the App Center release feed with its download, computed from the request
 // and data.json; the storage it names is Azurite (setting AZURE_STORAGE_ENDPOINTS), which it fills
 // at start with the containers, queues and table rows of data.json.
 using System;
@@ -70,9 +71,120 @@ IResult CloudDetails(HttpRequest request)
     return Results.Text(reply, "application/json");
 }
 
+// Sign-in (common-auth-service/*): the users of data.json's auth, their passwords kept as the client sends them,
+// SHA1 of the lower-cased identifier followed by the password, in hex. Activation and security answers carry the
+// password in plain text; the server stores its hash. Tokens are issued at login and activation, kept in memory.
+var users = data["auth"]["users"].AsArray().ToDictionary(user => ((string)user["userName"]).ToLowerInvariant(), user => user);
+var tokens = new Dictionary<string, string>();
+string Hash(string salt, string text) => Convert.ToHexString(SHA1.HashData(Encoding.UTF8.GetBytes((salt ?? "").ToLowerInvariant() + text))).ToLowerInvariant();
+string NewToken(string userName) { var token = Guid.NewGuid().ToString("N"); lock (tokens) tokens[token] = userName; return token; }
+bool HasToken(JsonNode request, JsonNode user) { lock (tokens) return tokens.TryGetValue((string)request["tokenId"] ?? "", out var name) && name == (string)user["userName"]; }
+JsonArray Questions(IEnumerable<string> ids) => new(data["auth"]["questions"].AsArray().Where(q => ids.Contains((string)q["QID"])).Select(q => q.DeepClone()).ToArray());
+
+// The reply of one sign-in route: (element name, its fields); status_code follows the client's StatusCode enum.
+(string, JsonObject) SignIn(string route, JsonNode body)
+{
+    var request = body["root"] ?? body;
+    var name = (string)request["userName"] ?? "";
+    var reply = new JsonObject { ["userName"] = name, ["status_code"] = 100 };
+    string element = route switch
+    {
+        "userRegistration" => "userRegistartionResponse", "userActivation" => "userActivationResponse",
+        "userLogin" => name.Contains('@') ? "userLoginResponse" : "loginResponse", "securityquestions" => "securityQuestionsResponse",
+        "forgotPassword" => "forgotPasswordResponse", "security" => "SecurityResponse", _ => "changePasswordResponse",
+    };
+    if (route == "securityquestions") { reply["SecurityQuestions"] = Questions(data["auth"]["questions"].AsArray().Select(q => (string)q["QID"])); return (element, reply); }
+    if (!users.TryGetValue(name.ToLowerInvariant(), out var user)) { reply["status_code"] = 101; return (element, reply); }
+    lock (user)
+    {
+        var hash = (string)user["passwordHash"];
+        var answers = user["answers"]?.AsObject();
+        int status = 100;
+        switch (route)
+        {
+            case "userRegistration":
+                if (hash != null) status = 111;
+                reply["auditorId"] = (string)user["auditorId"]; reply["auditorName"] = (string)user["auditorName"];
+                reply["lastHash1"] = hash ?? ""; reply["UserType"] = (string)user["userType"];
+                break;
+            case "userActivation":
+                if (hash != null) status = 111;
+                else if ((string)request["activationCode"] != (string)user["activationCode"]) status = 107;
+                else if (string.IsNullOrEmpty((string)request["password"])) status = 106;
+                else { user["passwordHash"] = Hash(name, (string)request["password"]); reply["token"] = NewToken((string)user["userName"]); }
+                break;
+            case "userLogin":
+                if (hash == null) status = 132;
+                else if ((string)request["password"] != hash) status = 102;
+                else
+                {
+                    reply["token"] = NewToken((string)user["userName"]); reply["CountryID"] = (string)user["countryId"];
+                    reply["UserType"] = (string)user["userType"]; reply["pendingSecurityQuestions"] = answers == null ? "true" : "false";
+                }
+                break;
+            case "forgotPassword":
+                reply["SecurityQuestions"] = Questions(answers?.Select(a => a.Key) ?? Enumerable.Empty<string>());
+                break;
+            case "security":
+                var given = request["securityRequest1"]?["SecurityQuestions"]?.AsArray() ?? new JsonArray();
+                var password = (string)request["securityRequest1"]?["password"];
+                if (string.IsNullOrEmpty(password) || given.Count == 0) status = 124;
+                else if (answers == null && !HasToken(request, user)) status = 112;
+                else if (answers != null && (given.Count != answers.Count || given.Any(a => (string)answers[(string)a["QID"] ?? ""] != Hash((string)a["QID"], (string)a["ANS"] ?? "")))) status = 115;
+                else
+                {
+                    user["answers"] = new JsonObject(given.Select(a => KeyValuePair.Create((string)a["QID"], (JsonNode)Hash((string)a["QID"], (string)a["ANS"] ?? ""))));
+                    user["passwordHash"] = Hash(name, password);
+                }
+                break;
+            case "changePassword":
+                if (!HasToken(request, user)) status = 112;
+                else if ((string)request["oldPassword"] != hash) status = 102;
+                else if ((string)request["newPassword"] == hash) status = 137;
+                else user["passwordHash"] = (string)request["newPassword"];
+                break;
+        }
+        reply["status_code"] = status;
+        return (element, reply);
+    }
+}
+IResult SignInRoute(string route, JsonNode body) { var (element, reply) = SignIn(route, body); return Results.Text(new JsonObject { [element] = reply }.ToJsonString(), "application/json"); }
+
+// The App Center release feed: the newest release (by build number) of data.json's releases["{secret}/{group}"],
+// its install_url pointing at this server's download route, which serves a package built from the release.
+byte[] Package(JsonNode release)
+{
+    using var stream = new MemoryStream();
+    using (var zip = new System.IO.Compression.ZipArchive(stream, System.IO.Compression.ZipArchiveMode.Create))
+    using (var writer = new StreamWriter(zip.CreateEntry("AndroidManifest.xml").Open()))
+        writer.Write($"<manifest package=\"com.caltavia.cashslips\" versionCode=\"{release["version"]}\" versionName=\"{release["short_version"]}\" />");
+    return stream.ToArray();
+}
+JsonNode Release(string secret, string group, string version = null)
+{
+    var releases = data["releases"]?[$"{secret}/{group}"]?.AsArray();
+    return version == null ? releases?.MaxBy(r => long.Parse((string)r["version"])) : releases?.FirstOrDefault(r => (string)r["version"] == version);
+}
+IResult LatestRelease(HttpRequest request, string[] segments)
+{
+    string secret = segments[^5], group = segments[^3];
+    var release = Release(secret, group);
+    if (release == null) return Results.Json(new { code = "not_found", message = "No releases" }, statusCode: 404);
+    var reply = release.DeepClone();
+    var prefix = request.Path.Value[..request.Path.Value.IndexOf("/v0.1/", StringComparison.Ordinal)];
+    reply["install_url"] = $"{request.Scheme}://{request.Host}{prefix}/v0.1/public/sdk/apps/{secret}/distribution_groups/{group}/releases/{release["version"]}/download";
+    reply["size"] = Package(release).Length;
+    return Results.Text(reply.ToJsonString(), "application/json");
+}
+IResult Download(string[] segments) =>
+    Release(segments[^6], segments[^4], segments[^2]) is { } release ? Results.Bytes(Package(release), "application/vnd.android.package-archive") : Results.NotFound();
+
 // The product's hosts keep their name as the first path segments ("/qa.rms.test.example/..."), see BACKEND_BASE_URL.
 app.MapGet("{**path}", (string path, HttpRequest request) =>
-    path.EndsWith("mobile-api-service/cloudDetails") ? CloudDetails(request) : Results.NotFound());
+    path.EndsWith("mobile-api-service/cloudDetails") ? CloudDetails(request)
+    : path.Contains("/v0.1/public/sdk/apps/") && path.EndsWith("/releases/latest") ? LatestRelease(request, path.Split('/'))
+    : path.Contains("/v0.1/public/sdk/apps/") && path.EndsWith("/download") ? Download(path.Split('/'))
+    : Results.NotFound());
 
 // The password of data.json's sqliteFiles[filePath], RSA-OAEP-SHA1 encrypted (UTF-16) with the caller's public key
 // (the JSON of .NET RSAParameters); statusCode 101 when the file has no password.
@@ -90,6 +202,8 @@ IResult SqliteData(JsonNode body)
 
 // POST routes by the end of the path, as for GET.
 var posts = new Dictionary<string, Func<JsonNode, IResult>> { ["mobile-api-service/sqlite/data"] = SqliteData };
+foreach (var route in new[] { "userRegistration", "userActivation", "userLogin", "securityquestions", "forgotPassword", "security", "changePassword" })
+    posts[$"common-auth-service/{route}"] = body => SignInRoute(route, body);
 app.MapPost("{**path}", async (string path, HttpRequest request) =>
     posts.FirstOrDefault(post => path.EndsWith(post.Key)).Value is { } handler ? handler(await JsonNode.ParseAsync(request.Body)) : Results.NotFound());
 
