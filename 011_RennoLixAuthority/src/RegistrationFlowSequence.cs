@@ -108,7 +108,7 @@ namespace RennoLix.Authority
                     case ActivateAuditorRequest _:
                         response = await AuthDataProvider.RENRITIXClient.ActivateUser(wrappedRequest, url);
                         // When activation returns 100, the code logs in straight away with the
-                        // same credentials, and the login response replaces the activation
+                        // same credentials (the password hashed as at login), and the login response replaces the activation
                         // response. This lets HandleSuccessfulOperation store the token and
                         // country.
                         if (response.StatusCode == 100)
@@ -119,7 +119,7 @@ namespace RennoLix.Authority
                                 AppVersion = request.AppVersion,
                                 UserEmail = request.UserEmail,
                                 DeviceId = request.DeviceId,
-                                Password = (request as ActivateAuditorRequest).Password
+                                Password = Utilities.Utilities.PinToSHA1Hash((request as ActivateAuditorRequest).Password, request.UserEmail)
                             };                            
                             // The login endpoint comes from the current environment's host, not
                             // from the url passed in.

@@ -139,7 +139,7 @@ namespace RennoLix.Authority.ViewModels
             var hostUrl = RennoLix.Utilities.Utilities.GetHostUrl(AuthDataProvider.Environment);
             var url = hostUrl + "common-auth-service/changePassword";
             var requestData = GetChangePasswordRequest();
-            await TrySendRequest(requestData, url, SetError, true, ShowSuccessDialog);
+            await TrySendRequest(requestData, url, SetError, true, ShowSuccessDialog, false);
         }
 
         ChangePasswordRequest GetChangePasswordRequest()

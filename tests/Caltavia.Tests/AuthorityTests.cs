@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using RennoLix.Alerts;
+using RennoLix.Authority;
+using RennoLix.Utilities;
+using RennoLix.Widgets;
+using Xamarin.Forms;
+using Xunit;
+using Environment = RennoLix.Utilities.Environment;
+
+namespace Caltavia.Tests
+{
+    /// <summary>
+    /// The sign-in (011) as the app's start runs it: AuthorityController.Start on the app's navigation page,
+    /// the pages' view models driven through their bound properties and commands, against the back-end
+    /// stand-in's common-auth-service routes.
+    /// </summary>
+    [Collection("Servers")]
+    public class AuthorityTests
+    {
+        bool homeOpened;
+
+        NavigationPage Start(Flow flow)
+        {
+            Forms.Init(Android.App.Application.Context, null);
+            Xamarin.Essentials.Platform.Init(new Android.App.Activity(), null);
+            AuthorityController.Logout();
+            var navigation = new NavigationPage(new ContentPage { Title = "Home" });
+            Application.Current = new Application { MainPage = navigation };
+            AuthorityController.Start(navigation.Navigation, "10005", () => { homeOpened = true; return Task.CompletedTask; },
+                new List<Environment> { Environment.QA }, flow);
+            return navigation;
+        }
+
+        static Page Top(NavigationPage navigation) => navigation.Navigation.NavigationStack.Last();
+
+        static void Set(Page page, string property, object value) => page.BindingContext.GetType().GetProperty(property).SetValue(page.BindingContext, value);
+
+        static object Get(Page page, string property) => page.BindingContext.GetType().GetProperty(property).GetValue(page.BindingContext);
+
+        // Runs an action on the page on top and waits until another page is on top (or the wait ends).
+        static async Task<Page> Await(NavigationPage navigation, Action<Page> action, int waitMs = 5000)
+        {
+            var page = Top(navigation);
+            action(page);
+            for (var waited = 0; Top(navigation) == page && waited < waitMs; waited += 20)
+                await Task.Delay(20);
+            return Top(navigation);
+        }
+
+        static Task<Page> Run(NavigationPage navigation, string command, int waitMs = 5000) =>
+            Await(navigation, page => ((ICommand)Get(page, command)).Execute(null), waitMs);
+
+        static async Task<Page> Login(NavigationPage navigation, string userId, string password, int waitMs = 5000)
+        {
+            Set(Top(navigation), "UserId", userId);
+            Set(Top(navigation), "Password", password);
+            return await Run(navigation, "LoginCommand", waitMs);
+        }
+
+        // The PIN entry runs PinEnteredCommand once four digits are in: the new PIN, then its confirmation.
+        static Task<Page> SetPin(NavigationPage navigation, string pin) =>
+            Await(navigation, page => { Set(page, "Pin", pin); Set(page, "Pin", pin); });
+
+        [Fact]
+        public async Task VendorSignsInSetsAPinAndReachesTheHomeScreen()
+        {
+            var navigation = Start(Flow.NoRegistration);
+            Assert.IsType<LoginPage>(Top(navigation));
+
+            Assert.IsType<SetPinPage>(await Login(navigation, "40017", "Vendor-17"));
+            await SetPin(navigation, "2468");
+
+            Assert.True(homeOpened);
+            Assert.Equal("Home", Top(navigation).Title);
+            Assert.Equal(AuthenticationState.Logged, AuthDataProvider.State);
+            Assert.Equal(("40017", "32", ResourceType.IndVendor), (AuthDataProvider.UserID, AuthDataProvider.CountryID, AuthDataProvider.ResourceType));
+            Assert.False(string.IsNullOrEmpty(AuthDataProvider.Token));
+        }
+
+        [Fact]
+        public async Task WrongPasswordIsRefusedWithTheServersError()
+        {
+            var navigation = Start(Flow.NoRegistration);
+
+            var page = await Login(navigation, "40017", "Vendor-71", waitMs: 500);
+
+            Assert.IsType<LoginPage>(page);
+            Assert.Equal(new LoginError(null, (int)StatusCode.InvalidUserPin).Message, Get(page, "ErrorMessage"));
+            Assert.True((bool)Get(page, "IsPasswordError"));
+            Assert.Equal(AuthenticationState.NotInitialized, AuthDataProvider.State);
+        }
+
+        [Fact]
+        public async Task NewAuditorRegistersAndActivatesWithTheEmailedCode()
+        {
+            var navigation = Start(Flow.Registration);
+            Set(Top(navigation), "UserId", "anna.fte@example.test");
+            var activation = await Run(navigation, "RegisterCommand");
+            Assert.IsType<ActivationPage>(activation);
+
+            Set(activation, "ActivationCode", "WRONG1");
+            Set(activation, "Password", "Anna-123");
+            Set(activation, "ConfirmPassword", "Anna-123");
+            Assert.Same(activation, await Run(navigation, "ActivationCommand", 500));
+            Assert.True((bool)Get(activation, "IsActivationCodeError"));
+
+            Set(activation, "ActivationCode", "A7K2Q9");
+            Set(activation, "Password", "Anna-123");
+            Set(activation, "ConfirmPassword", "Anna-123");
+            Assert.IsType<SetPinPage>(await Run(navigation, "ActivationCommand"));
+            Assert.Equal(("Anna Fte", "700123", "anna.fte@example.test"), (AuthDataProvider.UserName, AuthDataProvider.UserID, AuthDataProvider.UserEmail));
+            Assert.False(string.IsNullOrEmpty(AuthDataProvider.Token));
+        }
+
+        [Fact]
+        public async Task SignedInAuditorChangesThePassword()
+        {
+            var navigation = Start(Flow.Registration);
+            Set(Top(navigation), "UserId", "bruno.fte@example.test");
+            Assert.IsType<LoginPage>(await Run(navigation, "RegisterCommand"));
+            Assert.IsType<SetPinPage>(await Login(navigation, "bruno.fte@example.test", "Fte-24"));
+            await SetPin(navigation, "1357");
+
+            AuthorityController.ChangePassword(Top(navigation));
+            var page = Top(navigation);
+            Set(page, "CurrentPassword", "Fte-24");
+            Set(page, "NewPassword", "Fte-25");
+            Set(page, "ConfirmationPassword", "Fte-25");
+            ((ICommand)Get(page, "ChangePasswordCommand")).Execute(null);
+            for (var waited = 0; page.Navigation.ModalStack.Count == 0 && waited < 5000; waited += 20)
+                await Task.Delay(20);
+
+            var dialog = Assert.IsType<RENRITIXDialog>(page.Navigation.ModalStack.Last());
+            Assert.Equal(MCOEStringResources.Success, dialog.Title);
+            Assert.True(string.IsNullOrEmpty((string)Get(page, "ErrorMessage")));
+        }
+    }
+}
