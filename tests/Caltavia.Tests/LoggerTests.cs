@@ -7,6 +7,9 @@ using Xunit;
 
 namespace Caltavia.Tests
 {
+    // Inside Caltavia.*, "Logger" would name 001's namespace Caltavia.Logger.
+    using Logger = RennoLix.Logger.Logger;
+
     [Collection("Host")]
     public class LoggerTests
     {
