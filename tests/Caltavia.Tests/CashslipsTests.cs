@@ -189,34 +189,50 @@ namespace Caltavia.Tests
             Assert.Null(Db(f => f.ReceiptsAttachmentsCatalog.GetAttachment(added[0].PrimaryId)));
         }
 
-        [Fact]
-        public async Task ClosedSessionIsSyncedToAzureWithItsFormAndPhotos()
+        // The session's photos as the collection screen takes them: named by the receipt, saved in the image cache.
+        static List<string> TakePhotos(Session session, params int[] sequences)
         {
-            var session = NewSession(SessionStatus.Closed, collected: 1);
             var receipt = ReceiptHelper.CreateNewReceipt(session.SessionID);
             var handler = new ReceiptHandler(receipt.ReceiptId, session.SessionID);
             Directory.CreateDirectory(CashslipsUtils.ImageCachePath);
-            var photos = new[] { 1, 2 }.Select(sequence =>
+            return sequences.Select(sequence =>
             {
                 var name = handler.GetImageName(sequence, session.SessionID);
                 File.WriteAllText(Path.Combine(CashslipsUtils.ImageCachePath, name), "jpeg " + sequence);
                 return handler.AddAttachment(6, sequence, session.SessionID, name).AttachmentFileName;
             }).ToList();
+        }
 
+        static async Task<TransmissionFinishedEventArgs> Transmit(Session session)
+        {
             var finished = new TaskCompletionSource<TransmissionFinishedEventArgs>();
             var transmitter = new ReportTransmitter(new DeviceData { PhoneModel = "StandIn" }) { StatusManager = new SessionStatusManager() };
             transmitter.OnTransmissionFinished += (_, e) => finished.TrySetResult(e);
             transmitter.TransmitNewData(new TransmissionData(session.SessionID), false);
-            var result = await finished.Task.WaitAsync(TimeSpan.FromSeconds(60));
+            return await finished.Task.WaitAsync(TimeSpan.FromSeconds(60));
+        }
+
+        static (AzureManagerCashslips, string) Storage(Session session)
+        {
+            var cloud = AzureStorageHelper.GetCloudDetais();
+            return (new AzureManagerCashslips(new AzureDetails { AccountName = cloud.accountName, SasToken = cloud.sasToken, TableName = cloud.collectionStageTable }),
+                $"{cloud.containerName}/collectionstage/{AuthDataProvider.CountryID}/{session.SessionUUID}/");
+        }
+
+        [Fact]
+        public async Task ClosedSessionIsSyncedToAzureWithItsFormAndPhotos()
+        {
+            var session = NewSession(SessionStatus.Closed, collected: 1);
+            var photos = TakePhotos(session, 1, 2);
+
+            var result = await Transmit(session);
 
             Assert.True(result.success, result.Exception?.ToString());
             Assert.Equal((int)SessionStatus.Synced, Db(f => f.SessionsCatalog.GetSessionById(session.SessionID)).SessionStatus);
             Assert.Null(ReceiptHelper.GetReceipt(session.SessionID));
             Assert.All(photos, photo => Assert.False(File.Exists(Path.Combine(CashslipsUtils.ImageCachePath, photo))));
 
-            var cloud = AzureStorageHelper.GetCloudDetais();
-            var azure = new AzureManagerCashslips(new AzureDetails { AccountName = cloud.accountName, SasToken = cloud.sasToken, TableName = cloud.collectionStageTable });
-            var folder = $"{cloud.containerName}/collectionstage/{AuthDataProvider.CountryID}/{session.SessionUUID}/";
+            var (azure, folder) = Storage(session);
             var form = $"AuditorForm_Lidora_20261213_0930_1100_{session.ActualStoreID}.json";
             var json = JObject.Parse((string)(await azure.ReadTextBlob(folder + form)).result.Single());
             Assert.Equal((session.SessionUUID, "StandIn", 2), ((string)json["sessionUUID"], (string)json["phoneModel"], ((JArray)json["cashslips"]).Count));
@@ -224,6 +240,22 @@ namespace Caltavia.Tests
             var row = ((List<JToken>)(await azure.ExecuteQuery($"RowKey eq '{session.SessionUUID}'")).result.Single()).Single();
             Assert.Equal(("SYNCED", form), ((string)row["Status"], (string)row["AuditorForm"]));
             Assert.Equal("SYNCED", Db(f => f.SessionStatusesCatalog.GetSessionStatus(session.SessionUUID)).Status);
+        }
+
+        [Fact]
+        public async Task SyncingSessionResumesWithItsPhotosAndDropsThoseNoLongerOnDisk()
+        {
+            var session = NewSession(SessionStatus.Syncing, collected: 2);
+            var photos = TakePhotos(session, 1, 1);
+            File.Delete(Path.Combine(CashslipsUtils.ImageCachePath, photos[1]));
+
+            var result = await Transmit(session);
+
+            Assert.True(result.success, result.Exception?.ToString());
+            Assert.Equal((int)SessionStatus.Synced, Db(f => f.SessionsCatalog.GetSessionById(session.SessionID)).SessionStatus);
+            var (azure, folder) = Storage(session);
+            Assert.Equal(new[] { HttpStatusCode.OK, HttpStatusCode.NotFound }, await Task.WhenAll(photos.Select(async photo => (await azure.ReadTextBlob(folder + photo)).statusCode)));
+            Assert.Null(Db(f => f.SessionStatusesCatalog.GetSessionStatus(session.SessionUUID)).AuditorForm);
         }
 
         [Fact]

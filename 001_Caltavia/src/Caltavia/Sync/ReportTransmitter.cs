@@ -105,13 +105,16 @@ namespace Caltavia.Sync
 					try
 					{
                         // A session already being transmitted is skipped, so at most one upload
-                        // runs per session.
-                        if (IsTransmitting(transmissionData.SessionID))
+                        // runs per session; the check and the add are made under the lock.
+                        lock (thisLock)
                         {
-                             return;
-                        }
+                            if (IsTransmitting(transmissionData.SessionID))
+                            {
+                                 return;
+                            }
 
-						transmissionQueue.Add(transmissionData);
+                            transmissionQueue.Add(transmissionData);
+                        }
 
 						OnTransmissionStarted?.Invoke();
 
@@ -139,7 +142,7 @@ namespace Caltavia.Sync
 					{
 						// The session always leaves the queue and the finished event always fires,
 						// even after the duplicate check returns early or an exception is thrown.
-						transmissionQueue.Remove(transmissionData);
+						lock (thisLock) transmissionQueue.Remove(transmissionData);
 						OnTransmissionFinished?.Invoke(this, new TransmissionFinishedEventArgs(success, exc));
 					}
 				});
