@@ -84,8 +84,8 @@ JsonArray Questions(IEnumerable<string> ids) => new(data["auth"]["questions"].As
 // The reply of one sign-in route: (element name, its fields); status_code follows the client's StatusCode enum.
 (string, JsonObject) SignIn(string route, JsonNode body)
 {
-    var request = body["root"] ?? body;
-    var name = (string)request["userName"] ?? "";
+    var request = body?["root"] ?? body;
+    var name = (string)request?["userName"] ?? "";
     var reply = new JsonObject { ["userName"] = name, ["status_code"] = 100 };
     string element = route switch
     {
@@ -93,6 +93,7 @@ JsonArray Questions(IEnumerable<string> ids) => new(data["auth"]["questions"].As
         "userLogin" => name.Contains('@') ? "userLoginResponse" : "loginResponse", "securityquestions" => "securityQuestionsResponse",
         "forgotPassword" => "forgotPasswordResponse", "security" => "SecurityResponse", _ => "changePasswordResponse",
     };
+    if (request == null) { reply["status_code"] = 124; return (element, reply); }
     if (route == "securityquestions") { reply["SecurityQuestions"] = Questions(data["auth"]["questions"].AsArray().Select(q => (string)q["QID"])); return (element, reply); }
     if (!users.TryGetValue(name.ToLowerInvariant(), out var user)) { reply["status_code"] = 101; return (element, reply); }
     lock (user)

@@ -131,7 +131,7 @@ namespace Caltavia.Tests
             Set(page, "NewPassword", "Fte-25");
             Set(page, "ConfirmationPassword", "Fte-25");
             ((ICommand)Get(page, "ChangePasswordCommand")).Execute(null);
-            for (var waited = 0; page.Navigation.ModalStack.Count == 0 && waited < 5000; waited += 20)
+            for (var waited = 0; !(page.Navigation.ModalStack.LastOrDefault() is RENRITIXDialog) && waited < 5000; waited += 20)
                 await Task.Delay(20);
 
             var dialog = Assert.IsType<RENRITIXDialog>(page.Navigation.ModalStack.Last());

@@ -160,7 +160,7 @@ namespace RennoLix.Authority.ViewModels
             // The path is appended directly, so the host URL must end with '/'.
             var activationPath = $"{Utilities.Utilities.GetHostUrl(AuthDataProvider.Environment)}common-auth-service/userActivation";
             var activationRequest = GetActivationRequest();
-            await TrySendRequest(activationRequest, activationPath, SetError);
+            await TrySendRequest(activationRequest, activationPath, SetError, wrap: true);
         }
 
         private ActivateAuditorRequest GetActivationRequest() 
