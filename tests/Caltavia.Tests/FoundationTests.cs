@@ -140,6 +140,41 @@ namespace Caltavia.Tests
             ToDoListSettings.CloseNotOpenedAuditAllowed = false;
         }
 
+        class SyncObserver : IAuditActionsObserver
+        {
+            public int Syncs;
+            public Task<bool> OnSyncStarted() { Syncs++; return Task.FromResult(true); }
+            public void OnStartClicked(AuditInfo auditInfo) => throw new NotSupportedException();
+            public void OnReviewClicked(AuditInfo auditInfo) => throw new NotSupportedException();
+            public Task<bool> OnCleanClicked(AuditInfo auditInfo) => throw new NotSupportedException();
+            public Task<StoreClosureResult> OnCloseClicked(AuditInfo auditInfo, AuditStatus? auditStatus) => throw new NotSupportedException();
+            public List<AuditStatus> OnCloseStatusesRequested(AuditInfo auditInfo) => throw new NotSupportedException();
+            public BaseMergePrimarySyncTask OnMergePrimaryTaskRequested(AuditInfo auditInfo) => throw new NotSupportedException();
+            public BaseMergeSecondarySyncTask OnMergeSecondaryTaskRequested(AuditInfo auditInfo, MergeType mergeType) => throw new NotSupportedException();
+        }
+
+        [Fact]
+        public async Task ToDoListShowsTheStoredAuditsAsCardsAndSyncsThroughTheObserver()
+        {
+            AuditManager.SetAssignments("a-2", new List<AuditInfo> { Assignment(701, "Harbour Shop"), Assignment(702, "Mill Store") });
+            var view = new ToDoListView();
+            var observer = new SyncObserver();
+            AuditManager.InitToDoList("a-2", view, observer);
+            while (view.StartSyncCommand == null)
+                await Task.Delay(10);
+
+            Assert.Equal(new[] { "Harbour Shop", "Mill Store" }, view.Audits.Select(card => card.StoreName).OrderBy(name => name));
+            view.OnSearchFieldUpdatedCommand.Execute("Mill");
+            var card = view.Audits.Single();
+            var cell = (AuditCardCell)view.Children.OfType<ListView>().Single().ItemTemplate.CreateContent();
+            cell.BindingContext = card;
+            var title = (Label)((StackLayout)((StackLayout)((Frame)cell.View).Content).Children[0]).Children[0];
+            Assert.Equal(("Mill Store", 702), (title.Text, cell.AuditId));
+
+            view.StartSyncCommand.Execute(null);
+            Assert.Equal(1, observer.Syncs);
+        }
+
         [Fact]
         public void AlertsNameTheFailedTaskByTheKindOfFault()
         {
