@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using RennoLix.Alerts;
 using RennoLix.Assignments;
 using RennoLix.Assignments.Models;
+using RennoLix.Geolocation;
 using RennoLix.PasswordManager;
 using RennoLix.Preferences;
 using RennoLix.SyncController;
@@ -173,6 +174,19 @@ namespace Caltavia.Tests
 
             view.StartSyncCommand.Execute(null);
             Assert.Equal(1, observer.Syncs);
+        }
+
+        [Fact]
+        public async Task GeolocationTakesTheLastFixOnlyAfterARecentFullQuery()
+        {
+            System.Environment.SetEnvironmentVariable("STANDIN_LOCATION", "45.5,9.25");
+            RENRITIXPreferences.Remove("com.rennolix.foundation.location.LocationTimestampKey");
+            Assert.Null(await RENRITIXGeolocation.GetImmediateLocation());
+
+            var fix = await RENRITIXGeolocation.GetLocation();
+            Assert.Equal((45.5, 9.25), (fix.Latitude, fix.Longitude));
+            Assert.NotNull(await RENRITIXGeolocation.GetImmediateLocation());
+            Assert.Contains("\"latitude\":45.5", RENRITIXGeolocation.SerializeLocation(fix));
         }
 
         [Fact]

@@ -247,12 +247,12 @@ namespace RennoLix.Assignments
 
 		public void InsertAllAlertReasons(List<AlertReason> reasons)
 		{
-			ExecuteRequest<int>(new InsertAllAlertReasonsRequest(reasons), false);
+			ExecuteRequest<object>(new InsertAllAlertReasonsRequest(reasons), false);
 		}
 
 		public void InsertAllAlertReasonsDuplicate(List<AlertReasonDuplicate> reasonsDuplicates)
 		{
-			ExecuteRequest<int>(new InsertAllAlertReasonsDuplicateRequest(reasonsDuplicates), false);
+			ExecuteRequest<object>(new InsertAllAlertReasonsDuplicateRequest(reasonsDuplicates), false);
 		}
 
 		public void DeleteAllAlertReasons()
@@ -267,17 +267,17 @@ namespace RennoLix.Assignments
 
 		public void InsertAllRPAVersions(List<RPAVersions> list)
 		{
-			ExecuteRequest<int>(new InsertAllRPAVersionsRequest(list), false);
+			ExecuteRequest<object>(new InsertAllRPAVersionsRequest(list), false);
 		}
 
 		public void InsertAllRPAQuestions(List<RPAQuestions> list)
 		{
-			ExecuteRequest<int>(new InsertAllRPAQuestionsRequest(list), false);
+			ExecuteRequest<object>(new InsertAllRPAQuestionsRequest(list), false);
 		}
 
 		public void InsertAllRPADetails(List<RPADetails> list)
 		{
-			ExecuteRequest<int>(new InsertAllRPADetailsRequest(list), false);
+			ExecuteRequest<object>(new InsertAllRPADetailsRequest(list), false);
 		}
 
 		public void DeleteAllRPAVersions()
@@ -332,12 +332,12 @@ namespace RennoLix.Assignments
 
 		public void AddQCTExecutives(List<QCTExecutive> list)
 		{
-			ExecuteRequest<int>(new AddQCTExecutivesRequest(list), false);
+			ExecuteRequest<object>(new AddQCTExecutivesRequest(list), false);
 		}
 
 		public void DeleteQCTExecutives()
 		{
-			ExecuteRequest<int>(new DeleteQCTExecutivesRequest(), false);
+			ExecuteRequest<object>(new DeleteQCTExecutivesRequest(), false);
 		}
 
 		public List<QCTExecutive> GetAllQCTExecutives()
@@ -362,7 +362,7 @@ namespace RennoLix.Assignments
 
 		public void AddChatConversation(List<ChatConversation> list)
 		{
-			ExecuteRequest<int>(new AddChatConversationRequest(list), false);
+			ExecuteRequest<object>(new AddChatConversationRequest(list), false);
 		}
 
 		public List<ChatConversation> GetAllChatConversations()
@@ -372,12 +372,12 @@ namespace RennoLix.Assignments
 
 		public void DeleteHighAlertData(string tableName, string AlertId, string ConversationId)
 		{
-			ExecuteRequest<int>(new DeleteHighAlertDataRequest(tableName, AlertId, ConversationId), false);
+			ExecuteRequest<object>(new DeleteHighAlertDataRequest(tableName, AlertId, ConversationId), false);
 		}
 
 		public void UpdateHighAlertData(string tableName, string AlertId, string ConversationId, string Question)
 		{
-			ExecuteRequest<int>(new UpdateHighAlertDataRequest(tableName, AlertId, ConversationId, Question), false);
+			ExecuteRequest<object>(new UpdateHighAlertDataRequest(tableName, AlertId, ConversationId, Question), false);
 		}
 
 		public void SetEventsGeolocation(IEnumerable<string> eventIds, string location)
@@ -778,7 +778,7 @@ namespace RennoLix.Assignments
 				}
 
 				return dbConnection.Select<Store>("SELECT * FROM Store " + condition + ";",
-												  new object[] { "AM", "GetAllStoresRequest", storeIds?.ToString() });
+												  new LogData("AM", "GetAllStoresRequest", storeIds?.ToString()));
 			}
 		}
 
@@ -1895,12 +1895,11 @@ namespace RennoLix.Assignments
 		{
 			public override object Execute(DatabaseConnection dbConnection)
 			{
-				// Clears the three RPA tables through separate public calls, each its own request.
-				// No transaction covers them together.
-				IFoundationDatabase db = FoundationDBHelper.GetDatabase();
-				db.DeleteAllRPAVersions();
-				db.DeleteAllRPAQuestions();
-				db.DeleteAllRPADetails();
+				// Clears the three RPA tables on this request's connection; a nested request would
+				// wait on the worker that runs this one. No transaction covers them together.
+				new DeleteAllRPAVersionsRequest().Execute(dbConnection);
+				new DeleteAllRPAQuestionsRequest().Execute(dbConnection);
+				new DeleteAllRPADetailsRequest().Execute(dbConnection);
 				return null;
 			}
 		}

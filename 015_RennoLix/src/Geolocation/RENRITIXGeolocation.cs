@@ -190,9 +190,8 @@ namespace RennoLix.Geolocation
             if (RENRITIXPreferences.ContainsKey(LocationTimestampKey, PreferencesStorage.Default))
             {
                 var timestamp = RENRITIXPreferences.Get(LocationTimestampKey, DateTime.MinValue, PreferencesStorage.Default);
-                // The value was saved from DateTime.UtcNow, so this relies on the stored kind
-                // staying Utc to get a zero offset.
-                return new DateTimeOffset(timestamp);
+                // The value was saved from DateTime.UtcNow; the database keeps it as text, so its kind is restored here.
+                return new DateTimeOffset(DateTime.SpecifyKind(timestamp, DateTimeKind.Utc));
             }
             return DateTimeOffset.MinValue;
         }
