@@ -11,6 +11,7 @@ using RennoLix.PasswordManager;
 using RennoLix.Preferences;
 using RennoLix.SyncController;
 using RennoLix.ToDoList;
+using RennoLix.ToDoList.Models;
 using RennoLix.Utilities;
 using Xamarin.Forms;
 using Xunit;
@@ -174,6 +175,23 @@ namespace Caltavia.Tests
 
             view.StartSyncCommand.Execute(null);
             Assert.Equal(1, observer.Syncs);
+        }
+
+        [Fact]
+        public async Task ToDoListFiltersAndSortsLeadAndSecondaryStatusesWithTheirBaseStatus()
+        {
+            var audits = new[] { (801, "Alpha", ActivityStatus.NotOpened), (802, "Beta", ActivityStatus.WorkingLead), (803, "Gamma", ActivityStatus.Exported), (804, "Delta", ActivityStatus.Working), (805, "Epsilon", ActivityStatus.ReadyForExport) }
+                .Select(audit => { var info = Assignment(audit.Item1, audit.Item2); info.ActivityStatus = audit.Item3; return info; }).ToList();
+            AuditManager.SetAssignments("a-3", audits);
+            var view = new ToDoListView();
+            AuditManager.InitToDoList("a-3", view, new SyncObserver());
+            while (view.StartSyncCommand == null)
+                await Task.Delay(10);
+
+            view.Filter = new List<FilterField> { new FilterField { Name = FilterNameEnum.Status, Value = "NotOpenedWorkingReadyForExport" } };
+            view.OnSortValuedUpdatedCommand.Execute(MCOEStringResources.Status);
+            Assert.Equal(new[] { "Alpha", "Delta", "Beta", "Epsilon" }, view.Audits.Select(card => card.StoreName));
+            view.OnSortValuedUpdatedCommand.Execute(view.SortItems.First().Title);
         }
 
         [Fact]

@@ -87,9 +87,9 @@ namespace RennoLix.ToDoList
                 case RennoLix.Assignments.Models.ActivityStatus.NotOpenedSecondary:
                     return 0.2;
                 case RennoLix.Assignments.Models.ActivityStatus.WorkingLead:
-                    return 8.1;
+                    return 1.1;
                 case RennoLix.Assignments.Models.ActivityStatus.WorkingSecondary:
-                    return 9.2;
+                    return 1.2;
                 default:
                     return (double?)status;
             }

@@ -1,3 +1,4 @@
+using RennoLix.Assignments.Utilities;
 using RennoLix.Assignments.Models;
 using RennoLix.Preferences;
 using RennoLix.ToDoList.Models;
@@ -454,8 +455,11 @@ namespace RennoLix.ToDoList
 
                     case FilterNameEnum.Status:
                         // The filter value holds the chosen statuses as text. The card passes when
-                        // its status name occurs anywhere in that text.
-                        isContainsFilter = isContainsFilter && filterField.Value.ToString().Contains(cardViewModel.ActivityStatus.ToString());
+                        // its status name, lead and secondary read as their base status, occurs in that text.
+                        var status = cardViewModel.ActivityStatus;
+                        var statusName = status?.IsNotOpened() == true ? ActivityStatus.NotOpened.ToString()
+                            : status?.IsWorking() == true ? ActivityStatus.Working.ToString() : status.ToString();
+                        isContainsFilter = isContainsFilter && filterField.Value.ToString().Contains(statusName);
                         break;
 
                     case FilterNameEnum.DateType:
@@ -465,8 +469,8 @@ namespace RennoLix.ToDoList
                         var startDate = DateTime.Parse(Filter[++i].Value);
                         var endDate = DateTime.Parse(Filter[++i].Value);
 
-                        isContainsFilter = isContainsFilter && startDate.Date <= cardViewModel.DueDate.Value.Date &&
-                            cardViewModel.DueDate.Value.Date <= endDate.Date;
+                        isContainsFilter = isContainsFilter && startDate.Date <= cardViewModel.DueDate?.Date &&
+                            cardViewModel.DueDate?.Date <= endDate.Date;
 
                         break;
 
