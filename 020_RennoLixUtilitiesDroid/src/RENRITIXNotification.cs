@@ -5,7 +5,6 @@ using Android.Graphics;
 using Android.Net;
 using Android.OS;
 using AndroidX.Core.App;
-using AndroidX.Core.Util;
 using RennoLix.Logger;
 using RennoLix.Widgets;
 using Xamarin.Forms;
@@ -227,7 +226,7 @@ namespace RennoLix.Utilities.Droid
             else if (screenData != null)
             {
 
-                var intent = new Intent(context, screenData.ScreenType);
+                var intent = new Intent(context, (Type)screenData.ScreenType);
                 intent.PutExtra("QCTScreenType", screenData.AlertType);
 
                 // UpdateCurrent refreshes the alert type extra on an existing pending intent with

@@ -10,6 +10,7 @@ namespace Android.Content
     {
         public const string PowerService = "power";
         public const string InputMethodService = "input_method";
+        public const string NotificationService = "notification";
 
         static readonly Dictionary<string, Java.Lang.Object> services = new Dictionary<string, Java.Lang.Object>();
         static readonly ContentResolver contentResolver = new ContentResolver();
@@ -30,6 +31,7 @@ namespace Android.Content
                     {
                         PowerService => new PowerManager(),
                         InputMethodService => new InputMethodManager(),
+                        NotificationService => new Android.App.NotificationManager(),
                         _ => null
                     };
                     services[name] = service;
