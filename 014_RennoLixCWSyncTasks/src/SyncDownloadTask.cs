@@ -52,15 +52,16 @@ public class SyncDownloadTask : AbstractSyncTask
                 // request is made.
                 if (this.size > fs.Length)
                 {
+                    var caltaviaHTTPClient = new RennoLixHTTPClient();
                     if (fs.Length > 0)
                     {
                         // Appending from the current end resumes a partial file; progress starts
-                        // at the bytes already on disk.
+                        // at the bytes already on disk and only the rest is asked for.
                         fs.Position = fs.Length;
                         progress?.Report(fs.Length);
+                        caltaviaHTTPClient.DefaultRequestHeaders.Range = new System.Net.Http.Headers.RangeHeaderValue(fs.Length, null);
                     }
 
-                    var caltaviaHTTPClient = new RennoLixHTTPClient();
                     using (var streamToRead = await caltaviaHTTPClient.GetStreamAsync(new Uri (this.downloadPath)))
                     {
                         await streamToRead.CopyToAsync(fs, progress, cancellationTokenCallback);

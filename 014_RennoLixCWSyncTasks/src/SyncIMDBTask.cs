@@ -152,7 +152,7 @@ namespace RennoLix.CWSyncTasks
             {
                 // Only names starting with the incremental prefix and newer than the cutoff are
                 // kept.
-                foreach(string path in response.result.Where(path => Path.GetFileNameWithoutExtension(path as string).StartsWith(SyncIMDBIncTask.ImdbIncOriginalFileName) && GetTimeByFileName(path) > time))
+                foreach(string path in response.result.Where(path => Path.GetFileNameWithoutExtension(path as string).StartsWith(SyncIMDBIncTask.ImdbIncOriginalFileName) && GetTimeByFileName(path as string) > time))
                 {
                     listSourceFilePath.Add(path);
                 }

@@ -221,7 +221,7 @@ namespace RennoLix.QCT
                 authParams = parameters;
             }
             
-            await RENRITIXSyncController.Instance.StartAsync(SyncMode.Sequential,
+            await RENRITIXSyncController.Instance.StartAsync(SyncMode.Silent,
                 new QCTSyncTask(authParams, mockDetailsFilePath));
         }
         
@@ -282,7 +282,7 @@ namespace RennoLix.QCT
                             break;
                     }
                     
-                    notification.ShowNotification(title, message, showRetryButton:showRetryButton);
+                    notification.ShowNotification(title, message, showRetry:showRetryButton);
                 }
             }
 

@@ -78,12 +78,12 @@ namespace RennoLix.QCT
                 // so the rest stay unexported for a retry.
                 if (azureResponse.statusCode == HttpStatusCode.Created)
                 {
-                    string messageId = (string) azureResponse.result.First().MessageId;
+                    string messageId = ((QueueMessage) azureResponse.result.First()).MessageId;
                     // Marked right after each accepted message, so a later failure does not cause
                     // this event to be sent again.
                     QCTManager.SetQCTEventExported(qctEvent.EventId, messageId);
                     Logger.Logger.Instance.LogMessage("QCT", "EVENT", 
-                        LogLevel.Info, null, qctEvent.EventUUID, 1, messageId, requestLength);
+                        LogLevel.Info, (string)null, qctEvent.EventUUID, 1, messageId, requestLength);
                 }
                 else
                 {

@@ -165,7 +165,7 @@ namespace RennoLix.PSROSyncTasks.Clients
                             PhotosAllowed = storeAttributes?.GetValueForIndicator(StoreAttributeIndicator.PhotosAllowed) == PhotoAllowedValue,
                             StoreCoordinates = (storeAttributes?.GetValueForIndicator(StoreAttributeIndicator.Coordinates)).TryGetString(),
                             RoleEnum = item["IsPrimary"].IsNullOrEmpty() ? (RoleEnum?)null
-                                : item["IsPrimary"] == IsPrimaryValue ? RoleEnum.PrimaryAuditor : RoleEnum.BackUpAuditor,
+                                : item["IsPrimary"] == IsPrimaryValue ? RoleEnum.Primary : RoleEnum.Secondary,
                             ExtraAuditors = item["ExtraAuditor"].TryGetString(),
                             SyncedOn = currentDate,
                             UpdatedOn = currentDate,

@@ -8,14 +8,14 @@ namespace RennoLix.PSROSyncTasks.Utilities
     /// <summary>
     /// Lenient parsing helpers that return null instead of throwing on bad or empty input.
     /// </summary>
-    public class Utilities
+    public static class Utilities
     {
         private const char UTCTimeMarker = 'Z';
 
         /// <summary>
         /// Null, empty or non-numeric text gives null; values beyond int range also give null.
         /// </summary>
-        public static int? TryParseInt(string value)
+        public static int? TryParseInt(this string value)
         {
             if (!string.IsNullOrEmpty(value) && int.TryParse(value, out var result))
             {
@@ -25,7 +25,7 @@ namespace RennoLix.PSROSyncTasks.Utilities
             return null;
         }
 
-        public static bool? TryParseBool(string value)
+        public static bool? TryParseBool(this string value)
         {
             if (!string.IsNullOrEmpty(value) && bool.TryParse(value, out var result))
             {
@@ -39,7 +39,7 @@ namespace RennoLix.PSROSyncTasks.Utilities
         /// Parses with the current culture, so the same text can give different dates on devices
         /// set to other cultures.
         /// </summary>
-        public static DateTime? TryParseDateTime(string value)
+        public static DateTime? TryParseDateTime(this string value)
         {
             if (!string.IsNullOrEmpty(value) && DateTime.TryParse(value, out var result))
             {
@@ -53,7 +53,7 @@ namespace RennoLix.PSROSyncTasks.Utilities
         /// Drops a trailing Z so the time is read as unspecified kind and kept as local wall time
         /// without UTC conversion.
         /// </summary>
-        public static DateTime? TryParseDateTimeToLocal(string value)
+        public static DateTime? TryParseDateTimeToLocal(this string value)
         {
             DateTime? result = null;
 
@@ -75,7 +75,7 @@ namespace RennoLix.PSROSyncTasks.Utilities
             return result;
         }
 
-        public static string TryGetString(string value)
+        public static string TryGetString(this string value)
         {
             if (IsNullOrEmpty(value))
             {
@@ -89,7 +89,7 @@ namespace RennoLix.PSROSyncTasks.Utilities
         /// The literal text "null" counts as empty, as the server may send it in place of a missing
         /// value.
         /// </summary>
-        public static bool IsNullOrEmpty(string value)
+        public static bool IsNullOrEmpty(this string value)
         {
             return string.IsNullOrEmpty(value) || string.Equals(value, "null");
         }
