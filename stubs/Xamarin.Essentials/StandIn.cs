@@ -40,7 +40,13 @@ namespace Xamarin.Essentials
                 : new Dictionary<string, string>();
         }
 
-        void Save(Dictionary<string, string> values) => File.WriteAllText(FilePath, JsonConvert.SerializeObject(values));
+        // Written aside and moved in place, so another process never reads a half-written file.
+        void Save(Dictionary<string, string> values)
+        {
+            var temporary = FilePath + "." + System.Environment.ProcessId + ".tmp";
+            File.WriteAllText(temporary, JsonConvert.SerializeObject(values));
+            File.Move(temporary, FilePath, true);
+        }
 
         public bool TryGet(string key, out string value)
         {
