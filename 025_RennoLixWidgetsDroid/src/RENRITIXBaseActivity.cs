@@ -1,4 +1,3 @@
-using Android.OS;
 using RennoLix.Utilities;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
@@ -13,11 +12,6 @@ namespace RennoLix.Widgets.Droid
     public class RENRITIXBaseActivity : FormsAppCompatActivity
     {
         static RENRITIXApplication RenritixApplication => Android.App.Application.Context as RENRITIXApplication;
-
-        protected override void OnCreate(Bundle savedInstanceState)
-        {
-            base.OnCreate(savedInstanceState);
-        }
 
         protected override void OnStart()
         {
