@@ -99,9 +99,7 @@ namespace RennoLix.QCT
                     throw new Exception(responseMessage);
                 }
                 
-                // IndexOf is zero-based, so after the first event the progress shows 0/N and never
-                // reaches N/N.
-                updateProgress($"{Progress} {convertedEvents.IndexOf(qctEvent)}/{totalEvents}");
+                updateProgress($"{Progress} {convertedEvents.IndexOf(qctEvent) + 1}/{totalEvents}");
             }
 
             return new SyncTaskResult();

@@ -113,6 +113,24 @@ namespace Caltavia.Tests
             Assert.Null(await new SyncIMDBTask(dir, auth, ImdbDetails).GetEstimationMessage());
         }
 
+        [Fact]
+        public async Task DownloadTaskResumesAPartialFileWithTheRestOnly()
+        {
+            var auth = Auth("5002");
+            var sas = (string)JObject.Parse(await GCDManager.GetCloudDetails(auth))["getCloudDetailsResponse"]["response"]["sasToken"];
+            var folder = Directory.CreateTempSubdirectory().FullName;
+            var release = Enumerable.Range(0, 1000).Select(i => (byte)i).ToArray();
+            File.WriteAllBytes(Path.Combine(folder, "app.apk"), release);
+            await new AzureManager(new AzureDetails { AccountName = "devstoreaccount1", SasToken = sas }).UploadFile(Path.Combine(folder, "app.apk"), "cashslips/release");
+            var blob = System.Environment.GetEnvironmentVariable("AZURE_STORAGE_ENDPOINTS").Split(';').Single(e => e.StartsWith("blob=")).Substring(5) + "devstoreaccount1/cashslips/release/app.apk?" + sas;
+            var local = Path.Combine(folder, "partial.apk");
+            File.WriteAllBytes(local, release.Take(400).ToArray());
+
+            Assert.True(await RENRITIXSyncController.Instance.StartAsync(SyncMode.ExternalUI, new SyncDownloadTask(blob, release.Length, local, null, CancellationToken.None)));
+
+            Assert.Equal(release, File.ReadAllBytes(local));
+        }
+
         #endregion
 
         #region PSRO
@@ -149,6 +167,14 @@ namespace Caltavia.Tests
             var table = new AzureManager(new AzureDetails { BaseUri = (string)root["TodoListURI"], SasToken = (string)root["SASToken"], TableName = "ToDoList" });
             var row = (await table.ExecuteQuery<DynamicTableEntity>("PartitionKey eq '4002' and RowKey eq '15'")).result.Cast<DynamicTableEntity>().Single();
             Assert.Equal(($"{(int)PlanStatus.Working}", $"{(int)ActivityStatus.Working}"), (row["PlanStatus"], row["ActivityStatus"]));
+        }
+
+        [Fact]
+        public async Task ARefusedToDoListQueryIsNoEmptyList()
+        {
+            var client = new RennoLix.PSROSyncTasks.Clients.PSROClient("4001", "32", "https://devstoreaccount1.table.core.windows.net/ToDoList", "sv=2017-04-17&ss=t&srt=sco&sp=r&sig=none");
+
+            await Assert.ThrowsAsync<ServerFailureException>(() => client.SyncAssignments(new List<string> { "PSRO" }, null));
         }
 
         #endregion

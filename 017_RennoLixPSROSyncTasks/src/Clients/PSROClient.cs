@@ -101,6 +101,9 @@ namespace RennoLix.PSROSyncTasks.Clients
 
             var containerManager = InitAzureManager();
             var response = await containerManager.ExecuteQuery<ToDoListTableEntity>(query);
+            // A refused query is no empty list: read as one, every local audit would be removed.
+            if (response != null && response.statusCode != System.Net.HttpStatusCode.OK)
+                throw new RennoLix.Utilities.ServerFailureException();
 
             var resultList = new List<AuditInfo>();
             // The result is cast to List<object>, so any other result type throws here, outside
@@ -265,7 +268,8 @@ namespace RennoLix.PSROSyncTasks.Clients
                 // throws before any IDs are returned.
                 foreach (var entity in updateEntities)
                 {
-                    await azureManager.UpdateEntity(entity);
+                    if ((await azureManager.UpdateEntity(entity)).statusCode != System.Net.HttpStatusCode.NoContent)
+                        throw new RennoLix.Utilities.ServerFailureException();
                 }
             }
 
