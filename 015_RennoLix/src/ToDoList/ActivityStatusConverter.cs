@@ -55,12 +55,14 @@ namespace RennoLix.ToDoList
 					case ActivityStatus.None:
 						return NoneStatus[positionIndex];
 					case ActivityStatus.NotOpened:
+					case ActivityStatus.NotOpenedTeamStoreAlone:
 						return NotOpenedStatus[positionIndex];
 					case ActivityStatus.NotOpenedLead:
 						return NotOpenedLeadStatus[positionIndex];
 					case ActivityStatus.NotOpenedSecondary:
 						return NotOpenedSecondaryStatus[positionIndex];
 					case ActivityStatus.Working:
+					case ActivityStatus.PendingMergesCollection:
 						return WorkingStatus[positionIndex];
 					case ActivityStatus.WorkingLead:
 						return WorkingLeadStatus[positionIndex];

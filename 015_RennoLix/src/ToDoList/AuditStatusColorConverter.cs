@@ -30,10 +30,12 @@ namespace RennoLix.ToDoList
 					case Assignments.Models.ActivityStatus.NotOpened:
 					case Assignments.Models.ActivityStatus.NotOpenedLead:
 					case Assignments.Models.ActivityStatus.NotOpenedSecondary:
+					case Assignments.Models.ActivityStatus.NotOpenedTeamStoreAlone:
 						return NotOpenedStatusColor;
 					case Assignments.Models.ActivityStatus.Working:
 					case Assignments.Models.ActivityStatus.WorkingLead:
 					case Assignments.Models.ActivityStatus.WorkingSecondary:
+					case Assignments.Models.ActivityStatus.PendingMergesCollection:
 						return WorkingStatusColor;
 					case Assignments.Models.ActivityStatus.Transferred:
 						return TransferredStatusColor;

@@ -90,6 +90,10 @@ namespace RennoLix.ToDoList
                     return 1.1;
                 case RennoLix.Assignments.Models.ActivityStatus.WorkingSecondary:
                     return 1.2;
+                case RennoLix.Assignments.Models.ActivityStatus.NotOpenedTeamStoreAlone:
+                    return 0.3;
+                case RennoLix.Assignments.Models.ActivityStatus.PendingMergesCollection:
+                    return 1.3;
                 default:
                     return (double?)status;
             }
