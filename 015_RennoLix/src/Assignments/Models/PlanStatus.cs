@@ -18,6 +18,12 @@ namespace RennoLix.Assignments.Models
         ErrorBO = 10,
         NotAuditedStore = 11,
         PartiallyCollected = 12,
-        ForceClosed = 14
+        ForceClosed = 14,
+
+        // Names the to-do list query and update use (017 PSROClient): an exported audit is done,
+        // an active one open; FailedResolved takes the unused 13.
+        Done = Exported,
+        Open = Active,
+        FailedResolved = 13
     }
 }
