@@ -87,9 +87,13 @@ namespace RennoLix.ToDoList
                 case RennoLix.Assignments.Models.ActivityStatus.NotOpenedSecondary:
                     return 0.2;
                 case RennoLix.Assignments.Models.ActivityStatus.WorkingLead:
-                    return 8.1;
+                    return 1.1;
                 case RennoLix.Assignments.Models.ActivityStatus.WorkingSecondary:
-                    return 9.2;
+                    return 1.2;
+                case RennoLix.Assignments.Models.ActivityStatus.NotOpenedTeamStoreAlone:
+                    return 0.3;
+                case RennoLix.Assignments.Models.ActivityStatus.PendingMergesCollection:
+                    return 1.3;
                 default:
                     return (double?)status;
             }
