@@ -137,7 +137,6 @@ namespace Caltavia.Tests
         [Fact]
         public void SessionsAreSavedAndReplacedAndAnswersNumberedPerSession()
         {
-            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             var first = NewSession();
             var second = NewSession();
             first.NumberOfRefusals = 3;
@@ -150,7 +149,9 @@ namespace Caltavia.Tests
             var answers = new[] { (first, "12"), (first, "3,"), (second, "7.5") }.Select(a => new AnswerValue { SessionID = a.Item1.SessionID, TotalValue = a.Item2, TopItemValue = "" }).ToList();
             SQLiteFactory.ExecuteDBRequest(() => answers.ForEach(SQLiteFactory.Instance.AnswerValuesCatalog.AddAnswerValue));
             var stored = Db(f => f.AnswerValuesCatalog.GetAnswerValuesBySessionId(first.SessionID));
-            Assert.Equal(new[] { (1, "12.0", "0.0"), (2, "3,0", "0.0") }, stored.Select(a => (a.AnswerValueID, a.TotalValue, a.TopItemValue)));
+            // A whole amount gets the device's decimal separator and a zero; one ending in a separator gets the zero.
+            var separator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            Assert.Equal(new[] { (1, $"12{separator}0", $"0{separator}0"), (2, "3,0", $"0{separator}0") }, stored.Select(a => (a.AnswerValueID, a.TotalValue, a.TopItemValue)));
             Assert.Equal(1, Db(f => f.AnswerValuesCatalog.GetAnswerValuesBySessionId(second.SessionID)).Single().AnswerValueID);
         }
 
