@@ -13,7 +13,8 @@ namespace Cashslips.Forms.Sync
 {
     /// <summary>
     /// Records a session's sync status locally (SessionTableEntity) and in the collection stage
-    /// table in Azure, under the session's UUID.
+    /// table in Azure, under the session's UUID, with the device (AuditorId, as SessionTableEntity
+    /// describes it) and the signed-in user's email.
     /// </summary>
     public class SessionStatusManager
     {
@@ -31,7 +32,7 @@ namespace Cashslips.Forms.Sync
                     case SessionStatus.Syncing: entity.Status = "SYNCING"; entity.SyncingTimeStamp = timeStamp; break;
                     case SessionStatus.Synced: entity.Status = "SYNCED"; entity.SyncedTimeStamp = timeStamp; break;
                 }
-                entity.AuditorId = AuthDataProvider.UserID;
+                entity.AuditorId = RennoLix.Utilities.Utilities.GetDeviceId();
                 entity.AuditorEmail = AuthDataProvider.UserEmail;
                 entity.AuditorForm = jsonFileName ?? entity.AuditorForm;
                 catalog.SaveSessionStatus(entity);
