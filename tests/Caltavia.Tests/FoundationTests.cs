@@ -78,8 +78,7 @@ namespace Caltavia.Tests
             var release = new TaskCompletionSource<bool>();
             var done = new List<string>();
             var running = RENRITIXSyncController.Instance.StartAsync(SyncMode.ExternalUI, new StepTask(done, "slow", () => release.Task));
-            while (!RENRITIXSyncController.Instance.IsTaskInQueue<StepTask>())
-                await Task.Delay(10);
+            await Until(() => RENRITIXSyncController.Instance.IsTaskInQueue<StepTask>());
 
             Assert.False(await RENRITIXSyncController.Instance.StartAsync(SyncMode.ExternalUI, new StepTask(done, "other")));
             release.SetResult(true);
@@ -145,8 +144,9 @@ namespace Caltavia.Tests
         class SyncObserver : IAuditActionsObserver
         {
             public int Syncs;
+            public readonly List<int> Started = new List<int>();
             public Task<bool> OnSyncStarted() { Syncs++; return Task.FromResult(true); }
-            public void OnStartClicked(AuditInfo auditInfo) => throw new NotSupportedException();
+            public void OnStartClicked(AuditInfo auditInfo) => Started.Add(auditInfo.AuditId);
             public void OnReviewClicked(AuditInfo auditInfo) => throw new NotSupportedException();
             public Task<bool> OnCleanClicked(AuditInfo auditInfo) => throw new NotSupportedException();
             public Task<StoreClosureResult> OnCloseClicked(AuditInfo auditInfo, AuditStatus? auditStatus) => throw new NotSupportedException();
@@ -162,8 +162,7 @@ namespace Caltavia.Tests
             var view = new ToDoListView();
             var observer = new SyncObserver();
             AuditManager.InitToDoList("a-2", view, observer);
-            while (view.StartSyncCommand == null)
-                await Task.Delay(10);
+            await Until(() => view.StartSyncCommand != null);
 
             Assert.Equal(new[] { "Harbour Shop", "Mill Store" }, view.Audits.Select(card => card.StoreName).OrderBy(name => name));
             view.OnSearchFieldUpdatedCommand.Execute("Mill");
@@ -175,7 +174,29 @@ namespace Caltavia.Tests
 
             view.StartSyncCommand.Execute(null);
             Assert.Equal(1, observer.Syncs);
+
+            // Start asks for confirmation, hands the audit to the host, then marks it Working.
+            var page = new ContentPage { Content = view };
+            Application.Current = new Application { MainPage = page };
+            view.AuditActionCommand.Execute(new AuditActionInfo(702, AuditCommandType.Start, null));
+            var yes = ((IElementController)page.Navigation.ModalStack.Single()).LogicalChildren.SelectMany(Tree).OfType<Button>().Single(button => button.Text == MCOEStringResources.Yes);
+            ((IButtonController)yes).SendClicked();
+            await Until(() => AuditManager.GetAudits().Single(audit => audit.AuditId == 702).ActivityStatus == (int)ActivityStatus.Working);
+            Assert.Equal(new[] { 702 }, observer.Started);
+            Assert.Empty(page.Navigation.ModalStack);
         }
+
+        static async Task Until(Func<bool> condition)
+        {
+            for (var waited = 0; !condition(); waited += 10)
+            {
+                Assert.True(waited < 10000, "timed out");
+                await Task.Delay(10);
+            }
+        }
+
+        static IEnumerable<Element> Tree(Element element) =>
+            new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(Tree));
 
         [Fact]
         public async Task ToDoListFiltersAndSortsLeadAndSecondaryStatusesWithTheirBaseStatus()
@@ -185,8 +206,7 @@ namespace Caltavia.Tests
             AuditManager.SetAssignments("a-3", audits);
             var view = new ToDoListView();
             AuditManager.InitToDoList("a-3", view, new SyncObserver());
-            while (view.StartSyncCommand == null)
-                await Task.Delay(10);
+            await Until(() => view.StartSyncCommand != null);
 
             view.Filter = new List<FilterField> { new FilterField { Name = FilterNameEnum.Status, Value = "NotOpenedWorkingReadyForExport" } };
             view.OnSortValuedUpdatedCommand.Execute(MCOEStringResources.Status);
