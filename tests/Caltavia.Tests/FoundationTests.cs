@@ -73,6 +73,30 @@ namespace Caltavia.Tests
         }
 
         [Fact]
+        public async Task SyncInToDoListModeAsksFirstThenShowsAndKeepsTheResult()
+        {
+            var page = new ContentPage();
+            Application.Current = new Application { MainPage = page };
+            var done = new List<string>();
+            var running = RENRITIXSyncController.Instance.StartAsync(SyncMode.ToDoList, new StepTask(done, "12 stores"));
+
+            await Until(() => Buttons(page).Any(button => button.Text == MCOEStringResources.Confirm));
+            Tap(page, MCOEStringResources.Confirm);
+            Assert.True(await running);
+
+            Assert.Equal(new[] { "12 stores" }, done);
+            Assert.Contains(Labels(page), text => text.Contains(MCOEStringResources.SyncCompletedMessage) && text.Contains("12 stores"));
+            Assert.Contains("12 stores", RENRITIXPreferences.Get("com.rennolix.synccontroller.SyncResultKey", ""));
+            Tap(page, MCOEStringResources.OK);
+            await Until(() => !page.Navigation.ModalStack.Any());
+        }
+
+        static IEnumerable<Element> Modal(Page page) => page.Navigation.ModalStack.SelectMany(Tree);
+        static IEnumerable<Button> Buttons(Page page) => Modal(page).OfType<Button>();
+        static IEnumerable<string> Labels(Page page) => Modal(page).OfType<Label>().Select(label => label.Text ?? "");
+        static void Tap(Page page, string text) => ((IButtonController)Buttons(page).Single(button => button.Text == text)).SendClicked();
+
+        [Fact]
         public async Task SyncControllerRefusesASecondSyncWhileOneRuns()
         {
             var release = new TaskCompletionSource<bool>();
@@ -179,8 +203,7 @@ namespace Caltavia.Tests
             var page = new ContentPage { Content = view };
             Application.Current = new Application { MainPage = page };
             view.AuditActionCommand.Execute(new AuditActionInfo(702, AuditCommandType.Start, null));
-            var yes = ((IElementController)page.Navigation.ModalStack.Single()).LogicalChildren.SelectMany(Tree).OfType<Button>().Single(button => button.Text == MCOEStringResources.Yes);
-            ((IButtonController)yes).SendClicked();
+            Tap(page, MCOEStringResources.Yes);
             await Until(() => AuditManager.GetAudits().Single(audit => audit.AuditId == 702).ActivityStatus == (int)ActivityStatus.Working);
             Assert.Equal(new[] { 702 }, observer.Started);
             Assert.Empty(page.Navigation.ModalStack);
