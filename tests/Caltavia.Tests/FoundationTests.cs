@@ -112,6 +112,20 @@ namespace Caltavia.Tests
         }
 
         [Fact]
+        public async Task BackgroundSyncRunsTasksHandedInWhileItRunsAfterTheCurrentOne()
+        {
+            var release = new TaskCompletionSource<bool>();
+            var done = new List<string>();
+            Assert.True(await RENRITIXSyncController.Instance.StartAsync(SyncMode.Silent, new StepTask(done, "events", () => release.Task)));
+            Assert.True(await RENRITIXSyncController.Instance.StartAsync(SyncMode.Silent, new StepTask(done, "locations")));
+            Assert.True(RENRITIXSyncController.Instance.IsTaskInQueue<StepTask>(checkBackgroundFlow: true));
+
+            release.SetResult(true);
+            await Until(() => !RENRITIXSyncController.Instance.IsTaskInQueue<StepTask>(checkBackgroundFlow: true));
+            Assert.Equal(new[] { "events", "locations" }, done);
+        }
+
+        [Fact]
         public void FoundationDatabaseStoresTheAssignmentsAndReadsThemBack()
         {
             AuditManager.SetAssignments("a-1", new List<AuditInfo> { Assignment(501, "Corner Market"), Assignment(502, "Station Kiosk") });
