@@ -223,9 +223,16 @@ namespace Caltavia.Tests
             Assert.Empty(page.Navigation.ModalStack);
         }
 
+        // The dialogs change on the sync's worker thread, so a look that meets a change is tried again.
         static async Task Until(Func<bool> condition)
         {
-            for (var waited = 0; !condition(); waited += 10)
+            bool Holds()
+            {
+                try { return condition(); }
+                catch (InvalidOperationException) { return false; }
+            }
+
+            for (var waited = 0; !Holds(); waited += 10)
             {
                 Assert.True(waited < 10000, "timed out");
                 await Task.Delay(10);
@@ -265,7 +272,7 @@ namespace Caltavia.Tests
         }
 
         [Fact]
-        public void AlertsNameTheFailedTaskByTheKindOfFault()
+        public void AlertsNameTheFailedTaskByTheKindOfFaultAndClose()
         {
             Assert.Equal(string.Format(MCOEStringResources.NotExpectedResponseErrorMessageWithoutAdvice, "Sync"),
                 AlertsConvertor.GetMessageByException(new NotExpectedServerResponseException(), "Sync"));
@@ -273,6 +280,13 @@ namespace Caltavia.Tests
                 AlertsConvertor.GetMessageByException(new ServerFailureException(), "Sync"));
             Assert.IsType<LoadDataError>(AlertsConvertor.GetErrorByException(new NotExpectedServerResponseException(), new ContentPage(), "Sync"));
             Assert.IsType<InternalError>(AlertsConvertor.GetErrorByException(new InvalidOperationException("x"), new ContentPage(), "Sync"));
+
+            var page = new ContentPage();
+            Application.Current = new Application { MainPage = page };
+            RENRITIXAlert.ShowAlert(page, new NotExpectedServerResponseException(), "Sync", null);
+            Assert.Contains(Labels(page), text => text.StartsWith(string.Format(MCOEStringResources.DataLoadFailureMessageWithoutAdvice, "Sync")));
+            Tap(page, MCOEStringResources.Close);
+            Assert.Empty(page.Navigation.ModalStack);
         }
     }
 
