@@ -189,8 +189,46 @@ namespace Caltavia.Tests
             public Task<bool> OnCleanClicked(AuditInfo auditInfo) => throw new NotSupportedException();
             public Task<StoreClosureResult> OnCloseClicked(AuditInfo auditInfo, AuditStatus? auditStatus) => throw new NotSupportedException();
             public List<AuditStatus> OnCloseStatusesRequested(AuditInfo auditInfo) => throw new NotSupportedException();
-            public BaseMergePrimarySyncTask OnMergePrimaryTaskRequested(AuditInfo auditInfo) => throw new NotSupportedException();
+            public BaseMergePrimarySyncTask OnMergePrimaryTaskRequested(AuditInfo auditInfo) => new MergeFromCloud(auditInfo.AuditId);
             public BaseMergeSecondarySyncTask OnMergeSecondaryTaskRequested(AuditInfo auditInfo, MergeType mergeType) => throw new NotSupportedException();
+        }
+
+        // The lead's merge task: the cloud holds a complete collection of auditor "second".
+        class MergeFromCloud : BaseMergePrimarySyncTask
+        {
+            readonly int auditId;
+
+            public MergeFromCloud(int auditId) : base("lead") => this.auditId = auditId;
+
+            protected override Task<List<MergeEstimationData>> CheckPendingMergesOnCloud() =>
+                Task.FromResult(new List<MergeEstimationData> { new MergeEstimationData { AuditorId = "second", MergeType = MergeType.Complete, Timestamp = DateTime.Now } });
+
+            protected override Task<List<AuditMergeInfoWithDetails>> MergeUsers(Action<string> updateProgress, CancellationToken cancellationToken) =>
+                Task.FromResult(new List<AuditMergeInfoWithDetails> { new AuditMergeInfoWithDetails { AuditId = auditId, AuditorId = "second", MergeType = MergeType.Complete, Details = new Dictionary<string, string>() } });
+        }
+
+        [Fact]
+        public async Task MergeOnALeadCardMergesThePendingAuditorAndOpensTheAudit()
+        {
+            var store = Assignment(901, "Team Store", RoleEnum.Primary, "second");
+            store.ActivityStatus = ActivityStatus.NotOpenedLead;
+            AuditManager.SetAssignments("lead", new List<AuditInfo> { store });
+            AuditManager.TransferData(new List<AuditRoleInfo> { new AuditRoleInfo { AuditId = 901, Role = RoleEnum.Primary, ExtraAuditors = "second" } });
+            var view = new ToDoListView();
+            AuditManager.InitToDoList("lead", view, new SyncObserver());
+            await Until(() => view.StartSyncCommand != null);
+            var page = new ContentPage { Content = view };
+            Application.Current = new Application { MainPage = page };
+
+            view.AuditActionCommand.Execute(new AuditActionInfo(901, AuditCommandType.Merge, null));
+            await Until(() => Buttons(page).Any(button => button.Text == MCOEStringResources.Confirm));
+            Tap(page, MCOEStringResources.Confirm);
+            await Until(() => Buttons(page).Any(button => button.Text == MCOEStringResources.OK));
+            Tap(page, MCOEStringResources.OK);
+            await Until(() => !page.Navigation.ModalStack.Any());
+
+            Assert.Empty(AuditManager.GetPendingMergeUsers(901));
+            Assert.Equal((int)ActivityStatus.Working, AuditManager.GetAudits().Single().ActivityStatus);
         }
 
         [Fact]
