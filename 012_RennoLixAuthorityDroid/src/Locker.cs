@@ -11,6 +11,8 @@ using Android;
 using Android.App;
 using Android.Content.PM;
 
+[assembly: Dependency(typeof(RennoLix.Authority.Droid.Locker))]
+
 namespace RennoLix.Authority.Droid
 {
     public class Locker : ILocker

@@ -5,8 +5,10 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using RennoLix.Alerts;
 using RennoLix.Authority;
+using RennoLix.Authority.Droid;
 using RennoLix.Utilities;
 using RennoLix.Widgets;
+using RennoLix.Widgets.Droid;
 using Xamarin.Forms;
 using Xunit;
 using Environment = RennoLix.Utilities.Environment;
@@ -61,9 +63,82 @@ namespace Caltavia.Tests
             return await Run(navigation, "LoginCommand", waitMs);
         }
 
-        // The PIN entry runs PinEnteredCommand once four digits are in: the new PIN, then its confirmation.
+        // Typed into the page's PIN entry, which runs PinEnteredCommand once four digits are in.
+        static void EnterPin(Page page, string pin) => page.FindByName<Entry>("pinEntry").Text = pin;
+
+        // The new PIN, then its confirmation.
         static Task<Page> SetPin(NavigationPage navigation, string pin) =>
-            Await(navigation, page => { Set(page, "Pin", pin); Set(page, "Pin", pin); });
+            Await(navigation, page => { EnterPin(page, pin); EnterPin(page, pin); });
+
+        /// <summary>
+        /// The app's own activity in the foreground (the lock screen opens over it).
+        /// </summary>
+        public class HomeActivity : RENRITIXBaseActivity
+        {
+            public static HomeActivity Instance;
+
+            protected override void OnCreate(Android.OS.Bundle savedInstanceState)
+            {
+                base.OnCreate(savedInstanceState);
+                Instance = this;
+                Xamarin.Essentials.Platform.Init(this, savedInstanceState);
+            }
+        }
+
+        // A vendor signed in with PIN 1234 while the app's activity is in the foreground.
+        async Task<NavigationPage> SignedInInTheForeground()
+        {
+            var application = new RENRITIXApplication();
+            application.StartActivity(new Android.Content.Intent(application, typeof(HomeActivity)));
+            var navigation = Start(Flow.NoRegistration);
+            Xamarin.Essentials.Platform.Init(HomeActivity.Instance, null);
+            await Login(navigation, "40019", "Vendor-19");
+            await SetPin(navigation, "1234");
+            Assert.Equal(AuthenticationState.Logged, AuthDataProvider.State);
+            return navigation;
+        }
+
+        static Page LockPageShown() => ((NavigationPage)Application.Current.MainPage).CurrentPage;
+
+        [Fact]
+        public async Task InactivityLocksTheAppAndThePinUnlocksIt()
+        {
+            await SignedInInTheForeground();
+            AuthorityController.InactivityTimer.Interval = 100;
+            try
+            {
+                for (var waited = 0; AuthDataProvider.State != AuthenticationState.Locked && waited < 5000; waited += 20)
+                    await Task.Delay(20);
+            }
+            finally
+            {
+                AuthorityController.InactivityTimer.Interval = 300 * 1000;
+            }
+
+            Assert.Equal(AuthenticationState.Locked, AuthDataProvider.State);
+            Assert.IsType<LockActivity>(LockActivity.Instance);
+            Assert.IsType<LockerApp>(Application.Current);
+            var lockPage = Assert.IsType<LockPage>(LockPageShown());
+
+            EnterPin(lockPage, "1234");
+            Assert.Equal(AuthenticationState.Logged, AuthDataProvider.State);
+            Assert.True(LockActivity.Instance.IsFinishing);
+        }
+
+        [Fact]
+        public async Task LockScreenRefusesEvenTheRightPinAfterFiveWrongOnes()
+        {
+            await SignedInInTheForeground();
+            AuthorityController.Lock();
+            var lockPage = LockPageShown();
+
+            foreach (var pin in new[] { "1111", "2222", "3333", "4444", "5555", "1234" })
+                EnterPin(lockPage, pin);
+
+            Assert.Equal(AuthenticationState.Locked, AuthDataProvider.State);
+            Assert.False(LockActivity.Instance.IsFinishing);
+            Assert.Equal(5, Get(lockPage, "InvalidAttemptsCount"));
+        }
 
         [Fact]
         public async Task VendorSignsInSetsAPinAndReachesTheHomeScreen()
