@@ -49,55 +49,55 @@ namespace Caltavia.PhotoPicker
                 filePaths.ForEach(l => l.Delete());
             }
         }
-        private StitchingHelper.ScreenOrientation ConvertToStitchingHelperOrientation(ICameraInformationModel.StitchingScreenOrientation orientation)
+        private StitchingHelper.ScreenOrientation ConvertToStitchingHelperOrientation(StitchingScreenOrientation orientation)
         {
             switch (orientation)
             {
-                case ICameraInformationModel.StitchingScreenOrientation.Landscape:
+                case StitchingScreenOrientation.Landscape:
                     return StitchingHelper.ScreenOrientation.Landscape;
-                case ICameraInformationModel.StitchingScreenOrientation.LandscapeInverted:
+                case StitchingScreenOrientation.LandscapeInverted:
                     return StitchingHelper.ScreenOrientation.LandscapeInverted;
-                case ICameraInformationModel.StitchingScreenOrientation.Portrait:
+                case StitchingScreenOrientation.Portrait:
                     return StitchingHelper.ScreenOrientation.Portrait;
-                case ICameraInformationModel.StitchingScreenOrientation.PortraitInverted:
+                case StitchingScreenOrientation.PortraitInverted:
                     return StitchingHelper.ScreenOrientation.PortraitInverted;
-                case ICameraInformationModel.StitchingScreenOrientation.Zenith:
+                case StitchingScreenOrientation.Zenith:
                     return StitchingHelper.ScreenOrientation.Cenital;
-                case ICameraInformationModel.StitchingScreenOrientation.Unknown:
+                case StitchingScreenOrientation.Unknown:
                     return StitchingHelper.ScreenOrientation.Unknown;
             }
             // Any value not listed maps to Unknown.
             return StitchingHelper.ScreenOrientation.Unknown;
         }
 
-        private ICameraInformationModel.StitchingScreenOrientation ConvertFromStitchingHelperOrientation(StitchingHelper.ScreenOrientation orientation)
+        private StitchingScreenOrientation ConvertFromStitchingHelperOrientation(StitchingHelper.ScreenOrientation orientation)
         {
             if (StitchingHelper.ScreenOrientation.Portrait.Equals(orientation))
             {
-                return ICameraInformationModel.StitchingScreenOrientation.Portrait;
+                return StitchingScreenOrientation.Portrait;
             }
             else if (StitchingHelper.ScreenOrientation.PortraitInverted.Equals(orientation))
             {
-                return ICameraInformationModel.StitchingScreenOrientation.PortraitInverted;
+                return StitchingScreenOrientation.PortraitInverted;
             }
             else if (StitchingHelper.ScreenOrientation.Landscape.Equals(orientation))
             {
-                return ICameraInformationModel.StitchingScreenOrientation.Landscape;
+                return StitchingScreenOrientation.Landscape;
             }
             else if (StitchingHelper.ScreenOrientation.LandscapeInverted.Equals(orientation))
             {
-                return ICameraInformationModel.StitchingScreenOrientation.LandscapeInverted;
+                return StitchingScreenOrientation.LandscapeInverted;
             }
             else if (StitchingHelper.ScreenOrientation.Cenital.Equals(orientation))
             {
-                return ICameraInformationModel.StitchingScreenOrientation.Zenith;
+                return StitchingScreenOrientation.Zenith;
             }
             else if (StitchingHelper.ScreenOrientation.Unknown.Equals(orientation))
             {
-                return ICameraInformationModel.StitchingScreenOrientation.Unknown;
+                return StitchingScreenOrientation.Unknown;
             }
 
-            return ICameraInformationModel.StitchingScreenOrientation.Unknown;
+            return StitchingScreenOrientation.Unknown;
         }
 
         public enum DeviceOrientation
@@ -118,7 +118,7 @@ namespace Caltavia.PhotoPicker
             get { return cameraImages.Select(i => i.WorldPoly).ToList(); }
         }
 
-        public ICameraInformationModel.StitchingScreenOrientation Orientation
+        public StitchingScreenOrientation Orientation
         {
             get => ConvertFromStitchingHelperOrientation(stitchingHelper.CurrentScreenOrientation);
             set
@@ -206,7 +206,7 @@ namespace Caltavia.PhotoPicker
             {
                 // Photos are never allowed while the device faces the zenith, whatever the other
                 // rules say.
-                return IsInclinationOk && IsOverlapOk && Orientation != ICameraInformationModel.StitchingScreenOrientation.Zenith && !IsBlocked;
+                return IsInclinationOk && IsOverlapOk && Orientation != StitchingScreenOrientation.Zenith && !IsBlocked;
             }
         }
 
@@ -221,7 +221,7 @@ namespace Caltavia.PhotoPicker
         public float LastRoll => stitchingHelper.LastRoll;
 
 
-        public void SetParameters(float verticalAngle, float horizontalAngle, int width, int height, ICameraInformationModel.StitchingScreenOrientation orientation, int imageOffset)
+        public void SetParameters(float verticalAngle, float horizontalAngle, int width, int height, StitchingScreenOrientation orientation, int imageOffset)
         {
             // A new helper replaces the old one, so any orientation, block flag and pitch data set
             // before this call are lost.
@@ -337,7 +337,7 @@ namespace Caltavia.PhotoPicker
             return null;
         }
 
-        public ICameraImageModel PushImage(byte[] data, float[] deviceAngles, ICameraInformationModel.StitchingScreenOrientation orientation)
+        public ICameraImageModel PushImage(byte[] data, float[] deviceAngles, StitchingScreenOrientation orientation)
         {
             StitchingHelperStatus status;
             lock (stitchingHelper)

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Android.Content.Res;
 using Android.Graphics;
 using Java.Lang;
-using Caltavia.PhotoPicker.Core;
 using ImageProcessing;
 using Math = System.Math;
 using Path = Android.Graphics.Path;

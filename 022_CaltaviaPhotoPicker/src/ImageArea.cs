@@ -3,7 +3,6 @@ using AndroidX.Core.Content;
 using Android.Content;
 using Android.Graphics;
 using Android.Util;
-using Caltavia.ImageProcessing;
 
 namespace Caltavia.PhotoPicker
 {

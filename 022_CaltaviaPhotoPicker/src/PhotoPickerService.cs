@@ -1,7 +1,6 @@
 using Android.App;
 using Android.Content;
 using Android.OS;
-using Caltavia.PhotoPicker.Operations;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -8,14 +8,12 @@ using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Content;
 using Android.Hardware;
-using Android.Hardware.Camera2;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Com.Caltavia.Exif.Sanselan;
 using Java.Lang;
-using Com.Caltavia.Exif.Common;
 using Android.Media;
 
 namespace Caltavia.PhotoPicker

@@ -18,14 +18,7 @@ namespace Caltavia.PhotoPicker
     using Android.Views.Animations;
     using Android.Widget;
     using AndroidX.Core.Content;
-    using Com.Bumptech.Glide;
-    using Com.Bumptech.Glide.Load.Engine;
-    using Com.Bumptech.Glide.Request;
-    using Com.Bumptech.Glide.Util;
-    using ImageProcessing.Abstract.Base;
-    using ImageProcessing.Abstract.Data;
     using Newtonsoft.Json;
-    using Caltavia.PhotoPicker.Binding;
     using Caltavia.PhotoPicker.Resources;
     using static PhotoPicker;
 

@@ -208,12 +208,12 @@ namespace Caltavia.PhotoPicker
                     var selectedFact = graphicFacts.Where(f => !f.CanAdd.HasValue || f.CanAdd.Value).FirstOrDefault(f => graphicFactSpinnerAdapter?.Items.Any(p => f.Id == p.Id && p.IsSelected) ?? true);
                     if (selectedFact != null)
                     {
-                        if (selectedFact.Type == GraphicFactsType.Points || selectedFact.Type == GraphicFactsType.Rectangles || selectedFact.Type == GraphicFactsType.Quadrangles)
+                        if (selectedFact.Type == FactType.Points || selectedFact.Type == FactType.Rectangles || selectedFact.Type == FactType.Quadrangles)
                         {
                             factInfoText = selectedFact.Title;
                             // A fact id that is missing from the table gives a count of 0.
                             collectedPoints.TryGetValue(selectedFact.Id, out int pointsCount);
-                            if (selectedFact.Type == GraphicFactsType.Points)
+                            if (selectedFact.Type == FactType.Points)
                             {
                                 // A limit that is missing or cannot be parsed means no limit; for
                                 // example, limit "3" with 3 areas already shows the alert, which
@@ -222,7 +222,7 @@ namespace Caltavia.PhotoPicker
                                     ? AddCollectionPoint(newImageArea, selectedFact)
                                     : ShowAlertMessage(LocalizedStrings.pp_limit_reached_title, selectedFact.Limit?.AlertMessage ?? LocalizedStrings.pp_points_limit_message_text);
                             }
-                            else if (selectedFact.Type == GraphicFactsType.Rectangles)
+                            else if (selectedFact.Type == FactType.Rectangles)
                             {
                                 result = pointsCount < (int.TryParse(selectedFact.Limit?.Value, out var value) ? value : int.MaxValue)
                                     ? AddRectangleArea(newImageArea, selectedFact)

@@ -17,7 +17,6 @@ using Org.Json;
 
 using Caltavia.PhotoPicker.Resources;
 using static Android.Widget.SeekBar;
-using CropMode = Caltavia.PhotoPicker.CropView.CropMode;
 using CropParamsDescriptor = Caltavia.PhotoPicker.CropView.CropParamsDescriptor;
 using Android.Graphics.Drawables;
 using ImageProcessing;
@@ -61,7 +60,7 @@ namespace Caltavia.PhotoPicker
 
         private bool isExifCorrect = true;
 
-        enum ReviewMode { General, Namedlist }
+        enum ReviewMode { General, Namedlist, NumberedList, Multipart }
 
         /// <summary>
         /// Display disk error alert dialog

@@ -6,20 +6,15 @@ using Android.App;
 using Android.Content;
 using Android.Content.Res;
 using Android.Graphics;
-using Android.Locations;
 using Android.OS;
 using Android.Provider;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Com.Example.Imageprocessing;
 using Java.Nio;
 using Newtonsoft.Json;
-using Caltavia.PhotoPicker.Json;
-using Caltavia.PhotoPicker.Properties;
 using Caltavia.PhotoPicker.Resources;
 using static Android.Views.View;
-using static Com.Example.Imageprocessing.JNIUtils;
 using Point = Android.Graphics.Point;
 using Thread = System.Threading.Thread;
 using Rect = Android.Graphics.Rect;
@@ -29,9 +24,9 @@ using Environment = Android.OS.Environment;
 
 namespace Caltavia.PhotoPicker
 {
-    [Activity(Label = "@string/pp_sdk_name", ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait, Theme = "@style/PhotoPickerSDK.Theme", LaunchMode = Android.Content.PM.LaunchMode.SingleTop, WindowSoftInputMode = Android.Views.SoftInput.AdjustPan | Android.Views.SoftInput.StateHidden)]
     public partial class ReviewActivity : CollectibleBaseActivity, ICabinetViewElementHandler
     {
+        public const string ExtraNavigationDirection = "com.caltavia.photopicker.EXTRA_NAVIGATION_DIRECTION";
         public const string ExtraListFileName = "com.caltavia.photopicker.ReviewActivity.EXTRA_LIST_FILE_NAME";
         public const string ExtraDisplayedIndex = "com.caltavia.photopicker.ReviewActivity.EXTRA_DISPLAYED_INDEX";
         public const string ExtraFileName = "com.caltavia.photopicker.ReviewActivity.EXTRA_FILE_NAME";

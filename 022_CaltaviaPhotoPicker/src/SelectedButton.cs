@@ -1,6 +1,5 @@
 using Android.Content;
 using Android.Content.Res;
-using Android.Sax;
 using Android.Text;
 using Android.Util;
 using Android.Views;

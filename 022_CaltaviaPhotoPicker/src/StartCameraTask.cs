@@ -4,9 +4,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Java.IO;
-using OpenCV.Core;
-using OpenCV.ImgProc;
-using OpenCV.Utils;
 using System;
 using Exception = System.Exception;
 

@@ -16,8 +16,6 @@ using System.Linq;
 using System.Timers;
 using Java.Lang;
 using Caltavia.PhotoPicker.Resources;
-using Caltavia.PhotoShared;
-using Caltavia.PhotoPicker.ImageProcessing;
 using Newtonsoft.Json;
 using static Caltavia.PhotoPicker.MirrowHelperSurface;
 using Exception = System.Exception;
@@ -497,7 +495,7 @@ namespace Caltavia.PhotoPicker
                     {
                         if (data != null)
                         {
-                            if (data.GetBooleanExtra(TakePhotoActivity.ExtraRestart, false))
+                            if (data.GetBooleanExtra(TakePhotoActivity.ExtraRestartPerformed, false))
                             {
                                 Presenter.PhotosList = new List<ImageInfo>();
                                 // A restart request from review clears the session's photos and
@@ -507,9 +505,9 @@ namespace Caltavia.PhotoPicker
                             }
                             else
                             {
-                                if (data.HasExtra(TakePhotoActivity.ExtraPrevPart))
+                                if (data.HasExtra(TakePhotoActivity.ExtraPrevImageInfo))
                                 {
-                                    Presenter.PreviousImageInfo = JsonConvert.DeserializeObject<ImageInfo>(data.GetStringExtra(TakePhotoActivity.ExtraPrevPart));
+                                    Presenter.PreviousImageInfo = JsonConvert.DeserializeObject<ImageInfo>(data.GetStringExtra(TakePhotoActivity.ExtraPrevImageInfo));
                                 }
                                 if (data.HasExtra(ExtraPhotosList))
                                 {

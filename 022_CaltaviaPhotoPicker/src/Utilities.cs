@@ -14,7 +14,6 @@ using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
 using AndroidX.Core.Content;
-using Com.Caltavia.Exif.Common;
 using Com.Caltavia.Exif.Sanselan;
 using Java.IO;
 using Java.Lang;

@@ -10,12 +10,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Java.Lang;
 using Android.Graphics;
-using Caltavia.PhotoPicker.Core;
 using AndroidX.Core.Content;
 using AndroidX.Core.Content.Resources;
 using Android.Media;
-using SubsamplingScale;
-using static SubsamplingScale.SubsamplingScaleImageView;
 
 namespace Caltavia.PhotoPicker
 {

@@ -16,7 +16,14 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// Takes up to 10 photos as the device is moving and stitches them together into a large image. Allows for cropping.
         /// </summary>
-        Stitching
+        Stitching,
+
+        // The names the picker's screens and the host use.
+        AdvancedMultiShot,
+        Regular = SimplePhoto,
+        SingleShot = SimplePhoto,
+        Multi = MultiPhoto,
+        MultiShot = MultiPhoto
     }
 
     /// <summary>
@@ -76,7 +83,22 @@ namespace Caltavia.PhotoPicker
         /// Rotation is chosen dynamically based on device rotation and persists until
         /// NavigationScreen.TAKE_PHOTO finishes, including ReviewScreen
         /// </summary>
-        UIDrivenPersistent
+        UIDrivenPersistent,
+
+        // The names the picker's screens and the host use.
+        LandscapeLeft,
+        LandscapeRight,
+        Portrait = AlwaysPortrait,
+        PortraitOnly = AlwaysPortrait,
+        LandscapeOnly = AlwaysLandscape,
+        Sensor = DeviceDriven,
+        None = DeviceDriven,
+        UnlockedSensor = UIDriven,
+        Switchable = UIDriven,
+        LockedCurrent = UIDrivenPersistent,
+        PortraitReversed = UIDrivenPersistent,
+        Landscape90 = LandscapeLeft,
+        Landscape270 = LandscapeRight
     }
 
     /// <summary>
@@ -91,7 +113,11 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// Document mode is a vertical rectangle that is displayed on camera screen for detecting and cropping the document
         /// </summary>
-        VerticalDocument
+        VerticalDocument,
+
+        // The names the picker's screens and the host use.
+        CameraModificationOnly,
+        On = Grid
     }
 
     /// <summary>
@@ -137,6 +163,12 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// Dissallows the user to edit the automatically crop values
         /// </summary>
-        AutomaticWithClosure
+        AutomaticWithClosure,
+
+        // The names the picker's screens and the host use.
+        Correction,
+        NotAvailable = Disabled,
+        ComeToNewImage = Automatic,
+        ComeToNewImageOverImage = AutomaticWithClosure
     }
 }

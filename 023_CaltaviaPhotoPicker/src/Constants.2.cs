@@ -51,7 +51,12 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// The maximum number of images that can be captured in a session have been captured
         /// </summary>
-        ImagesLimitReached = 3
+        ImagesLimitReached = 3,
+
+        // The names the picker's screens and the host use.
+        NoErrors = NoError,
+        BadParameter = ParameterError,
+        NoSpaceAvailable = NoStorageError
     }
 
     /// <summary>
@@ -66,7 +71,11 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// Review - Image preview screen
         /// </summary>
-        Review
+        Review,
+
+        // The names the picker's screens and the host use.
+        CollectionScreen,
+        Photo = TakePhoto
     }
 
     /// <summary>
@@ -85,7 +94,12 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// retake available in bottom bar
         /// </summary>
-        BottomBar
+        BottomBar,
+
+        // The names the picker's screens and the host use.
+        Enabled = TopBar,
+        AllImages = BottomBar,
+        CameraOnly = NotAllowed
     }
 
     /// <summary>
@@ -138,7 +152,31 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// Disable capturing new images, just process images list
         /// </summary>
-        ReviewWithProcessing
+        ReviewWithProcessing,
+
+        // The names the picker's screens and the host use.
+        ImageList,
+        SinglePart,
+        PartsInAnyOrder,
+        MultipleImagesInGroup,
+        SingleImageAutostart,
+        Auto,
+        AutoExitOnly,
+        Sequential,
+        SequencialBidirectional,
+        ListNavigationModeDefaultKind,
+        ListNavigationModeCustomKind,
+        ListNavigationModeNamedListKind,
+        LocalSingle,
+        LocalMultiple,
+        LocalCarousel,
+        GlobalMultiple,
+        GlobalCarousel,
+        Horizontal,
+        Vertical,
+        SingleImage = Singleshot,
+        MultipleImages = Multishot,
+        PartsInOrder = Multipart
     }
 
 
@@ -154,7 +192,12 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// In Horizontal alignment
         /// </summary>
-        Horizontal
+        Horizontal,
+
+        // The names the picker's screens and the host use.
+        Bottom,
+        Ordinary = Vertical,
+        Landscape = Horizontal
     }
 
     /// <summary>
@@ -257,8 +300,27 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// Fact type \"Quadrangle Image Area\" (for internal usage)
         /// </summary>
-        Quadrangles = -6
+        Quadrangles = -6,
 
+        // The names the picker's screens and the host use.
+        Text = 100,
+        Numeric,
+        Check,
+        Radio,
+        MultiSelect,
+        CheckboxPromo,
+        Collection,
+        Graphic,
+        Product,
+        UPCCode,
+        IdPromotionWhole,
+        TriggerPromotionWhole,
+        IndicatorCodePromotionWhole,
+        IndicatorIdPromotionWhole,
+        IndicatorTriggerPromotionWhole,
+        CategoryList = Category,
+        Rectangle = Rectangles,
+        Quadrangle = Quadrangles
     }
 
     /// <summary>
@@ -273,6 +335,9 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// Inserted facts are appended after the existing list.
         /// </summary>
-        AfterLast
+        AfterLast,
+
+        // The names the picker's screens and the host use.
+        Last = AfterLast
     }
 }

@@ -17,7 +17,12 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// Writes are staged until committed or dropped.
         /// </summary>
-        Transactional
+        Transactional,
+
+        // The names the picker's screens and the host use.
+        Temporary = Transactional,
+        Cache = Transactional,
+        ProtectedCache = Transactional
     }
 
     /// <summary>
@@ -40,7 +45,19 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// Storage cannot be reached.
         /// </summary>
-        StorageUnavailable
+        StorageUnavailable,
+
+        // The names the picker's screens and the host use.
+        Ok = None,
+        NoError = None,
+        NotEnoughSpace = LowMemory,
+        NoSpace = LowMemory,
+        CreateDirectoryFailed = StorageAccess,
+        StorageNotAccessible = StorageAccess,
+        NotAccessible = StorageAccess,
+        NoExternalStorageSelected = StorageUnavailable,
+        NoStorage = StorageUnavailable,
+        Unavailable = StorageUnavailable
     }
 
     /// <summary>

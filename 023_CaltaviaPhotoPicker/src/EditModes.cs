@@ -20,6 +20,11 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// Only image delete is available
         /// </summary>
-        DeleteOnly
+        DeleteOnly,
+
+        // The names the picker's screens and the host use.
+        Invisible,
+        EditAndDelete = On,
+        EditOnly = OnWithoutDelete
     }
 }

@@ -15,7 +15,11 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// Failed
         /// </summary>
-        Failed
+        Failed,
+
+        // The names the picker's screens and the host use.
+        Complete = Completed,
+        Fail = Failed
     }
 
     /// <summary>
@@ -62,7 +66,23 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// restart button has been clicked
         /// </summary>
-        ReviewScreenRestartClicked
+        ReviewScreenRestartClicked,
+
+        // The names the picker's screens and the host use.
+        Resumed,
+        Cancelled,
+        DeletePhoto,
+        ImageNavigating,
+        TakePhotoOpened = TakePhotoScreenAppeared,
+        Started = TakePhotoProcessStarted,
+        Completed = TakePhotoProcessFinished,
+        Aborted = TakePhotoScreenClosed,
+        Opened = ReviewScreenAppeared,
+        Closed = ReviewScreenClosed,
+        RectangleFactChanged = ReviewScreenGraphicFactChanged,
+        Retake = ReviewScreenRetakeClicked,
+        NextPartImageClick = ReviewScreenNextPartClicked,
+        SaveImageClick = ReviewScreenRestartClicked
     }
 
     /// <summary>

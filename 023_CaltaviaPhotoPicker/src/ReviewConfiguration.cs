@@ -24,7 +24,15 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// This field is persistent for all capture sessions
         /// </summary>
-        Persistent
+        Persistent,
+
+        // The names the picker's screens and the host use.
+        None = Disabled,
+        UnSupported = Disabled,
+        Off = DefaultOff,
+        Auto = DefaultAuto,
+        On = DefaultOn,
+        Default = Persistent
     }
 
     /// <summary>
@@ -59,7 +67,15 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// The application is in an interrupted state
         /// </summary>
-        Interrupted
+        Interrupted,
+
+        // The names the picker's screens and the host use.
+        StartTakingPhoto,
+        TakePicture,
+        SaveCurrentPhoto,
+        CurrentFramePreview,
+        Canceled,
+        ReadyToEdit
     }
 
     /// <summary>
@@ -75,7 +91,16 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// Image area editing view.
         /// </summary>
-        ImageAreaMode = 1
+        ImageAreaMode = 1,
+
+        // The names the picker's screens and the host use.
+        Photo,
+        Preview,
+        PromoView,
+        Static,
+        Default = None,
+        View = None,
+        VIEW = None
     }
 
     /// <summary>
@@ -94,7 +119,15 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// A new fact entry is being created.
         /// </summary>
-        AddNew
+        AddNew,
+
+        // The names the picker's screens and the host use.
+        Released,
+        Click = Touched,
+        NORMAL = Touched,
+        LongClick = Edited,
+        MENU = Edited,
+        ADD = AddNew
     }
 
     /// <summary>
@@ -109,6 +142,10 @@ namespace Caltavia.PhotoPicker
         /// <summary>
         /// Stitching mode tutorials tuned for receipts and images where the first 10cm is most important
         /// </summary>
-        Receipt
+        Receipt,
+
+        // The names the picker's screens and the host use.
+        Barcode,
+        Enabled = Generic
     }
 }

@@ -30,7 +30,7 @@ namespace Android.Content
                     {
                         PowerService => new PowerManager(),
                         InputMethodService => new InputMethodManager(),
-                        _ => null
+                        _ => PhotoPickerService(name)
                     };
                     services[name] = service;
                 }
