@@ -3,6 +3,7 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
+using Android.Widget;
 
 using AndroidX.Core.Content;
 

@@ -85,7 +85,7 @@ namespace Caltavia.PhotoPicker
 
         public void OpenContextMenu(string fileName, View view, string noImageText)
         {
-            Utilities.WeakRefAction(weakRefActivity, async (activity) =>
+            Utilities.WeakRefAction(weakRefActivity, async (Activity activity) =>
             {
                 // The file path is awaited before any view is measured, so the sizes and screen
                 // positions used below are taken after this point.

@@ -1,6 +1,8 @@
 using System.IO;
 using Android.Graphics;
 
+using Path = System.IO.Path;
+
 namespace Caltavia.PhotoPicker
 {
 	internal class ImageHelper

@@ -18,6 +18,7 @@ namespace Caltavia.PhotoPicker
     using Android.Views.Animations;
     using Android.Widget;
     using AndroidX.Core.Content;
+    using AndroidX.Core.Content.Resources;
     using Newtonsoft.Json;
     using Caltavia.PhotoPicker.Resources;
     using static PhotoPicker;
@@ -783,7 +784,7 @@ namespace Caltavia.PhotoPicker
                 SetResult(Result.Ok);
             }
 
-            PhotoPicker.Instance.NotifyAboutUiEventChanged(FlowKey, serviceUiEvent: UIEvent.Cancelled,
+            PhotoPicker.Instance.NotifyAboutUiEventChanged(FlowKey, uiEvent: UIEvent.Cancelled,
                 CurrentImageInfo);
         }
     }

@@ -55,7 +55,7 @@ namespace Caltavia.PhotoPicker
                     Order = instructedFacts.IndexOf(o),
                     Limit = o.Limit,
                     ColorSpinner = PhotoPicker.Instance.OnGraphicFactColorRequested(FlowKey, o.Id) ?? GetColorForGraphicFact(o)
-                }).ToList());
+                }).ToList(), false, false);
             }
 
             //Use the data from the memory

@@ -21,6 +21,7 @@ using Rect = Android.Graphics.Rect;
 using AUri = Android.Net.Uri;
 using Com.Caltavia.Visionframework;
 using Environment = Android.OS.Environment;
+using Orientation = Android.Widget.Orientation;
 
 namespace Caltavia.PhotoPicker
 {
@@ -553,15 +554,15 @@ namespace Caltavia.PhotoPicker
             {
                 if (currentEditedImageArea is ImageAreaRectangle && (currentEditedImageArea as ImageAreaRectangle).NewRectangle)
                 {
-                    cabinetView.RemoveEditView(shouldRemoveImageArea: true);
+                    cabinetView.RemoveEditView(isClear: true);
                 }
                 else if (currentEditedImageArea is ImageAreaQuadrangle && (currentEditedImageArea as ImageAreaQuadrangle).NewQuadrangle)
                 {
-                    cabinetView.RemoveEditView(shouldRemoveImageArea: true);
+                    cabinetView.RemoveEditView(isClear: true);
                 }
                 else
                 {
-                    cabinetView.RemoveEditView(shouldRemoveImageArea: false);
+                    cabinetView.RemoveEditView(isClear: false);
                 }
             }
 

@@ -336,7 +336,7 @@ namespace Caltavia.PhotoPicker
             continousPictureExecuteDelayTimer.Start();
 
             if (Presenter.AttributesAvailable)
-                TakePhotoManager.RequestAttributes();
+                TakePhotoManager.RequestAttributes(Presenter.InitialImageInfo);
 
             InitviewFinder();
         }
@@ -848,7 +848,7 @@ namespace Caltavia.PhotoPicker
         private void SetThumbnail(string filename)
         {
             var path = PhotoPickerService.DiskCache.GetFilePathAsync(filename).Result;
-            MemoryCacheManager.PutThumbnail(viewFinder.Thumbnail, path, 150, 150);
+            MemoryCacheManager.PutThumbnail(viewFinder.Thumbnail, path, 150, 150, false);
         }
 
         private void RestartImageTakingProcess()
@@ -960,7 +960,7 @@ namespace Caltavia.PhotoPicker
             }
             else
             {
-                viewFinder.UpdatePhotoCount();
+                viewFinder.UpdatePhotoCount(0);
             }
         }
 
@@ -1718,7 +1718,7 @@ namespace Caltavia.PhotoPicker
                     }
                     else
                     {
-                        viewFinder.UpdatePhotoCount();
+                        viewFinder.UpdatePhotoCount(0);
                     }
                 }
             }

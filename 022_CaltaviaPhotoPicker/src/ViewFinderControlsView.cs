@@ -189,6 +189,8 @@ namespace Caltavia.PhotoPicker
         {
             SinglePreview = 0,
             Navigation = 1,
+            Simple = SinglePreview,
+            Scroll = Navigation,
         }
         private ControlsMode controlsMode;
         public ControlsMode Mode {
@@ -803,7 +805,10 @@ namespace Caltavia.PhotoPicker
             Focus,
             StartPhoto,
             PhotoCompleted,
-            PhotoProcessCompleted
+            PhotoProcessCompleted,
+            Normal = Initial,
+            Saving = PhotoCompleted,
+            Stitching = PhotoProcessCompleted
         }
 
         public void UpdateState(State mode, PhotoProcess? process = null)

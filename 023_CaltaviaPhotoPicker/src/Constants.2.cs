@@ -303,24 +303,24 @@ namespace Caltavia.PhotoPicker
         Quadrangles = -6,
 
         // The names the picker's screens and the host use.
-        Text = 100,
-        Numeric,
-        Check,
-        Radio,
-        MultiSelect,
-        CheckboxPromo,
-        Collection,
-        Graphic,
-        Product,
-        UPCCode,
-        IdPromotionWhole,
-        TriggerPromotionWhole,
-        IndicatorCodePromotionWhole,
-        IndicatorIdPromotionWhole,
-        IndicatorTriggerPromotionWhole,
+        Text = Integer,
+        Numeric = Real,
+        Check = Boolean,
+        Radio = SinglePicker,
+        MultiSelect = MultiPicker,
         CategoryList = Category,
         Rectangle = Rectangles,
-        Quadrangle = Quadrangles
+        Quadrangle = Quadrangles,
+        CheckboxPromo = -7,
+        Collection = -8,
+        Graphic = -9,
+        Product = -10,
+        UPCCode = -11,
+        IdPromotionWhole = -12,
+        TriggerPromotionWhole = -13,
+        IndicatorCodePromotionWhole = -14,
+        IndicatorIdPromotionWhole = -15,
+        IndicatorTriggerPromotionWhole = -16
     }
 
     /// <summary>

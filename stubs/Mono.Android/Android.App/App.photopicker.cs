@@ -45,6 +45,7 @@ namespace Android.App
         public bool IsDestroyed { get; private set; }
         public IMenu OptionsMenu => optionsMenu;
         public Activity Parent => null;
+        public View CurrentFocus => null;
         public ComponentName CallingActivity => null;
 
         public virtual void SetContentView(int layoutResID) => contentView = LayoutInflater.Inflate(layoutResID, null);
@@ -163,6 +164,7 @@ namespace Android.App
         public bool IsDetached { get; internal set; }
         public bool IsVisible => IsAdded && View != null;
         public bool IsResumed { get; internal set; }
+        public bool IsRemoving { get; internal set; }
         public bool RetainInstance { get; set; }
         public FragmentManager FragmentManager => Activity?.FragmentManager;
         public Android.Content.Res.Resources Resources => Activity?.Resources;
@@ -201,6 +203,7 @@ namespace Android.App
 
         public FragmentTransaction BeginTransaction() => new FragmentTransaction(this);
         public Fragment FindFragmentById(int id) => Fragments.Find(f => f.Id == id);
+        public T FindFragmentById<T>(int id) where T : Fragment => FindFragmentById(id) as T;
         public Fragment FindFragmentByTag(string tag) => Fragments.Find(f => f.Tag == tag);
         public bool ExecutePendingTransactions() => true;
 
@@ -229,7 +232,9 @@ namespace Android.App
 
         internal void Remove(Fragment fragment)
         {
-            if (!Fragments.Remove(fragment)) return;
+            if (!Fragments.Contains(fragment)) return;
+            fragment.IsRemoving = true;
+            Fragments.Remove(fragment);
             fragment.IsResumed = false;
             fragment.OnPause();
             fragment.OnStop();

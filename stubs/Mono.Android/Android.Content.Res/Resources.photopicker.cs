@@ -110,6 +110,7 @@ namespace Android.Content.Res
         public int GetIdentifier(string name, string defType, string defPackage) => 0;
         public string GetResourceEntryName(int resid) => NameOf("Id", resid) ?? NameOf("Drawable", resid);
         public Theme NewTheme() => new Theme();
+        public void UpdateConfiguration(Configuration config, DisplayMetrics metrics) { }
 
         public partial class Theme : Java.Lang.Object
         {
@@ -124,16 +125,17 @@ namespace Android.Content.Res
         }
     }
 
+    public enum Orientation { Undefined = 0, Portrait = 1, Landscape = 2, Square = 3 }
+
     public partial class Configuration : Java.Lang.Object
     {
-        public Android.Content.Res.Orientation Orientation { get; set; } = Android.Content.Res.Orientation.Portrait;
+        public Orientation Orientation { get; set; } = Orientation.Portrait;
         public Java.Util.Locale Locale { get; set; }
         public void SetLocale(Java.Util.Locale locale) => Locale = locale;
+        public Android.OS.LocaleList Locales { get; set; }
         public int ScreenWidthDp { get; set; } = 360;
         public int ScreenHeightDp { get; set; } = 640;
     }
-
-    public enum Orientation { Undefined = 0, Portrait = 1, Landscape = 2, Square = 3 }
 
     // Attributes of a view from its layout: there is no layout XML on the stand-in, so each comes as its default.
     public partial class TypedArray : Java.Lang.Object
@@ -144,7 +146,7 @@ namespace Android.Content.Res
         public float GetFloat(int index, float defValue) => defValue;
         public float GetDimension(int index, float defValue) => defValue;
         public int GetDimensionPixelSize(int index, int defValue) => defValue;
-        public int GetColor(int index, int defValue) => defValue;
+        public Color GetColor(int index, int defValue) => new Color(defValue);
         public int GetResourceId(int index, int defValue) => defValue;
         public string GetString(int index) => null;
         public Drawable GetDrawable(int index) => null;

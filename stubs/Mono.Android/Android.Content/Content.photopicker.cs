@@ -121,6 +121,9 @@ namespace Android.Content
         public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => FileSharedPreferences.Open(name);
 
         public string GetString(int resId) => Resources.GetString(resId);
+
+        // The context's resources take the configuration's locale (the strings here are the default ones).
+        public virtual Context CreateConfigurationContext(Configuration overrideConfiguration) => this;
         public string GetString(int resId, params Java.Lang.Object[] formatArgs) => Resources.GetString(resId, formatArgs);
 
         // The primary external files folder, and a secondary one (a removable card) when the setting

@@ -9,6 +9,7 @@ namespace Android.Graphics.Drawables
         public int ResourceId { get; set; }
         public Rect Bounds { get; set; } = new Rect();
         public int Alpha { get; set; } = 255;
+        public void SetAlpha(int alpha) => Alpha = alpha;
         public ColorFilter ColorFilter { get; private set; }
         public virtual int IntrinsicWidth => -1;
         public virtual int IntrinsicHeight => -1;
@@ -54,6 +55,8 @@ namespace Android.Graphics.Drawables
         public void Start() => IsRunning = true;
         public void Stop() => IsRunning = false;
         public void AddFrame(Drawable frame, int duration) { }
+        public int CurrentFrame { get; private set; }
+        public bool SelectDrawable(int index) { CurrentFrame = index; return true; }
     }
 
     public partial class StateListDrawable : Drawable

@@ -40,6 +40,21 @@ namespace Android.Graphics
             return new Color(unchecked((int)value));
         }
 
+        public static void ColorToHSV(Color color, float[] hsv)
+        {
+            new SkiaSharp.SKColor(color.R, color.G, color.B).ToHsv(out hsv[0], out hsv[1], out hsv[2]);
+            hsv[1] /= 100f;
+            hsv[2] /= 100f;
+        }
+
+        public static Color HSVToColor(float[] hsv) => HSVToColor(255, hsv);
+
+        public static Color HSVToColor(int alpha, float[] hsv)
+        {
+            var c = SkiaSharp.SKColor.FromHsv(hsv[0], hsv[1] * 100f, hsv[2] * 100f);
+            return new Color(c.Red, c.Green, c.Blue, alpha);
+        }
+
         public override bool Equals(object obj) => obj is Color c && c.argb == argb;
         public override int GetHashCode() => argb;
         public static bool operator ==(Color a, Color b) => a.argb == b.argb;

@@ -128,6 +128,8 @@ namespace Android.Hardware
 
     public enum CameraFacing { Back = 0, Front = 1 }
 
+    public enum Axis { X = 1, Y = 2, Z = 3, MinusX = 129, MinusY = 130, MinusZ = 131 }
+
     public enum SensorType { Accelerometer = 1, MagneticField = 2, Orientation = 3, Gyroscope = 4, Light = 5, Gravity = 9, LinearAcceleration = 10, RotationVector = 11 }
 
     public enum SensorDelay { Fastest = 0, Game = 1, Ui = 2, Normal = 3 }
@@ -161,7 +163,6 @@ namespace Android.Hardware
     {
         readonly List<(ISensorEventListener listener, Sensor sensor)> listeners = new List<(ISensorEventListener, Sensor)>();
         public const float GravityEarth = 9.80665f;
-        public const int AxisX = 1, AxisY = 2, AxisZ = 3, AxisMinusX = 129, AxisMinusY = 130, AxisMinusZ = 131;
 
         public Sensor GetDefaultSensor(SensorType type) => new Sensor(type);
         public bool RegisterListener(ISensorEventListener listener, Sensor sensor, SensorDelay rate) { lock (listeners) listeners.Add((listener, sensor)); return true; }
@@ -200,10 +201,28 @@ namespace Android.Hardware
             return values;
         }
 
-        public static bool RemapCoordinateSystem(float[] inR, int X, int Y, float[] outR)
+        // Android's remapping: the device's axes X and Y become the given world axes (a sign flip for the Minus ones).
+        public static bool RemapCoordinateSystem(float[] inR, Axis X, Axis Y, float[] outR)
         {
-            // Only the identity mapping (AxisX, AxisY) and the plain axis swaps are needed on the stand-in.
-            Array.Copy(inR, outR, Math.Min(inR.Length, outR.Length));
+            int x = (int)X, y = (int)Y;
+            if ((x & 0x7C) != 0 || (y & 0x7C) != 0 || (x & 3) == (y & 3)) return false;
+            int z = x ^ y;
+            int xi = (x & 3) - 1, yi = (y & 3) - 1, zi = (z & 3) - 1;
+            int axisY = (zi + 1) % 3, axisZ = (zi + 2) % 3;
+            if (((xi ^ axisY) | (yi ^ axisZ)) != 0) z ^= 0x80;
+            bool sx = x >= 0x80, sy = y >= 0x80, sz = z >= 0x80;
+            int rowLength = outR.Length == 16 ? 4 : 3;
+            for (int j = 0; j < 3; j++)
+            {
+                int offset = j * rowLength;
+                for (int i = 0; i < 3; i++)
+                {
+                    if (xi == i) outR[offset + i] = sx ? -inR[offset + 0] : inR[offset + 0];
+                    if (yi == i) outR[offset + i] = sy ? -inR[offset + 1] : inR[offset + 1];
+                    if (zi == i) outR[offset + i] = sz ? -inR[offset + 2] : inR[offset + 2];
+                }
+            }
+            if (outR.Length == 16) { outR[3] = outR[7] = outR[11] = outR[12] = outR[13] = outR[14] = 0; outR[15] = 1; }
             return true;
         }
     }

@@ -12,6 +12,8 @@ namespace Android.OS
     public enum BuildVersionCodes
     {
         JellyBeanMr1 = 17,
+        JellyBeanMr2 = 18,
+        Kitkat = 19,
         N = 24,
         O = 26,
         R = 30

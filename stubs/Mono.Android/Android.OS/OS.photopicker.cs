@@ -105,6 +105,15 @@ namespace Android.OS
     }
 
     // The vibrator: each vibration is counted (the stand-in device has no motor).
+    public partial class LocaleList : Java.Lang.Object
+    {
+        public LocaleList(params Java.Util.Locale[] list) => List = list;
+        public Java.Util.Locale[] List { get; }
+        public static LocaleList Default { get; set; } = new LocaleList(Java.Util.Locale.Default);
+        public Java.Util.Locale Get(int index) => List[index];
+        public int Size() => List.Length;
+    }
+
     public partial class Vibrator : Java.Lang.Object
     {
         public int Vibrations { get; private set; }
@@ -149,6 +158,9 @@ namespace Android.OS
         public static string Device => "standin";
         public static string Product => "standin";
         public static string Hardware => "standin";
+        public static string Bootloader => "standin";
+        public static string Display => "standin-1";
+        public static string Serial => "unknown";
 
         public static partial class VERSION
         {

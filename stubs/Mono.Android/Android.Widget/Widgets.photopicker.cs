@@ -70,6 +70,8 @@ namespace Android.Widget
             readonly Dictionary<LayoutRules, int> rules = new Dictionary<LayoutRules, int>();
             public LayoutParams(int width, int height) : base(width, height) { }
             public LayoutParams(ViewGroup.LayoutParams source) : base(source) { }
+            public int MarginStart { get => LeftMargin; set => LeftMargin = value; }
+            public int MarginEnd { get => RightMargin; set => RightMargin = value; }
             public void AddRule(LayoutRules verb) => rules[verb] = -1;
             public void AddRule(LayoutRules verb, int subject) => rules[verb] = subject;
             public void RemoveRule(LayoutRules verb) => rules.Remove(verb);
@@ -127,6 +129,7 @@ namespace Android.Widget
         public GravityFlags Gravity { get; set; }
         public TextUtils.TruncateAt Ellipsize { get; set; }
         public int MaxLines { get; private set; } = int.MaxValue;
+        public int MinWidth { get; set; }
         public int LineCount => text.Split('\n').Length;
         public int Length() => text.Length;
         public Typeface Typeface { get; set; }
@@ -144,6 +147,7 @@ namespace Android.Widget
         public void SetTypeface(Typeface tf, TypefaceStyle style) => Typeface = tf;
         public void SetMaxLines(int maxLines) => MaxLines = maxLines;
         public void SetMaxWidth(int maxPixels) { }
+        public void SetMaxHeight(int maxPixels) { }
         public void SetMinHeight(int minPixels) { }
         public void SetMinWidth(int minPixels) { }
         public void SetLines(int lines) { }
@@ -642,6 +646,8 @@ namespace Android.Widget
         public void SetBackgroundDrawable(Drawable d) { }
         public void SetContentWidth(int width) => Width = width;
         public void SetOnItemClickListener(AdapterView.IOnItemClickListener listener) => ListView.SetOnItemClickListener(listener);
+        PopupWindow.IOnDismissListener dismissListener;
+        public void SetOnDismissListener(PopupWindow.IOnDismissListener listener) => dismissListener = listener;
         public event EventHandler<AdapterView.ItemClickEventArgs> ItemClick
         {
             add => ListView.ItemClick += value;
@@ -653,40 +659,8 @@ namespace Android.Widget
         {
             if (!IsShowing) return;
             IsShowing = false;
+            dismissListener?.OnDismiss();
             DismissEvent?.Invoke(this, EventArgs.Empty);
-        }
-    }
-
-    public partial class SearchView : LinearLayout
-    {
-        public SearchView(Context context) : base(context) { }
-        public SearchView(Context context, IAttributeSet attrs) : base(context) { }
-        public string Query { get; private set; } = "";
-        public string QueryHint { get; set; }
-        public bool Iconified { get; set; }
-        public void SetQuery(string query, bool submit)
-        {
-            Query = query ?? "";
-            QueryTextChange?.Invoke(this, new QueryTextChangeEventArgs(false, Query));
-            TextChanged?.Invoke(this, new QueryTextChangeEventArgs(false, Query));
-        }
-        public void SetIconifiedByDefault(bool iconified) { }
-        public event EventHandler<QueryTextChangeEventArgs> QueryTextChange;
-        public event EventHandler<QueryTextChangeEventArgs> TextChanged;
-        public event EventHandler<QueryTextSubmitEventArgs> QueryTextSubmit;
-
-        public partial class QueryTextChangeEventArgs : EventArgs
-        {
-            public QueryTextChangeEventArgs(bool handled, string newText) { Handled = handled; NewText = newText; }
-            public bool Handled { get; set; }
-            public string NewText { get; }
-        }
-
-        public partial class QueryTextSubmitEventArgs : EventArgs
-        {
-            public QueryTextSubmitEventArgs(bool handled, string query) { Handled = handled; Query = query; }
-            public bool Handled { get; set; }
-            public string Query { get; }
         }
     }
 

@@ -7,7 +7,7 @@ namespace AndroidX.Core.Content.Resources
 {
     public partial class ResourcesCompat : Java.Lang.Object
     {
-        public static Color GetColor(Res res, int id, Res.Theme theme) => res.GetColor(id);
+        public static int GetColor(Res res, int id, Res.Theme theme) => res.GetColor(id);
         public static Drawable GetDrawable(Res res, int id, Res.Theme theme) => res.GetDrawable(id);
     }
 }
