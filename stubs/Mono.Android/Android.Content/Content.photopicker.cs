@@ -126,8 +126,7 @@ namespace Android.Content
         public virtual Context CreateConfigurationContext(Configuration overrideConfiguration) => this;
         public string GetString(int resId, params Java.Lang.Object[] formatArgs) => Resources.GetString(resId, formatArgs);
 
-        // The primary external files folder, and a secondary one (a removable card) when the setting
-        // standin.external_storage_count in the home folder's settings/system says 2.
+        // The primary external files folder only: the stand-in device has no removable card.
         public virtual Java.IO.File[] GetExternalFilesDirs(string type)
         {
             var primary = GetExternalFilesDir(type);

@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.App;
+using Caltavia.PhotoPicker;
+using Xunit;
+
+namespace Caltavia.Tests
+{
+    [Collection("Host")]
+    public class PhotoPickerTests
+    {
+        class HostActivity : Activity
+        {
+            public readonly List<(int request, Result result, Android.Content.Intent data)> Results = new List<(int, Result, Android.Content.Intent)>();
+            protected override void OnActivityResult(int requestCode, Result resultCode, Android.Content.Intent data) => Results.Add((requestCode, resultCode, data));
+        }
+
+        class Observer : ISessionObserver
+        {
+            public readonly List<IList<ImageInfo>> Created = new List<IList<ImageInfo>>();
+            public readonly List<UIEvent> Events = new List<UIEvent>();
+            public void OnImageCreated(IList<ImageInfo> imagesList, CollectedFacts collected, IList<double> captureShakeValues) => Created.Add(imagesList);
+            public void OnImageRetaken(IList<ImageInfo> imagesList, CollectedFacts collected, ImageInfo sourceImage, IList<double> captureShakeValues) { }
+            public void OnImageDataUpdated(ImageInfo imageInfo, CollectedFacts facts) { }
+            public void OnImageDeleted(ImageInfo imageInfo) { }
+            public void OnImageCropped(ImageInfo imageInfo) { }
+            public Facts OnRequestFacts(ImageInfo imageInfo) => new Facts();
+            public bool OnRequestImage(ImageInfo imageInfo, IBaseSessionObserver.UpdateProgressDelegate updateProgress) => false;
+            public void OnImageDownloadCancel() { }
+            public IReadOnlyList<FactAction> OnRequestFactActions(IReadOnlyList<CollectedFact> collectedData) => new List<FactAction>();
+            public IReadOnlyList<GenericAction> OnRequestGenericAction(IReadOnlyList<CollectedFact> collectedData) => new List<GenericAction>();
+            public void OnShortcutStarted() { }
+            public void OnUIChanged(UIEvent uiEvent, ImageInfo imageInfo, CollectedFacts collectedFacts) => Events.Add(uiEvent);
+            public void OnImageAutoCorrected(ImageInfo imageInfo) { }
+            public void OnImageRotated(ImageInfo imageInfo) { }
+            public ImageInfo OnImageFileNameRequested(ImageInfo imageInfo) { imageInfo.FileName = "slip-1.jpg"; return imageInfo; }
+            public void OnMultipartImageRestarted() { }
+            public void OnAutoLockExpired() { }
+            public void OnPointAdded(Activity activity, ImageInfo image, int x, int y, Fact fact) { }
+            public string OnGraphicFactClicked(Activity activity, ImageInfo image, CollectedFact collectedFact, Fact fact) => null;
+            public void OnProcessButtonClicked(Activity activity, ImageInfo image, CollectedFacts collectedFacts) { }
+            public void OnUserInteraction() { }
+            public Android.Graphics.Color? OnGraphicFactColorRequested(int factId) => null;
+        }
+
+        [Fact]
+        public async Task DiskCacheCommitsATransaction()
+        {
+            var cache = PhotoPickerService.DiskCache;
+            string added = Guid.NewGuid() + ".jpg", removed = Guid.NewGuid() + ".jpg";
+            var committedPath = await cache.AddAsync(removed, new byte[] { 1 });
+
+            var pendingPath = await cache.AddAsync(added, new byte[] { 2, 3 }, transactional: true);
+            await cache.RemoveAsync(removed, transactional: true);
+            Assert.Contains(".commit", pendingPath);
+            Assert.True(await cache.ExistsAsync(added));
+            Assert.False(await cache.ExistsAsync(removed));
+
+            await cache.CommitTransaction();
+            var path = await cache.GetFilePathAsync(added);
+            Assert.Equal(Path.GetDirectoryName(committedPath), Path.GetDirectoryName(path));
+            Assert.Equal(new byte[] { 2, 3 }, File.ReadAllBytes(path));
+            Assert.False(await cache.ExistsAsync(removed));
+        }
+
+        [Fact]
+        public async Task DiskCacheDropsATransaction()
+        {
+            var cache = PhotoPickerService.DiskCache;
+            string added = Guid.NewGuid() + ".jpg", removed = Guid.NewGuid() + ".jpg";
+            await cache.AddAsync(removed, new byte[] { 1 });
+            await cache.AddAsync(added, new byte[] { 2 }, transactional: true);
+            await cache.RemoveAsync(removed, transactional: true);
+
+            await cache.DropTransaction();
+            Assert.False(await cache.ExistsAsync(added));
+            Assert.Equal(new byte[] { 1 }, File.ReadAllBytes(await cache.GetFilePathAsync(removed)));
+        }
+
+        [Fact]
+        public void SessionSettingsKeepValuesInRange()
+        {
+            var settings = new SessionSettings { AutoLockInterval = 10, FocusingCentralArea = 1500 };
+            Assert.Equal(60, settings.AutoLockInterval);
+            Assert.Equal(999, settings.FocusingCentralArea);
+            settings.AutoLockInterval = null;
+            Assert.Equal(300, settings.AutoLockInterval);
+            Assert.Equal(FlashModes.DefaultAuto, settings.FlashMode);
+        }
+
+        [Fact]
+        public void PickerWithoutAHostScreenIsRefused()
+        {
+            Assert.Equal(ErrorCodes.ParameterError, PhotoPickerService.StartPhotoPickerScreen(ScreenType.TakePhoto, null, new SessionSettings(), new Observer(), null));
+        }
+    }
+}
