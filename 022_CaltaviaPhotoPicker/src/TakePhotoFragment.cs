@@ -16,8 +16,6 @@ using System.Linq;
 using System.Timers;
 using Java.Lang;
 using Caltavia.PhotoPicker.Resources;
-using Caltavia.PhotoShared;
-using Caltavia.PhotoPicker.ImageProcessing;
 using Newtonsoft.Json;
 using static Caltavia.PhotoPicker.MirrowHelperSurface;
 using Exception = System.Exception;
@@ -338,7 +336,7 @@ namespace Caltavia.PhotoPicker
             continousPictureExecuteDelayTimer.Start();
 
             if (Presenter.AttributesAvailable)
-                TakePhotoManager.RequestAttributes();
+                TakePhotoManager.RequestAttributes(Presenter.InitialImageInfo);
 
             InitviewFinder();
         }
@@ -497,7 +495,7 @@ namespace Caltavia.PhotoPicker
                     {
                         if (data != null)
                         {
-                            if (data.GetBooleanExtra(TakePhotoActivity.ExtraRestart, false))
+                            if (data.GetBooleanExtra(TakePhotoActivity.ExtraRestartPerformed, false))
                             {
                                 Presenter.PhotosList = new List<ImageInfo>();
                                 // A restart request from review clears the session's photos and
@@ -507,9 +505,9 @@ namespace Caltavia.PhotoPicker
                             }
                             else
                             {
-                                if (data.HasExtra(TakePhotoActivity.ExtraPrevPart))
+                                if (data.HasExtra(TakePhotoActivity.ExtraPrevImageInfo))
                                 {
-                                    Presenter.PreviousImageInfo = JsonConvert.DeserializeObject<ImageInfo>(data.GetStringExtra(TakePhotoActivity.ExtraPrevPart));
+                                    Presenter.PreviousImageInfo = JsonConvert.DeserializeObject<ImageInfo>(data.GetStringExtra(TakePhotoActivity.ExtraPrevImageInfo));
                                 }
                                 if (data.HasExtra(ExtraPhotosList))
                                 {
@@ -850,7 +848,7 @@ namespace Caltavia.PhotoPicker
         private void SetThumbnail(string filename)
         {
             var path = PhotoPickerService.DiskCache.GetFilePathAsync(filename).Result;
-            MemoryCacheManager.PutThumbnail(viewFinder.Thumbnail, path, 150, 150);
+            MemoryCacheManager.PutThumbnail(viewFinder.Thumbnail, path, 150, 150, false);
         }
 
         private void RestartImageTakingProcess()
@@ -962,7 +960,7 @@ namespace Caltavia.PhotoPicker
             }
             else
             {
-                viewFinder.UpdatePhotoCount();
+                viewFinder.UpdatePhotoCount(0);
             }
         }
 
@@ -1720,7 +1718,7 @@ namespace Caltavia.PhotoPicker
                     }
                     else
                     {
-                        viewFinder.UpdatePhotoCount();
+                        viewFinder.UpdatePhotoCount(0);
                     }
                 }
             }

@@ -10,12 +10,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Java.Lang;
 using Android.Graphics;
-using Caltavia.PhotoPicker.Core;
 using AndroidX.Core.Content;
 using AndroidX.Core.Content.Resources;
 using Android.Media;
-using SubsamplingScale;
-using static SubsamplingScale.SubsamplingScaleImageView;
 
 namespace Caltavia.PhotoPicker
 {
@@ -192,6 +189,8 @@ namespace Caltavia.PhotoPicker
         {
             SinglePreview = 0,
             Navigation = 1,
+            Simple = SinglePreview,
+            Scroll = Navigation,
         }
         private ControlsMode controlsMode;
         public ControlsMode Mode {
@@ -806,7 +805,10 @@ namespace Caltavia.PhotoPicker
             Focus,
             StartPhoto,
             PhotoCompleted,
-            PhotoProcessCompleted
+            PhotoProcessCompleted,
+            Normal = Initial,
+            Saving = PhotoCompleted,
+            Stitching = PhotoProcessCompleted
         }
 
         public void UpdateState(State mode, PhotoProcess? process = null)
