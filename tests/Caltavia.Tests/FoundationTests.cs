@@ -6,10 +6,12 @@ using System.Threading.Tasks;
 using RennoLix.Alerts;
 using RennoLix.Assignments;
 using RennoLix.Assignments.Models;
+using RennoLix.Geolocation;
 using RennoLix.PasswordManager;
 using RennoLix.Preferences;
 using RennoLix.SyncController;
 using RennoLix.ToDoList;
+using RennoLix.ToDoList.Models;
 using RennoLix.Utilities;
 using Xamarin.Forms;
 using Xunit;
@@ -138,6 +140,71 @@ namespace Caltavia.Tests
             Assert.Equal((21, true), (ToDoListSettings.RetentionPeriod, ToDoListSettings.CloseNotOpenedAuditAllowed));
             ToDoListSettings.RetentionPeriod = 7;
             ToDoListSettings.CloseNotOpenedAuditAllowed = false;
+        }
+
+        class SyncObserver : IAuditActionsObserver
+        {
+            public int Syncs;
+            public Task<bool> OnSyncStarted() { Syncs++; return Task.FromResult(true); }
+            public void OnStartClicked(AuditInfo auditInfo) => throw new NotSupportedException();
+            public void OnReviewClicked(AuditInfo auditInfo) => throw new NotSupportedException();
+            public Task<bool> OnCleanClicked(AuditInfo auditInfo) => throw new NotSupportedException();
+            public Task<StoreClosureResult> OnCloseClicked(AuditInfo auditInfo, AuditStatus? auditStatus) => throw new NotSupportedException();
+            public List<AuditStatus> OnCloseStatusesRequested(AuditInfo auditInfo) => throw new NotSupportedException();
+            public BaseMergePrimarySyncTask OnMergePrimaryTaskRequested(AuditInfo auditInfo) => throw new NotSupportedException();
+            public BaseMergeSecondarySyncTask OnMergeSecondaryTaskRequested(AuditInfo auditInfo, MergeType mergeType) => throw new NotSupportedException();
+        }
+
+        [Fact]
+        public async Task ToDoListShowsTheStoredAuditsAsCardsAndSyncsThroughTheObserver()
+        {
+            AuditManager.SetAssignments("a-2", new List<AuditInfo> { Assignment(701, "Harbour Shop"), Assignment(702, "Mill Store") });
+            var view = new ToDoListView();
+            var observer = new SyncObserver();
+            AuditManager.InitToDoList("a-2", view, observer);
+            while (view.StartSyncCommand == null)
+                await Task.Delay(10);
+
+            Assert.Equal(new[] { "Harbour Shop", "Mill Store" }, view.Audits.Select(card => card.StoreName).OrderBy(name => name));
+            view.OnSearchFieldUpdatedCommand.Execute("Mill");
+            var card = view.Audits.Single();
+            var cell = (AuditCardCell)view.Children.OfType<ListView>().Single().ItemTemplate.CreateContent();
+            cell.BindingContext = card;
+            var title = (Label)((StackLayout)((StackLayout)((Frame)cell.View).Content).Children[0]).Children[0];
+            Assert.Equal(("Mill Store", 702), (title.Text, cell.AuditId));
+
+            view.StartSyncCommand.Execute(null);
+            Assert.Equal(1, observer.Syncs);
+        }
+
+        [Fact]
+        public async Task ToDoListFiltersAndSortsLeadAndSecondaryStatusesWithTheirBaseStatus()
+        {
+            var audits = new[] { (801, "Alpha", ActivityStatus.NotOpened), (802, "Beta", ActivityStatus.WorkingLead), (803, "Gamma", ActivityStatus.Exported), (804, "Delta", ActivityStatus.Working), (805, "Epsilon", ActivityStatus.ReadyForExport) }
+                .Select(audit => { var info = Assignment(audit.Item1, audit.Item2); info.ActivityStatus = audit.Item3; return info; }).ToList();
+            AuditManager.SetAssignments("a-3", audits);
+            var view = new ToDoListView();
+            AuditManager.InitToDoList("a-3", view, new SyncObserver());
+            while (view.StartSyncCommand == null)
+                await Task.Delay(10);
+
+            view.Filter = new List<FilterField> { new FilterField { Name = FilterNameEnum.Status, Value = "NotOpenedWorkingReadyForExport" } };
+            view.OnSortValuedUpdatedCommand.Execute(MCOEStringResources.Status);
+            Assert.Equal(new[] { "Alpha", "Delta", "Beta", "Epsilon" }, view.Audits.Select(card => card.StoreName));
+            view.OnSortValuedUpdatedCommand.Execute(view.SortItems.First().Title);
+        }
+
+        [Fact]
+        public async Task GeolocationTakesTheLastFixOnlyAfterARecentFullQuery()
+        {
+            System.Environment.SetEnvironmentVariable("STANDIN_LOCATION", "45.5,9.25");
+            RENRITIXPreferences.Remove("com.rennolix.foundation.location.LocationTimestampKey");
+            Assert.Null(await RENRITIXGeolocation.GetImmediateLocation());
+
+            var fix = await RENRITIXGeolocation.GetLocation();
+            Assert.Equal((45.5, 9.25), (fix.Latitude, fix.Longitude));
+            Assert.NotNull(await RENRITIXGeolocation.GetImmediateLocation());
+            Assert.Contains("\"latitude\":45.5", RENRITIXGeolocation.SerializeLocation(fix));
         }
 
         [Fact]
