@@ -90,6 +90,8 @@ namespace RennoLix.AppUpdate
                 url = $"https://api.appcenter.ms/v0.1/public/sdk/apps/{iosAppCenterSecret}/distribution_groups/{iosDistributionGroupId}/releases/latest";
             }
 
+            // The setting BACKEND_BASE_URL (e.g. "http://127.0.0.1:5000/") takes the place of "https://".
+            url = url?.Replace("https://", System.Environment.GetEnvironmentVariable("BACKEND_BASE_URL") ?? "https://");
             return await client.SendAsync(new HttpRequestMessage(HttpMethod.Get, url)).ConfigureAwait(false);
         }
 

@@ -175,7 +175,7 @@ namespace RennoLix.AppUpdate
                 var dir = Path.Combine(StorageProvider.GetAppDirectory(true), "TmpAppUpdate");
                 Directory.CreateDirectory(dir);
                 newFilePath = Path.Combine(dir, "newApp.apk");
-                var syncCompleted = await RENRITIXSyncController.Instance.StartAsync(SyncMode.Foreground, new AbstractSyncTask[] { new SyncDownloadTask(clientInstance.AppReleaseDetails.InstallURL, clientInstance.AppReleaseDetails.Size, newFilePath, (progress) =>
+                var syncCompleted = await RENRITIXSyncController.Instance.StartAsync(SyncMode.ExternalUI, new AbstractSyncTask[] { new SyncDownloadTask(clientInstance.AppReleaseDetails.InstallURL, clientInstance.AppReleaseDetails.Size, newFilePath, (progress) =>
                 {
                     if(progress == null)
                     {
@@ -183,7 +183,7 @@ namespace RennoLix.AppUpdate
                     }
                     else
                     {
-                        if (progress == MaxProgress)
+                        if (progress >= MaxProgress)
                         {
                             progressDialog?.Dismiss(Utilities.Utilities.GetLastPage());
                             LogDownloadUpdateEvent(DownloadUpdateStep.Finished);
@@ -431,8 +431,11 @@ namespace RennoLix.AppUpdate
 
         public static bool IsUpdateAvailable(string build, string version)
         {
-            return string.Compare(build, AppInfo.BuildString, StringComparison.OrdinalIgnoreCase) > 0 ||
-                string.Compare(version, AppInfo.VersionString, StringComparison.OrdinalIgnoreCase) > 0;
+            // Build numbers and versions compare by number ("10" is newer than "9"), else as text.
+            return (long.TryParse(build, out var newBuild) && long.TryParse(AppInfo.BuildString, out var currentBuild)
+                    ? newBuild > currentBuild : string.Compare(build, AppInfo.BuildString, StringComparison.OrdinalIgnoreCase) > 0) ||
+                (Version.TryParse(version, out var newVersion) && Version.TryParse(AppInfo.VersionString, out var currentVersion)
+                    ? newVersion > currentVersion : string.Compare(version, AppInfo.VersionString, StringComparison.OrdinalIgnoreCase) > 0);
         }
 
         private static void LogCheckUpdateEvent(CheckForUpdateStep step,

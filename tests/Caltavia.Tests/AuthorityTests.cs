@@ -215,3 +215,47 @@ namespace Caltavia.Tests
         }
     }
 }
+
+namespace Caltavia.Tests
+{
+    using System.IO;
+    using System.IO.Compression;
+    using RennoLix.AppUpdate;
+
+    /// <summary>
+    /// The in-app update (010) against the back-end stand-in's App Center release feed (reached through
+    /// BACKEND_BASE_URL): check, the release dialog, download through the sync controller, install.
+    /// </summary>
+    [Collection("Servers")]
+    public class AppUpdateTests
+    {
+        [Fact]
+        public async Task NewerReleaseIsFoundOnTheFeedAndDownloaded()
+        {
+            Forms.Init(Android.App.Application.Context, null);
+            Xamarin.Essentials.Platform.Init(new Android.App.Activity(), null);
+            var home = new ContentPage();
+            Application.Current = new Application { MainPage = new NavigationPage(home) };
+            var apk = Path.Combine(StorageProvider.GetAppDirectory(true), "TmpAppUpdate", "newApp.apk");
+            if (File.Exists(apk)) File.Delete(apk);
+
+            var client = new AppCenterSDKClient("android-secret-17", null, "testers", null);
+            AppUpdate.InitializeClient(client);
+            AppUpdate.CheckForUpdate(true);
+            for (var waited = 0; !(home.Navigation.ModalStack.LastOrDefault() is RENRITIXDialog) && waited < 5000; waited += 20)
+                await Task.Delay(20);
+
+            Assert.Equal(("12", "1.12.0", false), (client.AppReleaseDetails.Version, client.AppReleaseDetails.ShortVersion, client.AppReleaseDetails.IsMandatoryUpdate));
+            var dialog = (RENRITIXDialog)home.Navigation.ModalStack.Last();
+            Assert.Equal(MCOEStringResources.AppUpdateAvailable, dialog.Title);
+            var download = dialog.Descendants().OfType<Button>().Single(button => button.Text == MCOEStringResources.Download);
+            ((IButtonController)download).SendClicked();
+            for (var waited = 0; !(File.Exists(apk) && new FileInfo(apk).Length == client.AppReleaseDetails.Size) && waited < 5000; waited += 20)
+                await Task.Delay(20);
+
+            using (var package = ZipFile.OpenRead(apk))
+            using (var manifest = new StreamReader(package.GetEntry("AndroidManifest.xml").Open()))
+                Assert.Contains("versionCode=\"12\"", manifest.ReadToEnd());
+        }
+    }
+}
