@@ -170,6 +170,18 @@ namespace Caltavia.Tests
         }
 
         [Fact]
+        public async Task HybridStartTakesANumericIdToTheVendorLogin()
+        {
+            var navigation = Start(Flow.Hybrid);
+            Assert.IsType<RegisterPage>(Top(navigation));
+
+            Set(Top(navigation), "UserId", "40017");
+            Assert.IsType<LoginPage>(await Run(navigation, "RegisterCommand"));
+            Assert.Equal(2, navigation.Navigation.NavigationStack.Count);
+            Assert.Equal("40017", Get(Top(navigation), "UserId"));
+        }
+
+        [Fact]
         public async Task NewAuditorRegistersAndActivatesWithTheEmailedCode()
         {
             var navigation = Start(Flow.Registration);
