@@ -18,14 +18,8 @@ namespace Caltavia.PhotoPicker
     using Android.Views.Animations;
     using Android.Widget;
     using AndroidX.Core.Content;
-    using Com.Bumptech.Glide;
-    using Com.Bumptech.Glide.Load.Engine;
-    using Com.Bumptech.Glide.Request;
-    using Com.Bumptech.Glide.Util;
-    using ImageProcessing.Abstract.Base;
-    using ImageProcessing.Abstract.Data;
+    using AndroidX.Core.Content.Resources;
     using Newtonsoft.Json;
-    using Caltavia.PhotoPicker.Binding;
     using Caltavia.PhotoPicker.Resources;
     using static PhotoPicker;
 
@@ -790,7 +784,7 @@ namespace Caltavia.PhotoPicker
                 SetResult(Result.Ok);
             }
 
-            PhotoPicker.Instance.NotifyAboutUiEventChanged(FlowKey, serviceUiEvent: UIEvent.Cancelled,
+            PhotoPicker.Instance.NotifyAboutUiEventChanged(FlowKey, uiEvent: UIEvent.Cancelled,
                 CurrentImageInfo);
         }
     }
