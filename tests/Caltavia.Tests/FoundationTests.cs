@@ -1,18 +1,23 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Newtonsoft.Json.Linq;
 using RennoLix.Alerts;
 using RennoLix.Assignments;
 using RennoLix.Assignments.Models;
+using RennoLix.AzureManager;
 using RennoLix.Geolocation;
 using RennoLix.PasswordManager;
 using RennoLix.Preferences;
+using RennoLix.SupportCenter;
 using RennoLix.SyncController;
 using RennoLix.ToDoList;
 using RennoLix.ToDoList.Models;
 using RennoLix.Utilities;
+using RennoLix.Widgets;
 using Xamarin.Forms;
 using Xunit;
 
@@ -277,7 +282,7 @@ namespace Caltavia.Tests
             }
         }
 
-        static IEnumerable<Element> Tree(Element element) =>
+        internal static IEnumerable<Element> Tree(Element element) =>
             new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(Tree));
 
         [Fact]
@@ -350,6 +355,52 @@ namespace Caltavia.Tests
             Assert.False(manager.IsPasswordLoaded("imdb"));
             Assert.Equal("imdb-17", await new RENRITIXPasswordManager(Auth).LoadPassword("imdb.old", "not/asked.sqlite"));
             manager.RemovePassword("imdb.old");
+        }
+
+        class SupportHost : ISupportCenterCallbacks
+        {
+            public string File;
+            public List<SupportOption> Chosen;
+
+            public SupportDialogModel GetDialogContent() => new SupportDialogModel { SupportOptions = new List<SupportOption> { new SupportOption { Placeholder = "Send the database" } } };
+            public AuthParameters GetUserInfo() => Auth;
+
+            public async Task<SyncSupportCloudDetails> GetCloudDetails(string destinationCloud = null)
+            {
+                var details = JObject.Parse(await GCDManager.GetCloudDetails(Auth))["getCloudDetailsResponse"]["response"];
+                return new SyncSupportCloudDetails($"cashslips/support?{details["sasToken"]}", $"{details["accountName"]}.blob.core.windows.net");
+            }
+
+            public List<string> GetExportedHostFiles(List<SupportOption> options)
+            {
+                Chosen = options;
+                return options.Single().State ? new List<string> { File } : new List<string>();
+            }
+        }
+
+        [Fact]
+        public async Task SupportCenterSendsTheFilesOfTheChosenOptions()
+        {
+            Forms.Init(Android.App.Application.Context, null);
+            var host = new SupportHost { File = Path.Combine(Directory.CreateTempSubdirectory().FullName, "foundation.sqlite") };
+            System.IO.File.WriteAllText(host.File, "db");
+            DependencyService.RegisterSingleton<ISupportCenterCallbacks>(host);
+            var page = new ContentPage();
+            Application.Current = new Application { MainPage = page };
+
+            SupportCenter.ShowSupportDialog(page, "Sync failed");
+            page.Navigation.ModalStack.SelectMany(FoundationTests.Tree).OfType<RENRITIXCheckBox>().Single().IsChecked = true;
+            ((IButtonController)page.Navigation.ModalStack.SelectMany(FoundationTests.Tree).OfType<Button>().Single(button => button.Text == MCOEStringResources.Support)).SendClicked();
+
+            for (var waited = 0; page.Navigation.ModalStack.Any(); waited += 10)
+            {
+                Assert.True(waited < 10000, "timed out");
+                await Task.Delay(10);
+            }
+            var details = JObject.Parse(await GCDManager.GetCloudDetails(Auth))["getCloudDetailsResponse"]["response"];
+            var azure = new AzureManager(new AzureDetails { AccountName = (string)details["accountName"], SasToken = (string)details["sasToken"] });
+            Assert.True(host.Chosen.Single().State);
+            Assert.Equal(new object[] { "cashslips/support/foundation.sqlite" }, (await azure.FileListAsync("cashslips/support")).result);
         }
 
         [Fact]
