@@ -32,7 +32,7 @@ namespace Android.Content
                         PowerService => new PowerManager(),
                         InputMethodService => new InputMethodManager(),
                         NotificationService => new Android.App.NotificationManager(),
-                        _ => null
+                        _ => PhotoPickerService(name)
                     };
                     services[name] = service;
                 }
