@@ -1,6 +1,6 @@
-// Stands in for the product's back end: mobile-api-service/cloudDetails and sqlite/data, the sign-in
-// (common-auth-service/*) and the App Center release feed with its download, computed from the request
-// and data.json; the storage it names is Azurite (setting AZURE_STORAGE_ENDPOINTS), which it fills
+// Stands in for the product's back end: mobile-api-service/cloudDetails, configSettings and sqlite/data, the
+// cashslip activity log, the sign-in (common-auth-service/*) and the App Center release feed with its download,
+// computed from the request and data.json; the storage it names is Azurite (setting AZURE_STORAGE_ENDPOINTS), which it fills
 // at start with the containers, queues and table rows of data.json.
 using System;
 using System.Collections.Generic;
@@ -69,6 +69,16 @@ IResult CloudDetails(HttpRequest request)
     };
     var reply = values.Aggregate(template.ToJsonString(), (text, value) => text.Replace(value.Key, JsonEncodedText.Encode(value.Value, JavaScriptEncoder.UnsafeRelaxedJsonEscaping).ToString()));
     return Results.Text(reply, "application/json");
+}
+
+// The photo settings of data.json's configSettings for the request's env.
+IResult ConfigSettings(HttpRequest request)
+{
+    var missing = new[] { "env", "appId", "deviceId", "tokenId", "userName" }.FirstOrDefault(name => string.IsNullOrEmpty(request.Query[name]));
+    if (missing != null) return Results.Json(new { statusCode = 101, statusMsg = $"{missing} is missing" }, statusCode: 400);
+    var preferences = data["configSettings"][(string)request.Query["env"]];
+    if (preferences == null) return Results.Json(new { statusCode = 101, statusMsg = $"no settings for env {request.Query["env"]}" }, statusCode: 404);
+    return Results.Json(new JsonObject { ["ConfigurableSettingsResponse"] = new JsonObject { ["Preferences"] = preferences.DeepClone() } });
 }
 
 // Sign-in (common-auth-service/*): the users of data.json's auth, their passwords kept as the client sends them,
@@ -183,6 +193,7 @@ IResult Download(string[] segments) =>
 // The product's hosts keep their name as the first path segments ("/qa.rms.test.example/..."), see BACKEND_BASE_URL.
 app.MapGet("{**path}", (string path, HttpRequest request) =>
     path.EndsWith("mobile-api-service/cloudDetails") ? CloudDetails(request)
+    : path.EndsWith("mobile-api-service/configSettings") ? ConfigSettings(request)
     : path.Contains("/v0.1/public/sdk/apps/") && path.EndsWith("/releases/latest") ? LatestRelease(request, path.Split('/'))
     : path.Contains("/v0.1/public/sdk/apps/") && path.EndsWith("/download") ? Download(path.Split('/'))
     : Results.NotFound());
@@ -201,8 +212,20 @@ IResult SqliteData(JsonNode body)
     return Results.Json(new { filePassword = Convert.ToBase64String(rsa.Encrypt(Encoding.Unicode.GetBytes(password), RSAEncryptionPadding.OaepSHA1)), statusCode = 100 });
 }
 
+// The cashslip activity log: an entry needs a timestamp and one of data.json's activityCodes.
+IResult LogActivity(JsonNode body)
+{
+    var activity = (string)data["activityCodes"][body?["activityCode"]?.ToString() ?? ""];
+    if (activity == null) return Results.Json(new { statusCode = 101, statusMsg = $"unknown activity code {body?["activityCode"]}" }, statusCode: 400);
+    if (!DateTime.TryParse((string)body["timestamp"], out _)) return Results.Json(new { statusCode = 101, statusMsg = "timestamp is missing or invalid" }, statusCode: 400);
+    return Results.Json(new { statusCode = 100, statusMsg = $"{activity} logged for {(string)body["userId"]}" });
+}
+
 // POST routes by the end of the path, as for GET.
-var posts = new Dictionary<string, Func<JsonNode, IResult>> { ["mobile-api-service/sqlite/data"] = SqliteData };
+var posts = new Dictionary<string, Func<JsonNode, IResult>>
+{
+    ["mobile-api-service/sqlite/data"] = SqliteData, ["cashslipapi/v1.0/log/mobileRequest"] = LogActivity,
+};
 foreach (var route in new[] { "userRegistration", "userActivation", "userLogin", "securityquestions", "forgotPassword", "security", "changePassword" })
     posts[$"common-auth-service/{route}"] = body => SignInRoute(route, body);
 app.MapPost("{**path}", async (string path, HttpRequest request) =>
