@@ -160,14 +160,24 @@ namespace Caltavia.PhotoPicker
 
 		#region Facts
 
-		/// <summary>Asks the host for the facts of the image, then shows them.</summary>
+		/// <summary>
+		/// Asks the host for the facts of the image; they are shown once the screen's current work is done (posted
+		/// to the main thread), as the screens set up their fact layouts after asking.
+		/// </summary>
 		public void RequestAttributes(ImageInfo imageInfo = null)
 		{
-			Facts = PhotoPicker.Instance.RequestFacts(FlowKey, imageInfo);
-			OnFactsReceived();
 			var finishAction = RequestAttributesFinishAction;
 			RequestAttributesFinishAction = null;
-			finishAction?.Invoke();
+			new Handler(Looper.MainLooper).Post(() =>
+			{
+				if (IsFinishing)
+				{
+					return;
+				}
+				Facts = PhotoPicker.Instance.RequestFacts(FlowKey, imageInfo);
+				OnFactsReceived();
+				finishAction?.Invoke();
+			});
 		}
 
 		protected virtual void OnFactsReceived()

@@ -34,7 +34,23 @@ namespace Caltavia.PhotoPicker
 
 		public ICameraInformationModel InformationModel { get; set; }
 
-		public IStitchingSurfaceOwner StitchingSurfaceCallback { get; set; }
+		/// <summary>
+		/// The screen taking the photos; it may take them until the stitching guidance finds the device held wrong.
+		/// </summary>
+		public IStitchingSurfaceOwner StitchingSurfaceCallback
+		{
+			get => owner;
+			set
+			{
+				owner = value;
+				if (owner != null)
+				{
+					owner.PhotoTakingEnabled = true;
+				}
+			}
+		}
+
+		private IStitchingSurfaceOwner owner;
 
 		public bool IsHorizonHelperEnable { get; set; } = true;
 
@@ -57,6 +73,7 @@ namespace Caltavia.PhotoPicker
 
 		private bool isUpright;
 
+		/// <summary>The stitching guidance ends: its angles are forgotten and photos may be taken freely again.</summary>
 		public void Reset()
 		{
 			IsOrientationValid = false;
@@ -64,7 +81,7 @@ namespace Caltavia.PhotoPicker
 			InformationModel?.Clear();
 			if (StitchingSurfaceCallback != null)
 			{
-				StitchingSurfaceCallback.PhotoTakingEnabled = false;
+				StitchingSurfaceCallback.PhotoTakingEnabled = true;
 			}
 		}
 

@@ -12,12 +12,6 @@ namespace Caltavia.Tests
     [Collection("Host")]
     public class PhotoPickerTests
     {
-        class HostActivity : Activity
-        {
-            public readonly List<(int request, Result result, Android.Content.Intent data)> Results = new List<(int, Result, Android.Content.Intent)>();
-            protected override void OnActivityResult(int requestCode, Result resultCode, Android.Content.Intent data) => Results.Add((requestCode, resultCode, data));
-        }
-
         class Observer : ISessionObserver
         {
             public readonly List<IList<ImageInfo>> Created = new List<IList<ImageInfo>>();
@@ -95,6 +89,30 @@ namespace Caltavia.Tests
         public void PickerWithoutAHostScreenIsRefused()
         {
             Assert.Equal(ErrorCodes.ParameterError, PhotoPickerService.StartPhotoPickerScreen(ScreenType.TakePhoto, null, new SessionSettings(), new Observer(), null));
+        }
+
+        [Fact]
+        public void TakingAPhotoStoresAJpegInTheDiskCache()
+        {
+            var host = new Activity();
+            var observer = new Observer();
+            var settings = new SessionSettings { NavigationMode = NavigationModes.SingleImage, ShakeIdleTime = 0, ContinuousFocus = false };
+            var error = PhotoPickerService.StartPhotoPickerScreen(ScreenType.Photo, host, settings, observer, null);
+            Assert.Equal(ErrorCodes.NoErrors, error);
+            var screen = Assert.IsType<TakePhotoActivity>(Xamarin.Essentials.Platform.CurrentActivity);
+            var viewFinder = screen.FindViewById<ViewFinderControlsView>(Resource.Id.view_finder_controls);
+
+            // The camera opens in the background (the screen then shows the gallery thumbnail); a tap on the view
+            // finder takes the photo.
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => viewFinder.Thumbnail.Drawable != null, 10000));
+            viewFinder.PerformClick();
+            System.Threading.SpinWait.SpinUntil(() => observer.Created.Count > 0, 20000);
+
+            var image = Assert.Single(Assert.Single(observer.Created));
+            Assert.Equal("slip-1.jpg", image.FileName);
+            var path = PhotoPickerService.DiskCache.GetFilePathAsync(image.FileName).Result;
+            var bytes = File.ReadAllBytes(path);
+            Assert.Equal(new byte[] { 0xFF, 0xD8 }, bytes.Take(2));
         }
     }
 }

@@ -43,6 +43,9 @@ namespace Android.App
         // The view of that id in the content set, created on first look-up.
         public View FindViewById(int id)
         {
+            var content = ContentViewById(id);
+            if (content != null)
+                return content;
             lock (views)
             {
                 if (!views.TryGetValue(id, out var view))
@@ -68,14 +71,14 @@ namespace Android.App
             OnStop();
         }
 
-        internal static void Launch(Activity activity, Intent intent)
+        internal static void Launch(Activity activity, Intent intent) => Looper.Dispatch(() =>
         {
             activity.Intent = intent;
             activity.OnCreate(null);
             activity.OnStart();
             activity.OnResume();
             Xamarin.Essentials.Platform.CurrentActivity = activity;
-        }
+        });
 
         public void SetResult(Result resultCode) => SetResult(resultCode, null);
 

@@ -48,13 +48,19 @@ namespace Android.App
         public View CurrentFocus => null;
         public ComponentName CallingActivity => null;
 
-        public virtual void SetContentView(int layoutResID) => contentView = LayoutInflater.Inflate(layoutResID, null);
-        public virtual void SetContentView(View view) => contentView = view;
+        public virtual void SetContentView(int layoutResID) => contentView = LayoutInflater.Inflate(layoutResID, (ViewGroup)Window.DecorView);
+        public virtual void SetContentView(View view) { contentView = view; ((ViewGroup)Window.DecorView).AddView(view); }
+
+        // A view of the content set (inflated from its layout), if one has that id.
+        internal View ContentViewById(int id) => window == null ? null : Window.DecorView.Id == id ? Window.DecorView : Window.DecorView.FindDescendant(id);
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id, typeof(T));
 
         // The activity's own views first (FindViewById of id), then the content view's children.
         View FindViewById(int id, Type type)
         {
+            var content = ContentViewById(id);
+            if (content != null && type.IsInstanceOfType(content))
+                return content;
             lock (views)
             {
                 if (views.TryGetValue(id, out var view) && type.IsInstanceOfType(view))

@@ -10,6 +10,7 @@ using System.Xml.Linq;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Util;
+using View = Android.Views.View;
 
 namespace Android.Content.Res
 {
@@ -67,6 +68,47 @@ namespace Android.Content.Res
             }
         }
 
+        static XElement Xml(string kind, string folder, int id)
+        {
+            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                if (asm.IsDynamic) continue;
+                var resource = asm.GetTypes().FirstOrDefault(t => t.Name == kind && t.DeclaringType?.Name == "Resource");
+                var field = resource?.GetFields(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(f => f.FieldType == typeof(int) && (int)f.GetValue(null) == id);
+                if (field == null) continue;
+                var name = asm.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith("." + folder + "." + field.Name + ".xml"));
+                if (name == null) return null;
+                using var s = asm.GetManifestResourceStream(name);
+                return XDocument.Load(s).Root;
+            }
+            return null;
+        }
+
+        // The layout of that id: its root element and the part's assembly that ships it.
+        internal static (XElement element, Assembly assembly) Layout(int id)
+        {
+            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                if (asm.IsDynamic) continue;
+                var resource = asm.GetType(asm.GetName().Name + ".Resource+Layout") ?? asm.GetTypes().FirstOrDefault(t => t.Name == "Layout" && t.DeclaringType?.Name == "Resource");
+                var field = resource?.GetFields(BindingFlags.Public | BindingFlags.Static).FirstOrDefault(f => f.FieldType == typeof(int) && (int)f.GetValue(null) == id);
+                if (field == null) continue;
+                var name = asm.GetManifestResourceNames().FirstOrDefault(n => n.EndsWith(".layout." + field.Name + ".xml"));
+                if (name == null) return (null, asm);
+                using var s = asm.GetManifestResourceStream(name);
+                return (XDocument.Load(s).Root, asm);
+            }
+            return (null, null);
+        }
+
+        // The id of that name in the part's Resource class.
+        internal static int IdOf(Assembly assembly, string name, string kind = "Id")
+        {
+            var type = assembly?.GetTypes().FirstOrDefault(t => t.Name == kind && t.DeclaringType?.Name == "Resource");
+            var field = type?.GetField(name, BindingFlags.Public | BindingFlags.Static);
+            return field == null ? View.GenerateViewId() : (int)field.GetValue(null);
+        }
+
         public string GetString(int id)
         {
             var name = NameOf("String", id);
@@ -105,7 +147,12 @@ namespace Android.Content.Res
         }
 
         public ColorStateList GetColorStateList(int id) => new ColorStateList(GetColor(id));
-        public Drawable GetDrawable(int id) => new Drawable { ResourceId = id };
+        // A drawable the part ships as XML (an animation-list becomes an AnimationDrawable); else a plain one.
+        public Drawable GetDrawable(int id)
+        {
+            var element = Xml("Drawable", "drawable", id);
+            return element?.Name.LocalName == "animation-list" ? new AnimationDrawable { ResourceId = id } : new Drawable { ResourceId = id };
+        }
         public Drawable GetDrawable(int id, Theme theme) => GetDrawable(id);
         public int GetIdentifier(string name, string defType, string defPackage) => 0;
         public string GetResourceEntryName(int resid) => NameOf("Id", resid) ?? NameOf("Drawable", resid);

@@ -1,14 +1,45 @@
 // Stand-in for Android.OS as the photo picker calls it: a Handler and Looper that run posted work on the .NET
 // thread pool (delayed work after its delay), SystemClock, AsyncTask run on a task, the vibrator (kept count).
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using Android.Runtime;
 
 namespace Android.OS
 {
+    // The main looper: work posted while it dispatches (an activity's start, on the dispatching thread) runs
+    // after that dispatch, as Android runs a posted message after the current one; other work runs at once.
     public partial class Looper : Java.Lang.Object
     {
         static readonly Looper main = new Looper();
+        static readonly Queue<Action> pending = new Queue<Action>();
+        static int dispatchDepth;
+        static int dispatchThread;
+
+        internal static void Dispatch(Action message)
+        {
+            if (dispatchDepth > 0 && dispatchThread != System.Environment.CurrentManagedThreadId)
+            {
+                message();
+                return;
+            }
+            dispatchThread = System.Environment.CurrentManagedThreadId;
+            dispatchDepth++;
+            try { message(); }
+            finally { dispatchDepth--; }
+            if (dispatchDepth == 0)
+                while (pending.Count > 0)
+                    Dispatch(pending.Dequeue());
+        }
+
+        internal static void Post(Action action)
+        {
+            if (dispatchDepth > 0 && dispatchThread == System.Environment.CurrentManagedThreadId)
+                pending.Enqueue(action);
+            else
+                action();
+        }
+
         public static Looper MainLooper => main;
         public static Looper MyLooper() => main;
         public static void Prepare() { }
@@ -24,8 +55,8 @@ namespace Android.OS
         readonly Action<Message> handler;
         readonly System.Collections.Generic.List<Action> pending = new System.Collections.Generic.List<Action>();
 
-        public bool Post(Action action) { action(); return true; }
-        public bool Post(Java.Lang.IRunnable r) { r.Run(); return true; }
+        public bool Post(Action action) { Looper.Post(action); return true; }
+        public bool Post(Java.Lang.IRunnable r) { Looper.Post(r.Run); return true; }
 
         public bool PostDelayed(Action action, long delayMillis)
         {
