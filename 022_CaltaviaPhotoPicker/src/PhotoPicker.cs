@@ -626,15 +626,12 @@ namespace Caltavia.PhotoPicker
 
         public string OnGraphicFactClicked(Activity activity, string key, ImageInfo image, CollectedFact collectedFact, Fact fact)
         {
-            // No null check on the instance: an unknown key throws NullReferenceException here,
-            // unlike the other notifiers.
-            return GetLocalInstance(key).SessionObserver?.OnGraphicFactClicked(activity, image, collectedFact, fact);
+            return GetLocalInstance(key)?.SessionObserver?.OnGraphicFactClicked(activity, image, collectedFact, fact);
         }
 
         public Color? OnGraphicFactColorRequested(string key, int factId)
         {
-            // An unknown key throws instead of returning null.
-            return GetLocalInstance(key).SessionObserver?.OnGraphicFactColorRequested(factId);
+            return GetLocalInstance(key)?.SessionObserver?.OnGraphicFactColorRequested(factId);
         }
 
         /// <summary>
@@ -670,8 +667,7 @@ namespace Caltavia.PhotoPicker
 
         public void OnProcessButtonClicked(Activity activity, string key, ImageInfo image, CollectedFacts collectedFacts)
         {
-            // An unknown key throws instead of being ignored.
-            GetLocalInstance(key).SessionObserver?.OnProcessButtonClicked(activity, image, collectedFacts);
+            GetLocalInstance(key)?.SessionObserver?.OnProcessButtonClicked(activity, image, collectedFacts);
         }
 
         #endregion

@@ -354,7 +354,7 @@ namespace Caltavia.PhotoPicker
             View titleView = LayoutInflater.Inflate(Resource.Layout.PPCustomDialogTitleView, null);
             TextView titleText = titleView.FindViewById<TextView>(Resource.Id.dialog_title);
             titleText.Text = Caltavia.PhotoPicker.Resources.LocalizedStrings.pp_details_exif_comment_title;
-            var imageModel = new ImageModel(SdkVersion);
+            var imageModel = new ImageModel(AppVersion, SdkVersion);
             imageModel.ReplaceWithExistingExif(imageFilePath);
             var comment = imageModel.Result;
             var dialog = new AlertDialogBuilder(this).SetCancelable(false).SetCustomTitle(titleView).SetMessage(comment).

@@ -69,7 +69,7 @@ namespace Caltavia.PhotoPicker
             {
                 // Setting IsDataChanged here marks the screen as changed whenever saved data is
                 // passed in, even when that data is empty.
-                collectedFacts.Union(savedCollectedData);
+                collectedFacts = collectedFacts.Union(savedCollectedData).ToList();
                 IsDataChanged = true;
             }
 
