@@ -32,10 +32,12 @@ namespace RennoLix.Utilities
         PERF,
         QA,
         DEV,
-        RENRITIXOri
+        RENRITIXOri,
+        UAT1,
+        D1
     }
 
-    public static class Utilities
+    public static partial class Utilities
     {
         private const string DeviceIdKey = "com.rennolix.utilities.DeviceIdKey";
 
