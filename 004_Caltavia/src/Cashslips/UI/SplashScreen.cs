@@ -1,0 +1,26 @@
+using Android.App;
+using Android.Content.PM;
+using Android.OS;
+using Cashslips.Forms;
+using RennoLix.Widgets.Droid;
+
+namespace Caltavia.Cashslips.UI
+{
+    /// <summary>
+    /// The launcher screen: it puts the app's folder and database in place, then hosts the Forms
+    /// application, which runs the sign-in. Logout comes back here.
+    /// </summary>
+    [Activity(Label = "Cashslips", MainLauncher = true, ScreenOrientation = ScreenOrientation.Portrait)]
+    public class SplashScreen : RENRITIXBaseActivity
+    {
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+
+            Xamarin.Essentials.Platform.Init(this, savedInstanceState);
+            Xamarin.Forms.Forms.Init(this, savedInstanceState);
+
+            LoadApplication(new App());
+        }
+    }
+}

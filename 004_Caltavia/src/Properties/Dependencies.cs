@@ -1,0 +1,10 @@
+using Xamarin.Forms;
+
+// The platform classes the libraries ask DependencyService for.
+[assembly: Dependency(typeof(RennoLix.Utilities.Droid.DeviceStorage))]
+[assembly: Dependency(typeof(RennoLix.Utilities.Droid.FileSystem))]
+[assembly: Dependency(typeof(RennoLix.Utilities.Droid.KeyboardHelper))]
+[assembly: Dependency(typeof(RennoLix.Utilities.Droid.SettingsHelper))]
+[assembly: Dependency(typeof(RennoLix.Utilities.Droid.TimersFactory))]
+[assembly: Dependency(typeof(Caltavia.Archiver.SevenZArchiver))]
+[assembly: Dependency(typeof(Caltavia.Database.DatabaseConnectionImplFactory))]
