@@ -172,10 +172,10 @@ namespace Caltavia.Cashslips
                     
                     // The session form is written to the "sessions" folder and then added to the
                     // zip as its last entry.
-                    string AuditorFormJsonFilename = Utils.GetAuditorFormJsonFilename(Session);
-                    string json = Utils.GenerateSessionJson(Session.SessionID);
+                    string AuditorFormJsonFilename = Util.Utils.GetAuditorFormJsonFilename(Session);
+                    string json = Util.Utils.GenerateSessionJson(Session.SessionID);
                     Java.IO.File AuditorFormJsonFile = new Java.IO.File(file, AuditorFormJsonFilename);
-                    zipFilename = Utils.GetZipFileName(Session);
+                    zipFilename = Util.Utils.GetZipFileName(Session);
                     using (var stream = new FileStream(AuditorFormJsonFile.Path, FileMode.Create, FileAccess.Write, FileShare.None))
                     {
                         // Written as ASCII, so any character outside ASCII in the form is changed

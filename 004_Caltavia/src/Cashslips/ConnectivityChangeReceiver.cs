@@ -26,7 +26,7 @@ namespace Caltavia.Cashslips
 
                 // Transmissions are checked only when the network is available again; going
                 // offline only refreshes the status.
-                if (homeActivity != null && Utils.IsNetworkAvailable(Application.Context))
+                if (homeActivity != null && Util.Utils.IsNetworkAvailable(Application.Context))
                 {
                     Logger.LoggerHandler.InsertLog(Logger.LoggerHandler.INFORMAL_LOG, $"[CSSIapp][ConnectivityChangeReceiver][OnReceive]: " +
                         $"NetworkChangeReceiver: phone online");

@@ -42,7 +42,7 @@ namespace Caltavia.Cashslips
                 ContinuousFocus = true,
                 ShakeIdleTime = 100,
                 ShakeSensitivity = 0.5f,
-                TiltThresholds = new DeviceTilts(leftRightTreshold: 0, topDownTreshold: 0),
+                TiltThresholds = new DeviceTilts(roll: 0, pitch: 0),
                 JPGCompression = 90,
                 ImageSize = 5,
                 IsZoomOn = false,

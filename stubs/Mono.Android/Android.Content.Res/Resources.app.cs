@@ -1,15 +1,7 @@
-// Stand-in for Android.Content.Res.Resources.UpdateConfiguration and Configuration.SetToDefaults: the
-// configuration (locale) the resources are read with.
+// Stand-in for Android.Content.Res.Configuration.SetToDefaults: the configuration back to its defaults (no
+// locale of its own).
 namespace Android.Content.Res
 {
-    public partial class Resources
-    {
-        public void UpdateConfiguration(Configuration config, Android.Util.DisplayMetrics metrics)
-        {
-            Configuration.Locale = config.Locale;
-        }
-    }
-
     public partial class Configuration
     {
         public void SetToDefaults() => Locale = null;

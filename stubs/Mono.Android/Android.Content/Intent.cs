@@ -63,6 +63,8 @@ namespace Android.Content
     public enum ActivityFlags
     {
         GrantReadUriPermission = 0x1,
+        ClearTask = 0x8000,
+        ClearTop = 0x4000000,
         NewTask = 0x10000000
     }
 }

@@ -14,6 +14,7 @@ namespace Android.OS
         JellyBeanMr1 = 17,
         JellyBeanMr2 = 18,
         Kitkat = 19,
+        M = 23,
         N = 24,
         O = 26,
         R = 30

@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Cashslips.Core;
 using RennoLix.Authority;
 using Xamarin.Forms;
 
@@ -19,7 +18,7 @@ namespace Cashslips.Forms
         protected override void OnStart()
         {
             base.OnStart();
-            AuthorityController.Start(MainPage.Navigation, Constants.AppId, OnAuthorityCompleted);
+            AuthorityController.Start(MainPage.Navigation, global::Cashslips.Core.Constants.AppId, OnAuthorityCompleted);
         }
 
         private Task OnAuthorityCompleted()

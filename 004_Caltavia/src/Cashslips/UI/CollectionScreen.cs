@@ -186,7 +186,7 @@ namespace Caltavia.Cashslips.UI
                 top_item_value.Text = string.Empty;
                 top_item_desc.Text = string.Empty;
 
-                Utils.HideKeyboard(this);
+                Util.Utils.HideKeyboard(this);
             };
 
             // Add is enabled when at least one of the three fields has text. e.Text holds the
@@ -459,7 +459,7 @@ namespace Caltavia.Cashslips.UI
             // Opens the photo picker with the settings built in SetupPhotoPickerData, so that
             // method must have run first; OnCreate calls it at the end, before any button can be
             // tapped.
-            PhotoPickerService.StartPhotoPickerScreen(Caltavia.PhotoPicker.ScreenType.CollectionScreen, this, photoPickerDataController.Settings, photoPickerDataController.SessionObserver);
+            PhotoPickerService.StartPhotoPickerScreen(Caltavia.PhotoPicker.ScreenType.CollectionScreen, this, photoPickerDataController.Settings, photoPickerDataController.SessionObserver, null);
 
             LoggerHandler.InsertLog(LoggerHandler.INFORMAL_LOG, $"[CSSIapp][CollectionScreen][TakePicture]: PhotoPicker has been opened.");
         }
@@ -538,7 +538,7 @@ namespace Caltavia.Cashslips.UI
             PhotoPickerService.OperationsData = new OperationsData
             {
                 ActivityId = "CollectionScreen",
-                AuditorId = Utils.GetUserName(),
+                AuditorId = Util.Utils.GetUserName(),
                 CountryCode = RegionInfo.CurrentRegion.TwoLetterISORegionName
             };
 
@@ -759,8 +759,8 @@ namespace Caltavia.Cashslips.UI
         /// </summary>
         public void OnImageRetaken(IList<ImageInfo> imagesList, CollectedFacts collected, ImageInfo sourceImage, IList<double> captureShakeValues)
         {
-            var outputFile = Path.Combine(PhotoPickerService.DestinationFolder, sourceImage.FileName);
-            var tempFile = Path.Combine(PhotoPickerService.DestinationFolder, imagesList.FirstOrDefault().FileName);
+            var outputFile = System.IO.Path.Combine(PhotoPickerService.DestinationFolder, sourceImage.FileName);
+            var tempFile = System.IO.Path.Combine(PhotoPickerService.DestinationFolder, imagesList.FirstOrDefault().FileName);
 
             System.IO.File.Move(tempFile, outputFile);
 

@@ -49,7 +49,6 @@ namespace Caltavia.Cashslips.UI
             reportTransmitter = new ReportTransmitter(new DeviceData
             {
                 PhoneModel = DeviceInfo.Model,
-                PhoneManufacturer = DeviceInfo.Manufacturer,
                 PhoneRelease = DeviceInfo.VersionString,
                 PhoneSDK = Build.VERSION.SdkInt.ToString(),
                 AppVersion = AppInfo.VersionString
