@@ -1,7 +1,6 @@
 // Stands in for the product's back end: mobile-api-service/cloudDetails, configSettings and sqlite/data, the
 // cashslip activity log, the sign-in (common-auth-service/*) and the App Center release feed with its download,
-// computed from the request
-// and data.json; the storage it names is Azurite (setting AZURE_STORAGE_ENDPOINTS), which it fills
+// computed from the request and data.json; the storage it names is Azurite (setting AZURE_STORAGE_ENDPOINTS), which it fills
 // at start with the containers, queues and table rows of data.json.
 using System;
 using System.Collections.Generic;
@@ -95,8 +94,8 @@ JsonArray Questions(IEnumerable<string> ids) => new(data["auth"]["questions"].As
 // The reply of one sign-in route: (element name, its fields); status_code follows the client's StatusCode enum.
 (string, JsonObject) SignIn(string route, JsonNode body)
 {
-    var request = body["root"] ?? body;
-    var name = (string)request["userName"] ?? "";
+    var request = body?["root"] ?? body;
+    var name = (string)request?["userName"] ?? "";
     var reply = new JsonObject { ["userName"] = name, ["status_code"] = 100 };
     string element = route switch
     {
@@ -104,6 +103,7 @@ JsonArray Questions(IEnumerable<string> ids) => new(data["auth"]["questions"].As
         "userLogin" => name.Contains('@') ? "userLoginResponse" : "loginResponse", "securityquestions" => "securityQuestionsResponse",
         "forgotPassword" => "forgotPasswordResponse", "security" => "SecurityResponse", _ => "changePasswordResponse",
     };
+    if (request == null) { reply["status_code"] = 124; return (element, reply); }
     if (route == "securityquestions") { reply["SecurityQuestions"] = Questions(data["auth"]["questions"].AsArray().Select(q => (string)q["QID"])); return (element, reply); }
     if (!users.TryGetValue(name.ToLowerInvariant(), out var user)) { reply["status_code"] = 101; return (element, reply); }
     lock (user)
