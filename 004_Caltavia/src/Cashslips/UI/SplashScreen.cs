@@ -1,6 +1,7 @@
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
+using Caltavia.SQLiteCatalog;
 using Cashslips.Forms;
 using RennoLix.Widgets.Droid;
 
@@ -16,6 +17,12 @@ namespace Caltavia.Cashslips.UI
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+
+            // The database and the photos are kept in the app's external files folder (where the
+            // collection screen keeps them too); it is set before the database is first opened.
+            System.Environment.CurrentDirectory = GetExternalFilesDir(null).CanonicalPath;
+            SQLiteFactory.DBUpdate();
+            SQLiteFactory.DeleteOldLogs();
 
             Xamarin.Essentials.Platform.Init(this, savedInstanceState);
             Xamarin.Forms.Forms.Init(this, savedInstanceState);

@@ -1,0 +1,118 @@
+using System;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using Caltavia.Cashslips;
+using Caltavia.Cashslips.UI;
+using Caltavia.Data;
+using Caltavia.SQLiteCatalog;
+using Google.Android.Material.Snackbar;
+using RennoLix.Authority;
+using Xunit;
+using AppResource = Caltavia.Resource;
+
+namespace Caltavia.Tests
+{
+    /// <summary>
+    /// The app (004) on the Android host stand-in: its start as the launcher does it, and its screens on
+    /// the session store. In the "Servers" collection with CashslipsTests, whose store (the current
+    /// directory and 001's SQLiteFactory) and signed-in auditor the screens share.
+    /// </summary>
+    [Collection("Servers")]
+    public class AppTests
+    {
+        [Fact]
+        public void TheLauncherStartReachesTheSignIn()
+        {
+            var currentDirectory = Environment.CurrentDirectory;
+            try
+            {
+                AuthorityController.Logout();
+                var application = new CaltaviaApplication();
+                application.OnCreate();
+                application.StartActivity(new Intent(application, typeof(SplashScreen)).SetFlags(ActivityFlags.NewTask));
+
+                Assert.IsType<SplashScreen>(Xamarin.Essentials.Platform.CurrentActivity);
+                var navigation = (Xamarin.Forms.NavigationPage)Xamarin.Forms.Application.Current.MainPage;
+                Assert.IsType<RegisterPage>(navigation.CurrentPage);
+                Assert.Equal(application.GetExternalFilesDir(null).CanonicalPath, Environment.CurrentDirectory);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = currentDirectory;
+            }
+        }
+
+        static Session NewSession()
+        {
+            new CashslipsTests();
+            Session session = null;
+            SQLiteFactory.ExecuteDBRequest(() =>
+            {
+                var catalog = SQLiteFactory.Instance.SessionsCatalog;
+                session = new Session(catalog.GetIDForNewSession()) { SessionUUID = Guid.NewGuid().ToString(), RetailerName = "Lidora", ActualStoreID = "S-17" };
+                catalog.SaveSession(session);
+            });
+            return session;
+        }
+
+        static T Open<T>(int sessionId) where T : Activity
+        {
+            var intent = new Intent(Application.Context, typeof(T));
+            intent.PutExtra("SessionID", sessionId);
+            Application.Context.StartActivity(intent);
+            return Assert.IsType<T>(Xamarin.Essentials.Platform.CurrentActivity);
+        }
+
+        static Session Stored(int sessionId)
+        {
+            Session session = null;
+            SQLiteFactory.ExecuteDBRequest(() => session = SQLiteFactory.Instance.SessionsCatalog.GetSessionById(sessionId));
+            return session;
+        }
+
+        [Fact]
+        public void TheCollectionScreenSavesMissedShoppersAndRefusals()
+        {
+            var session = NewSession();
+            var screen = Open<CollectionScreen>(session.SessionID);
+
+            var missedShopper = screen.FindViewById<Android.Widget.Button>(AppResource.Id.inc_missed_shopper);
+            missedShopper.PerformClick();
+            missedShopper.PerformClick();
+            screen.FindViewById<Android.Widget.Button>(AppResource.Id.inc_refusals).PerformClick();
+            Snackbar.Current.PerformAction();
+            Assert.Equal((2, 0), (Stored(session.SessionID).NumberOfMissedShoppers, Stored(session.SessionID).NumberOfRefusals));
+
+            // The counter opens the decrease dialog; its negative button takes one off.
+            screen.FindViewById<Android.Widget.TextView>(AppResource.Id.decrease_missed_shopper_counter).PerformClick();
+            var dialog = (AlertDialog)((CustomDialogFragment)screen.FragmentManager.FindFragmentByTag("dialog")).Dialog;
+            dialog.GetButton(DialogInterface.ButtonNegative).PerformClick();
+            Assert.Equal(1, Stored(session.SessionID).NumberOfMissedShoppers);
+            Assert.Equal("1", screen.FindViewById<Android.Widget.TextView>(AppResource.Id.decrease_missed_shopper_counter).Text);
+        }
+
+        [Fact]
+        public void TheAnswerValueScreenSavesEditsAndDeletesConfirmedValues()
+        {
+            var session = NewSession();
+            SQLiteFactory.ExecuteDBRequest(() =>
+            {
+                SQLiteFactory.Instance.AnswerValuesCatalog.AddAnswerValue(new AnswerValue { SessionID = session.SessionID, TotalValue = "12.50" });
+                SQLiteFactory.Instance.AnswerValuesCatalog.AddAnswerValue(new AnswerValue { SessionID = session.SessionID, TotalValue = "3.20" });
+            });
+            var screen = Open<AnswerValueScreen>(session.SessionID);
+            var rows = screen.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(AppResource.Id.answer_values_recyclerview).Holders;
+
+            rows[0].ItemView.FindViewById<Android.Widget.EditText>(AppResource.Id.answer_item_total_value).Text = "14.00";
+            rows[0].ItemView.FindViewById<Android.Widget.Button>(AppResource.Id.answer_item_save).PerformClick();
+            rows[1].ItemView.FindViewById<Android.Widget.Button>(AppResource.Id.answer_item_delete).PerformClick();
+            var dialog = (AlertDialog)((CustomDialogFragment)screen.FragmentManager.FindFragmentByTag("dialog")).Dialog;
+            dialog.GetButton(DialogInterface.ButtonPositive).PerformClick();
+
+            System.Collections.Generic.List<AnswerValue> stored = null;
+            SQLiteFactory.ExecuteDBRequest(() => stored = SQLiteFactory.Instance.AnswerValuesCatalog.GetAnswerValuesBySessionId(session.SessionID));
+            Assert.Equal(new[] { "14.00" }, stored.Select(answer => answer.TotalValue));
+        }
+    }
+}
