@@ -65,6 +65,7 @@ namespace Android.Content
         GrantReadUriPermission = 0x1,
         ClearTask = 0x8000,
         ClearTop = 0x4000000,
+        SingleTop = 0x20000000,
         NewTask = 0x10000000
     }
 }
