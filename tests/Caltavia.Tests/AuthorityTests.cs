@@ -107,7 +107,8 @@ namespace Caltavia.Tests
             AuthorityController.InactivityTimer.Interval = 100;
             try
             {
-                for (var waited = 0; AuthDataProvider.State != AuthenticationState.Locked && waited < 5000; waited += 20)
+                // The lock runs on the timer's thread: wait until the lock screen's page is set.
+                for (var waited = 0; (Application.Current as LockerApp)?.MainPage == null && waited < 5000; waited += 20)
                     await Task.Delay(20);
             }
             finally

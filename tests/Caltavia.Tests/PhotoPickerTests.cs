@@ -100,7 +100,7 @@ namespace Caltavia.Tests
             var error = PhotoPickerService.StartPhotoPickerScreen(ScreenType.Photo, host, settings, observer, null);
             Assert.Equal(ErrorCodes.NoErrors, error);
             var screen = Assert.IsType<TakePhotoActivity>(Xamarin.Essentials.Platform.CurrentActivity);
-            var viewFinder = screen.FindViewById<ViewFinderControlsView>(Resource.Id.view_finder_controls);
+            var viewFinder = screen.FindViewById<ViewFinderControlsView>(Caltavia.PhotoPicker.Resource.Id.view_finder_controls);
 
             // The camera opens in the background (the screen then shows the gallery thumbnail); a tap on the view
             // finder takes the photo.

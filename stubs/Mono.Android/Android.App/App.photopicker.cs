@@ -80,6 +80,7 @@ namespace Android.App
         public virtual bool OnPrepareOptionsMenu(IMenu menu) => true;
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
         public virtual void OnBackPressed() => Finish();
+        public virtual void OnUserInteraction() { }
         public virtual bool OnKeyUp(Keycode keyCode, KeyEvent e) => false;
         public virtual bool OnKeyDown(Keycode keyCode, KeyEvent e) => false;
         public virtual void OnConfigurationChanged(Android.Content.Res.Configuration newConfig) { }
