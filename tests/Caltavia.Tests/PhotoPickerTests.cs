@@ -113,6 +113,11 @@ namespace Caltavia.Tests
             var path = PhotoPickerService.DiskCache.GetFilePathAsync(image.FileName).Result;
             var bytes = File.ReadAllBytes(path);
             Assert.Equal(new byte[] { 0xFF, 0xD8 }, bytes.Take(2));
+            // The screen shows the new photo's thumbnail; closing the picker brings the host back.
+            Assert.True(System.Threading.SpinWait.SpinUntil(() => viewFinder.Thumbnail.ImageBitmap != null, 10000));
+            PhotoPickerService.ClosePhotoPicker(host);
+            Assert.True(screen.IsFinishing);
+            Assert.Same(host, Xamarin.Essentials.Platform.CurrentActivity);
         }
     }
 }
