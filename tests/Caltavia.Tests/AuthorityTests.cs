@@ -5,8 +5,10 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using RennoLix.Alerts;
 using RennoLix.Authority;
+using RennoLix.Authority.Droid;
 using RennoLix.Utilities;
 using RennoLix.Widgets;
+using RennoLix.Widgets.Droid;
 using Xamarin.Forms;
 using Xunit;
 using Environment = RennoLix.Utilities.Environment;
@@ -61,9 +63,83 @@ namespace Caltavia.Tests
             return await Run(navigation, "LoginCommand", waitMs);
         }
 
-        // The PIN entry runs PinEnteredCommand once four digits are in: the new PIN, then its confirmation.
+        // Typed into the page's PIN entry, which runs PinEnteredCommand once four digits are in.
+        static void EnterPin(Page page, string pin) => page.FindByName<Entry>("pinEntry").Text = pin;
+
+        // The new PIN, then its confirmation.
         static Task<Page> SetPin(NavigationPage navigation, string pin) =>
-            Await(navigation, page => { Set(page, "Pin", pin); Set(page, "Pin", pin); });
+            Await(navigation, page => { EnterPin(page, pin); EnterPin(page, pin); });
+
+        /// <summary>
+        /// The app's own activity in the foreground (the lock screen opens over it).
+        /// </summary>
+        public class HomeActivity : RENRITIXBaseActivity
+        {
+            public static HomeActivity Instance;
+
+            protected override void OnCreate(Android.OS.Bundle savedInstanceState)
+            {
+                base.OnCreate(savedInstanceState);
+                Instance = this;
+                Xamarin.Essentials.Platform.Init(this, savedInstanceState);
+            }
+        }
+
+        // A vendor signed in with PIN 1234 while the app's activity is in the foreground.
+        async Task<NavigationPage> SignedInInTheForeground()
+        {
+            var application = new RENRITIXApplication();
+            application.StartActivity(new Android.Content.Intent(application, typeof(HomeActivity)));
+            var navigation = Start(Flow.NoRegistration);
+            Xamarin.Essentials.Platform.Init(HomeActivity.Instance, null);
+            await Login(navigation, "40019", "Vendor-19");
+            await SetPin(navigation, "1234");
+            Assert.Equal(AuthenticationState.Logged, AuthDataProvider.State);
+            return navigation;
+        }
+
+        static Page LockPageShown() => ((NavigationPage)Application.Current.MainPage).CurrentPage;
+
+        [Fact]
+        public async Task InactivityLocksTheAppAndThePinUnlocksIt()
+        {
+            await SignedInInTheForeground();
+            AuthorityController.InactivityTimer.Interval = 100;
+            try
+            {
+                // The lock runs on the timer's thread: wait until the lock screen's page is set.
+                for (var waited = 0; (Application.Current as LockerApp)?.MainPage == null && waited < 5000; waited += 20)
+                    await Task.Delay(20);
+            }
+            finally
+            {
+                AuthorityController.InactivityTimer.Interval = 300 * 1000;
+            }
+
+            Assert.Equal(AuthenticationState.Locked, AuthDataProvider.State);
+            Assert.IsType<LockActivity>(LockActivity.Instance);
+            Assert.IsType<LockerApp>(Application.Current);
+            var lockPage = Assert.IsType<LockPage>(LockPageShown());
+
+            EnterPin(lockPage, "1234");
+            Assert.Equal(AuthenticationState.Logged, AuthDataProvider.State);
+            Assert.True(LockActivity.Instance.IsFinishing);
+        }
+
+        [Fact]
+        public async Task LockScreenRefusesEvenTheRightPinAfterFiveWrongOnes()
+        {
+            await SignedInInTheForeground();
+            AuthorityController.Lock();
+            var lockPage = LockPageShown();
+
+            foreach (var pin in new[] { "1111", "2222", "3333", "4444", "5555", "1234" })
+                EnterPin(lockPage, pin);
+
+            Assert.Equal(AuthenticationState.Locked, AuthDataProvider.State);
+            Assert.False(LockActivity.Instance.IsFinishing);
+            Assert.Equal(5, Get(lockPage, "InvalidAttemptsCount"));
+        }
 
         [Fact]
         public async Task VendorSignsInSetsAPinAndReachesTheHomeScreen()
@@ -92,6 +168,18 @@ namespace Caltavia.Tests
             Assert.Equal(new LoginError(null, (int)StatusCode.InvalidUserPin).Message, Get(page, "ErrorMessage"));
             Assert.True((bool)Get(page, "IsPasswordError"));
             Assert.Equal(AuthenticationState.NotInitialized, AuthDataProvider.State);
+        }
+
+        [Fact]
+        public async Task HybridStartTakesANumericIdToTheVendorLogin()
+        {
+            var navigation = Start(Flow.Hybrid);
+            Assert.IsType<RegisterPage>(Top(navigation));
+
+            Set(Top(navigation), "UserId", "40017");
+            Assert.IsType<LoginPage>(await Run(navigation, "RegisterCommand"));
+            Assert.Equal(2, navigation.Navigation.NavigationStack.Count);
+            Assert.Equal("40017", Get(Top(navigation), "UserId"));
         }
 
         [Fact]
@@ -137,6 +225,50 @@ namespace Caltavia.Tests
             var dialog = Assert.IsType<RENRITIXDialog>(page.Navigation.ModalStack.Last());
             Assert.Equal(MCOEStringResources.Success, dialog.Title);
             Assert.True(string.IsNullOrEmpty((string)Get(page, "ErrorMessage")));
+        }
+    }
+}
+
+namespace Caltavia.Tests
+{
+    using System.IO;
+    using System.IO.Compression;
+    using RennoLix.AppUpdate;
+
+    /// <summary>
+    /// The in-app update (010) against the back-end stand-in's App Center release feed (reached through
+    /// BACKEND_BASE_URL): check, the release dialog, download through the sync controller, install.
+    /// </summary>
+    [Collection("Servers")]
+    public class AppUpdateTests
+    {
+        [Fact]
+        public async Task NewerReleaseIsFoundOnTheFeedAndDownloaded()
+        {
+            Forms.Init(Android.App.Application.Context, null);
+            Xamarin.Essentials.Platform.Init(new Android.App.Activity(), null);
+            var home = new ContentPage();
+            Application.Current = new Application { MainPage = new NavigationPage(home) };
+            var apk = Path.Combine(StorageProvider.GetAppDirectory(true), "TmpAppUpdate", "newApp.apk");
+            if (File.Exists(apk)) File.Delete(apk);
+
+            var client = new AppCenterSDKClient("android-secret-17", null, "testers", null);
+            AppUpdate.InitializeClient(client);
+            AppUpdate.CheckForUpdate(true);
+            for (var waited = 0; !(home.Navigation.ModalStack.LastOrDefault() is RENRITIXDialog) && waited < 5000; waited += 20)
+                await Task.Delay(20);
+
+            Assert.Equal(("12", "1.12.0", false), (client.AppReleaseDetails.Version, client.AppReleaseDetails.ShortVersion, client.AppReleaseDetails.IsMandatoryUpdate));
+            var dialog = (RENRITIXDialog)home.Navigation.ModalStack.Last();
+            Assert.Equal(MCOEStringResources.AppUpdateAvailable, dialog.Title);
+            var download = dialog.Descendants().OfType<Button>().Single(button => button.Text == MCOEStringResources.Download);
+            ((IButtonController)download).SendClicked();
+            for (var waited = 0; !(File.Exists(apk) && new FileInfo(apk).Length == client.AppReleaseDetails.Size) && waited < 5000; waited += 20)
+                await Task.Delay(20);
+
+            using (var package = ZipFile.OpenRead(apk))
+            using (var manifest = new StreamReader(package.GetEntry("AndroidManifest.xml").Open()))
+                Assert.Contains("versionCode=\"12\"", manifest.ReadToEnd());
         }
     }
 }

@@ -1,18 +1,23 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Newtonsoft.Json.Linq;
 using RennoLix.Alerts;
 using RennoLix.Assignments;
 using RennoLix.Assignments.Models;
+using RennoLix.AzureManager;
 using RennoLix.Geolocation;
 using RennoLix.PasswordManager;
 using RennoLix.Preferences;
+using RennoLix.SupportCenter;
 using RennoLix.SyncController;
 using RennoLix.ToDoList;
 using RennoLix.ToDoList.Models;
 using RennoLix.Utilities;
+using RennoLix.Widgets;
 using Xamarin.Forms;
 using Xunit;
 
@@ -73,19 +78,56 @@ namespace Caltavia.Tests
         }
 
         [Fact]
+        public async Task SyncInToDoListModeAsksFirstThenShowsAndKeepsTheResult()
+        {
+            var page = new ContentPage();
+            Application.Current = new Application { MainPage = page };
+            var done = new List<string>();
+            var running = RENRITIXSyncController.Instance.StartAsync(SyncMode.ToDoList, new StepTask(done, "12 stores"));
+
+            await Until(() => Buttons(page).Any(button => button.Text == MCOEStringResources.Confirm));
+            Tap(page, MCOEStringResources.Confirm);
+            Assert.True(await running);
+
+            Assert.Equal(new[] { "12 stores" }, done);
+            Assert.Contains(Labels(page), text => text.Contains(MCOEStringResources.SyncCompletedMessage) && text.Contains("12 stores"));
+            Assert.Contains("12 stores", RENRITIXPreferences.Get("com.rennolix.synccontroller.SyncResultKey", ""));
+            Tap(page, MCOEStringResources.OK);
+            await Until(() => !page.Navigation.ModalStack.Any());
+        }
+
+        static IEnumerable<Element> Modal(Page page) => page.Navigation.ModalStack.SelectMany(Tree);
+        static IEnumerable<Button> Buttons(Page page) => Modal(page).OfType<Button>();
+        static IEnumerable<string> Labels(Page page) => Modal(page).OfType<Label>().Select(label => label.Text ?? "");
+        static void Tap(Page page, string text) => ((IButtonController)Buttons(page).Single(button => button.Text == text)).SendClicked();
+
+        [Fact]
         public async Task SyncControllerRefusesASecondSyncWhileOneRuns()
         {
             var release = new TaskCompletionSource<bool>();
             var done = new List<string>();
             var running = RENRITIXSyncController.Instance.StartAsync(SyncMode.ExternalUI, new StepTask(done, "slow", () => release.Task));
-            while (!RENRITIXSyncController.Instance.IsTaskInQueue<StepTask>())
-                await Task.Delay(10);
+            await Until(() => RENRITIXSyncController.Instance.IsTaskInQueue<StepTask>());
 
             Assert.False(await RENRITIXSyncController.Instance.StartAsync(SyncMode.ExternalUI, new StepTask(done, "other")));
             release.SetResult(true);
             Assert.True(await running);
             Assert.Equal(new[] { "slow" }, done);
             Assert.Equal(SyncFinalState.Successful, RENRITIXSyncController.Instance.LastResult);
+        }
+
+        [Fact]
+        public async Task BackgroundSyncRunsTasksHandedInWhileItRunsAfterTheCurrentOne()
+        {
+            var release = new TaskCompletionSource<bool>();
+            var done = new List<string>();
+            Assert.True(await RENRITIXSyncController.Instance.StartAsync(SyncMode.Silent, new StepTask(done, "events", () => release.Task)));
+            Assert.True(await RENRITIXSyncController.Instance.StartAsync(SyncMode.Silent, new StepTask(done, "locations")));
+            Assert.True(RENRITIXSyncController.Instance.IsTaskInQueue<StepTask>(checkBackgroundFlow: true));
+
+            release.SetResult(true);
+            await Until(() => !RENRITIXSyncController.Instance.IsTaskInQueue<StepTask>(checkBackgroundFlow: true));
+            Assert.Equal(new[] { "events", "locations" }, done);
         }
 
         [Fact]
@@ -145,14 +187,53 @@ namespace Caltavia.Tests
         class SyncObserver : IAuditActionsObserver
         {
             public int Syncs;
+            public readonly List<int> Started = new List<int>();
             public Task<bool> OnSyncStarted() { Syncs++; return Task.FromResult(true); }
-            public void OnStartClicked(AuditInfo auditInfo) => throw new NotSupportedException();
+            public void OnStartClicked(AuditInfo auditInfo) => Started.Add(auditInfo.AuditId);
             public void OnReviewClicked(AuditInfo auditInfo) => throw new NotSupportedException();
             public Task<bool> OnCleanClicked(AuditInfo auditInfo) => throw new NotSupportedException();
             public Task<StoreClosureResult> OnCloseClicked(AuditInfo auditInfo, AuditStatus? auditStatus) => throw new NotSupportedException();
             public List<AuditStatus> OnCloseStatusesRequested(AuditInfo auditInfo) => throw new NotSupportedException();
-            public BaseMergePrimarySyncTask OnMergePrimaryTaskRequested(AuditInfo auditInfo) => throw new NotSupportedException();
+            public BaseMergePrimarySyncTask OnMergePrimaryTaskRequested(AuditInfo auditInfo) => new MergeFromCloud(auditInfo.AuditId);
             public BaseMergeSecondarySyncTask OnMergeSecondaryTaskRequested(AuditInfo auditInfo, MergeType mergeType) => throw new NotSupportedException();
+        }
+
+        // The lead's merge task: the cloud holds a complete collection of auditor "second".
+        class MergeFromCloud : BaseMergePrimarySyncTask
+        {
+            readonly int auditId;
+
+            public MergeFromCloud(int auditId) : base("lead") => this.auditId = auditId;
+
+            protected override Task<List<MergeEstimationData>> CheckPendingMergesOnCloud() =>
+                Task.FromResult(new List<MergeEstimationData> { new MergeEstimationData { AuditorId = "second", MergeType = MergeType.Complete, Timestamp = DateTime.Now } });
+
+            protected override Task<List<AuditMergeInfoWithDetails>> MergeUsers(Action<string> updateProgress, CancellationToken cancellationToken) =>
+                Task.FromResult(new List<AuditMergeInfoWithDetails> { new AuditMergeInfoWithDetails { AuditId = auditId, AuditorId = "second", MergeType = MergeType.Complete, Details = new Dictionary<string, string>() } });
+        }
+
+        [Fact]
+        public async Task MergeOnALeadCardMergesThePendingAuditorAndOpensTheAudit()
+        {
+            var store = Assignment(901, "Team Store", RoleEnum.Primary, "second");
+            store.ActivityStatus = ActivityStatus.NotOpenedLead;
+            AuditManager.SetAssignments("lead", new List<AuditInfo> { store });
+            AuditManager.TransferData(new List<AuditRoleInfo> { new AuditRoleInfo { AuditId = 901, Role = RoleEnum.Primary, ExtraAuditors = "second" } });
+            var view = new ToDoListView();
+            AuditManager.InitToDoList("lead", view, new SyncObserver());
+            await Until(() => view.StartSyncCommand != null);
+            var page = new ContentPage { Content = view };
+            Application.Current = new Application { MainPage = page };
+
+            view.AuditActionCommand.Execute(new AuditActionInfo(901, AuditCommandType.Merge, null));
+            await Until(() => Buttons(page).Any(button => button.Text == MCOEStringResources.Confirm));
+            Tap(page, MCOEStringResources.Confirm);
+            await Until(() => Buttons(page).Any(button => button.Text == MCOEStringResources.OK));
+            Tap(page, MCOEStringResources.OK);
+            await Until(() => !page.Navigation.ModalStack.Any());
+
+            Assert.Empty(AuditManager.GetPendingMergeUsers(901));
+            Assert.Equal((int)ActivityStatus.Working, AuditManager.GetAudits().Single().ActivityStatus);
         }
 
         [Fact]
@@ -162,8 +243,7 @@ namespace Caltavia.Tests
             var view = new ToDoListView();
             var observer = new SyncObserver();
             AuditManager.InitToDoList("a-2", view, observer);
-            while (view.StartSyncCommand == null)
-                await Task.Delay(10);
+            await Until(() => view.StartSyncCommand != null);
 
             Assert.Equal(new[] { "Harbour Shop", "Mill Store" }, view.Audits.Select(card => card.StoreName).OrderBy(name => name));
             view.OnSearchFieldUpdatedCommand.Execute("Mill");
@@ -175,7 +255,35 @@ namespace Caltavia.Tests
 
             view.StartSyncCommand.Execute(null);
             Assert.Equal(1, observer.Syncs);
+
+            // Start asks for confirmation, hands the audit to the host, then marks it Working.
+            var page = new ContentPage { Content = view };
+            Application.Current = new Application { MainPage = page };
+            view.AuditActionCommand.Execute(new AuditActionInfo(702, AuditCommandType.Start, null));
+            Tap(page, MCOEStringResources.Yes);
+            await Until(() => AuditManager.GetAudits().Single(audit => audit.AuditId == 702).ActivityStatus == (int)ActivityStatus.Working);
+            Assert.Equal(new[] { 702 }, observer.Started);
+            Assert.Empty(page.Navigation.ModalStack);
         }
+
+        // The dialogs change on the sync's worker thread, so a look that meets a change is tried again.
+        static async Task Until(Func<bool> condition)
+        {
+            bool Holds()
+            {
+                try { return condition(); }
+                catch (InvalidOperationException) { return false; }
+            }
+
+            for (var waited = 0; !Holds(); waited += 10)
+            {
+                Assert.True(waited < 10000, "timed out");
+                await Task.Delay(10);
+            }
+        }
+
+        internal static IEnumerable<Element> Tree(Element element) =>
+            new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(Tree));
 
         [Fact]
         public async Task ToDoListFiltersAndSortsLeadAndSecondaryStatusesWithTheirBaseStatus()
@@ -185,8 +293,7 @@ namespace Caltavia.Tests
             AuditManager.SetAssignments("a-3", audits);
             var view = new ToDoListView();
             AuditManager.InitToDoList("a-3", view, new SyncObserver());
-            while (view.StartSyncCommand == null)
-                await Task.Delay(10);
+            await Until(() => view.StartSyncCommand != null);
 
             view.Filter = new List<FilterField> { new FilterField { Name = FilterNameEnum.Status, Value = "NotOpenedWorkingReadyForExport" } };
             view.OnSortValuedUpdatedCommand.Execute(MCOEStringResources.Status);
@@ -208,7 +315,7 @@ namespace Caltavia.Tests
         }
 
         [Fact]
-        public void AlertsNameTheFailedTaskByTheKindOfFault()
+        public void AlertsNameTheFailedTaskByTheKindOfFaultAndClose()
         {
             Assert.Equal(string.Format(MCOEStringResources.NotExpectedResponseErrorMessageWithoutAdvice, "Sync"),
                 AlertsConvertor.GetMessageByException(new NotExpectedServerResponseException(), "Sync"));
@@ -216,6 +323,13 @@ namespace Caltavia.Tests
                 AlertsConvertor.GetMessageByException(new ServerFailureException(), "Sync"));
             Assert.IsType<LoadDataError>(AlertsConvertor.GetErrorByException(new NotExpectedServerResponseException(), new ContentPage(), "Sync"));
             Assert.IsType<InternalError>(AlertsConvertor.GetErrorByException(new InvalidOperationException("x"), new ContentPage(), "Sync"));
+
+            var page = new ContentPage();
+            Application.Current = new Application { MainPage = page };
+            RENRITIXAlert.ShowAlert(page, new NotExpectedServerResponseException(), "Sync", null);
+            Assert.Contains(Labels(page), text => text.StartsWith(string.Format(MCOEStringResources.DataLoadFailureMessageWithoutAdvice, "Sync")));
+            Tap(page, MCOEStringResources.Close);
+            Assert.Empty(page.Navigation.ModalStack);
         }
     }
 
@@ -241,6 +355,52 @@ namespace Caltavia.Tests
             Assert.False(manager.IsPasswordLoaded("imdb"));
             Assert.Equal("imdb-17", await new RENRITIXPasswordManager(Auth).LoadPassword("imdb.old", "not/asked.sqlite"));
             manager.RemovePassword("imdb.old");
+        }
+
+        class SupportHost : ISupportCenterCallbacks
+        {
+            public string File;
+            public List<SupportOption> Chosen;
+
+            public SupportDialogModel GetDialogContent() => new SupportDialogModel { SupportOptions = new List<SupportOption> { new SupportOption { Placeholder = "Send the database" } } };
+            public AuthParameters GetUserInfo() => Auth;
+
+            public async Task<SyncSupportCloudDetails> GetCloudDetails(string destinationCloud = null)
+            {
+                var details = JObject.Parse(await GCDManager.GetCloudDetails(Auth))["getCloudDetailsResponse"]["response"];
+                return new SyncSupportCloudDetails($"cashslips/support?{details["sasToken"]}", $"{details["accountName"]}.blob.core.windows.net");
+            }
+
+            public List<string> GetExportedHostFiles(List<SupportOption> options)
+            {
+                Chosen = options;
+                return options.Single().State ? new List<string> { File } : new List<string>();
+            }
+        }
+
+        [Fact]
+        public async Task SupportCenterSendsTheFilesOfTheChosenOptions()
+        {
+            Forms.Init(Android.App.Application.Context, null);
+            var host = new SupportHost { File = Path.Combine(Directory.CreateTempSubdirectory().FullName, "foundation.sqlite") };
+            System.IO.File.WriteAllText(host.File, "db");
+            DependencyService.RegisterSingleton<ISupportCenterCallbacks>(host);
+            var page = new ContentPage();
+            Application.Current = new Application { MainPage = page };
+
+            SupportCenter.ShowSupportDialog(page, "Sync failed");
+            page.Navigation.ModalStack.SelectMany(FoundationTests.Tree).OfType<RENRITIXCheckBox>().Single().IsChecked = true;
+            ((IButtonController)page.Navigation.ModalStack.SelectMany(FoundationTests.Tree).OfType<Button>().Single(button => button.Text == MCOEStringResources.Support)).SendClicked();
+
+            for (var waited = 0; page.Navigation.ModalStack.Any(); waited += 10)
+            {
+                Assert.True(waited < 10000, "timed out");
+                await Task.Delay(10);
+            }
+            var details = JObject.Parse(await GCDManager.GetCloudDetails(Auth))["getCloudDetailsResponse"]["response"];
+            var azure = new AzureManager(new AzureDetails { AccountName = (string)details["accountName"], SasToken = (string)details["sasToken"] });
+            Assert.True(host.Chosen.Single().State);
+            Assert.Equal(new object[] { "cashslips/support/foundation.sqlite" }, (await azure.FileListAsync("cashslips/support")).result);
         }
 
         [Fact]
