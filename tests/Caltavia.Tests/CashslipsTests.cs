@@ -44,7 +44,6 @@ namespace Caltavia.Tests
         // sign-in leave the settings and stored preferences.
         static void SignIn()
         {
-            AuthorityController.Logout();
             AuthoritySettings.ApplicationId = Constants.AppId;
             foreach (var (key, value) in new[] { ("UserId", "40017"), ("UserEmail", "auditor17@caltavia.test"), ("UserName", "40017"), ("CountryId", "32"), ("Environment", "QA"), ("UserType", "IndVendor") })
                 RENRITIXPreferences.Set($"com.rennolix.authority.{key}Key", value);
