@@ -114,5 +114,22 @@ namespace Caltavia.Tests
             SQLiteFactory.ExecuteDBRequest(() => stored = SQLiteFactory.Instance.AnswerValuesCatalog.GetAnswerValuesBySessionId(session.SessionID));
             Assert.Equal(new[] { "14.00" }, stored.Select(answer => answer.TotalValue));
         }
+
+        [Fact]
+        public void TheSettingsKeepWifiOnly()
+        {
+            new CashslipsTests();
+            var wifiPreferences = Application.Context.GetSharedPreferences("wifi_preference", FileCreationMode.Private);
+            wifiPreferences.Edit().PutBoolean("IsWifiEnabled", true).Commit();
+            Application.Context.StartActivity(new Intent(Application.Context, typeof(GeneralSettingsScreen)));
+            var settings = (GeneralSettingsFragment)Xamarin.Essentials.Platform.CurrentActivity.FragmentManager.FindFragmentById(Android.Resource.Id.Content);
+
+            // Turning Wi-Fi only off is kept where the sync reads it, and an alert tells of it.
+            ((Android.Preferences.CheckBoxPreference)settings.FindPreference("generalsettings_wifi")).Toggle();
+            Assert.False(wifiPreferences.GetBoolean("IsWifiEnabled", true));
+            var alert = (CustomDialogFragment)settings.FragmentManager.FindFragmentByTag("dialog");
+            ((AlertDialog)alert.Dialog).GetButton(DialogInterface.ButtonPositive).PerformClick();
+            settings.Activity.Finish();
+        }
     }
 }
