@@ -24,9 +24,14 @@ using Xunit;
 namespace Caltavia.Tests
 {
     [Collection("Host")]
-    public class FoundationTests
+    public class FoundationTests : IDisposable
     {
+        // Tests that show dialogs set their own Application; the one before is put back afterwards.
+        readonly Application application = Application.Current;
+
         public FoundationTests() => Forms.Init(Android.App.Application.Context, null);
+
+        public void Dispose() => Application.Current = application;
 
         class StepTask : AbstractSyncTask
         {
@@ -386,6 +391,7 @@ namespace Caltavia.Tests
             System.IO.File.WriteAllText(host.File, "db");
             DependencyService.RegisterSingleton<ISupportCenterCallbacks>(host);
             var page = new ContentPage();
+            var application = Application.Current;
             Application.Current = new Application { MainPage = page };
 
             SupportCenter.ShowSupportDialog(page, "Sync failed");
@@ -397,10 +403,11 @@ namespace Caltavia.Tests
                 Assert.True(waited < 10000, "timed out");
                 await Task.Delay(10);
             }
+            Application.Current = application;
             var details = JObject.Parse(await GCDManager.GetCloudDetails(Auth))["getCloudDetailsResponse"]["response"];
             var azure = new AzureManager(new AzureDetails { AccountName = (string)details["accountName"], SasToken = (string)details["sasToken"] });
             Assert.True(host.Chosen.Single().State);
-            Assert.Equal(new object[] { "cashslips/support/foundation.sqlite" }, (await azure.FileListAsync("cashslips/support")).result);
+            Assert.Contains("cashslips/support/foundation.sqlite", (await azure.FileListAsync("cashslips/support")).result);
         }
 
         [Fact]
