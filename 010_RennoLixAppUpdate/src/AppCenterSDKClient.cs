@@ -68,6 +68,11 @@ namespace RennoLix.AppUpdate
                     }
                     CheckCompleted?.Invoke();
                 }
+                else
+                {
+                    // A refused check (e.g. no release in the group) also completes, with the reason.
+                    CheckCompleted?.Invoke(appCenterResponse?.ReasonPhrase ?? "no response");
+                }
             }
             catch (Exception e) when (e is ServerFailureException || e is ServerAuthorizationFailureException)
             {

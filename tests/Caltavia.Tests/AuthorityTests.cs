@@ -241,24 +241,47 @@ namespace Caltavia.Tests
     [Collection("Servers")]
     public class AppUpdateTests
     {
-        [Fact]
-        public async Task NewerReleaseIsFoundOnTheFeedAndDownloaded()
+        static ContentPage Home()
         {
             Forms.Init(Android.App.Application.Context, null);
             Xamarin.Essentials.Platform.Init(new Android.App.Activity(), null);
             var home = new ContentPage();
             Application.Current = new Application { MainPage = new NavigationPage(home) };
+            return home;
+        }
+
+        static async Task<RENRITIXDialog> DialogShown(Page page)
+        {
+            for (var waited = 0; !(page.Navigation.ModalStack.LastOrDefault() is RENRITIXDialog) && waited < 5000; waited += 20)
+                await Task.Delay(20);
+            return (RENRITIXDialog)page.Navigation.ModalStack.Last();
+        }
+
+        [Fact]
+        public async Task CheckOfAGroupWithoutReleasesEndsWithNoUpdate()
+        {
+            var home = Home();
+            var client = new AppCenterSDKClient("android-secret-17", null, "no-such-group", null);
+            AppUpdate.InitializeClient(client);
+            AppUpdate.CheckForUpdate(true);
+
+            Assert.Equal(MCOEStringResources.AppUpdateUnavailable, (await DialogShown(home)).Title);
+            Assert.Null(client.AppReleaseDetails);
+        }
+
+        [Fact]
+        public async Task NewerReleaseIsFoundOnTheFeedAndDownloaded()
+        {
+            var home = Home();
             var apk = Path.Combine(StorageProvider.GetAppDirectory(true), "TmpAppUpdate", "newApp.apk");
             if (File.Exists(apk)) File.Delete(apk);
 
             var client = new AppCenterSDKClient("android-secret-17", null, "testers", null);
             AppUpdate.InitializeClient(client);
             AppUpdate.CheckForUpdate(true);
-            for (var waited = 0; !(home.Navigation.ModalStack.LastOrDefault() is RENRITIXDialog) && waited < 5000; waited += 20)
-                await Task.Delay(20);
+            var dialog = await DialogShown(home);
 
             Assert.Equal(("12", "1.12.0", false), (client.AppReleaseDetails.Version, client.AppReleaseDetails.ShortVersion, client.AppReleaseDetails.IsMandatoryUpdate));
-            var dialog = (RENRITIXDialog)home.Navigation.ModalStack.Last();
             Assert.Equal(MCOEStringResources.AppUpdateAvailable, dialog.Title);
             var download = dialog.Descendants().OfType<Button>().Single(button => button.Text == MCOEStringResources.Download);
             ((IButtonController)download).SendClicked();
