@@ -288,6 +288,9 @@ namespace Caltavia.Tests
             ((IButtonController)download).SendClicked();
             for (var waited = 0; !(File.Exists(apk) && new FileInfo(apk).Length == client.AppReleaseDetails.Size) && waited < 5000; waited += 20)
                 await Task.Delay(20);
+            // The install starts from the download's last progress report, before the sync ends.
+            for (var waited = 0; RennoLix.SyncController.RENRITIXSyncController.Instance.IsBusy && waited < 5000; waited += 20)
+                await Task.Delay(20);
 
             using (var package = ZipFile.OpenRead(apk))
             using (var manifest = new StreamReader(package.GetEntry("AndroidManifest.xml").Open()))
