@@ -216,11 +216,13 @@ namespace RennoLix.AzureManager
                 }
                 var httpRequestMessage = new HttpRequestMessage(HttpMethod.Put, uriRequest);
                 // The whole file is read into memory before sending, so memory use grows with file
-                // size.
-                httpRequestMessage.Content = new ByteArrayContent(File.ReadAllBytes(file.FullName));
+                // size. The length sent is that of the bytes read: the file may have grown since
+                // file.Length was read (today's log grows by the record above).
+                var content = File.ReadAllBytes(file.FullName);
+                httpRequestMessage.Content = new ByteArrayContent(content);
                 SetDateHeader(httpRequestMessage);
                 SetVersionHeader(httpRequestMessage);
-                SetContentLengthHeader(httpRequestMessage, file.Length.ToString());
+                SetContentLengthHeader(httpRequestMessage, content.Length.ToString());
                 SetBlobTypeHeader(httpRequestMessage);
 
                 var fileExtension = Path.GetExtension(sourcePath);
@@ -232,10 +234,10 @@ namespace RennoLix.AzureManager
                 if (authType == AuthType.AccountKeyAuth)
                 {
                     // The content length in the signature must equal the Content-Length that is
-                    // sent, which is why file.Length is used in both places. The content type here
+                    // sent, which is why content.Length is used in both places. The content type here
                     // is empty even when a mapped Content-Type was set, so the signed and sent
                     // values differ for mapped extensions.
-                    string message = GetBlobSignature("PUT", file.Length.ToString(), "", GetCanonicalizedHeaders(httpRequestMessage), GetCanonicalizedResource(httpRequestMessage.RequestUri, true));
+                    string message = GetBlobSignature("PUT", content.Length.ToString(), "", GetCanonicalizedHeaders(httpRequestMessage), GetCanonicalizedResource(httpRequestMessage.RequestUri, true));
                     SetAuthorizationHeader(httpRequestMessage, message);
                 }
                 var response = await caltaviaHTTPClient.SendAsync(httpRequestMessage);

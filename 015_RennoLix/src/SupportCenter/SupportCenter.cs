@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using RennoLix.AzureManager;
@@ -72,21 +71,8 @@ namespace RennoLix.SupportCenter
             });
             var files = (Logger.Logger.Instance.GetLogFiles() ?? new List<string>())
                 .Concat(callbacks.GetExportedHostFiles(options) ?? new List<string>());
-            // The files are sent as copies: the logger keeps writing to today's log while it is sent.
-            var copies = Directory.CreateTempSubdirectory("support");
-            try
-            {
-                foreach (var file in files)
-                {
-                    var copy = Path.Combine(copies.FullName, Path.GetFileName(file));
-                    File.Copy(file, copy, true);
-                    await azureManager.UploadFile(copy, path[0]);
-                }
-            }
-            finally
-            {
-                copies.Delete(true);
-            }
+            foreach (var file in files)
+                await azureManager.UploadFile(file, path[0]);
         }
     }
 }
