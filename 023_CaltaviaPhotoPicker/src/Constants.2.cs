@@ -74,7 +74,7 @@ namespace Caltavia.PhotoPicker
         Review,
 
         // The names the picker's screens and the host use.
-        CollectionScreen,
+        CollectionScreen = TakePhoto,
         Photo = TakePhoto
     }
 
