@@ -12,7 +12,6 @@ namespace Android.App
 {
     public partial class Activity : ContextWrapper
     {
-        readonly Dictionary<int, View> views = new Dictionary<int, View>();
         Activity caller;
         int requestCode = -1;
         Result resultCode = Result.Canceled;
@@ -40,19 +39,8 @@ namespace Android.App
 
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
 
-        // The view of that id in the content set, created on first look-up.
-        public View FindViewById(int id)
-        {
-            var content = ContentViewById(id);
-            if (content != null)
-                return content;
-            lock (views)
-            {
-                if (!views.TryGetValue(id, out var view))
-                    views[id] = view = new View(this) { Id = id };
-                return view;
-            }
-        }
+        // The view of that id in the content set, null where it holds none (as on Android).
+        public View FindViewById(int id) => ContentViewById(id);
 
         public override void StartActivity(Intent intent) => StartActivityForResult(intent, -1);
 

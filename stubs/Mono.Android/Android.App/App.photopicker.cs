@@ -51,26 +51,9 @@ namespace Android.App
         public virtual void SetContentView(int layoutResID) => contentView = LayoutInflater.Inflate(layoutResID, (ViewGroup)Window.DecorView);
         public virtual void SetContentView(View view) { contentView = view; ((ViewGroup)Window.DecorView).AddView(view); }
 
-        // A view of the content set (inflated from its layout), if one has that id.
-        internal View ContentViewById(int id) => window == null ? null : Window.DecorView.Id == id ? Window.DecorView : Window.DecorView.FindDescendant(id);
-        public T FindViewById<T>(int id) where T : View => (T)FindViewById(id, typeof(T));
-
-        // The activity's own views first (FindViewById of id), then the content view's children.
-        View FindViewById(int id, Type type)
-        {
-            var content = ContentViewById(id);
-            if (content != null && type.IsInstanceOfType(content))
-                return content;
-            lock (views)
-            {
-                if (views.TryGetValue(id, out var view) && type.IsInstanceOfType(view))
-                    return view;
-                view = (View)Activator.CreateInstance(type, (Context)this);
-                view.Id = id;
-                views[id] = view;
-                return view;
-            }
-        }
+        // The view of that id in the window (its content frame or a view of the content set), else null.
+        internal View ContentViewById(int id) => Window.DecorView.FindViewById(id);
+        public T FindViewById<T>(int id) where T : View => (T)ContentViewById(id);
 
         public ISharedPreferences GetPreferences(FileCreationMode mode) => GetSharedPreferences(GetType().FullName, mode);
 
@@ -284,7 +267,6 @@ namespace Android.App
     {
         Window window;
         IDialogInterfaceOnDismissListener dismissListener;
-        View content;
 
         public Dialog(Context context) => Context = context;
         public Dialog(Context context, int themeResId) => Context = context;
@@ -325,8 +307,8 @@ namespace Android.App
         protected virtual void OnStart() { }
         protected virtual void OnStop() { }
         public virtual void OnBackPressed() => Cancel();
-        public void SetContentView(int layoutResID) => content = LayoutInflater.From(Context).Inflate(layoutResID, null);
-        public void SetContentView(View view) => content = view;
+        public void SetContentView(int layoutResID) => SetContentView(LayoutInflater.From(Context).Inflate(layoutResID, null));
+        public void SetContentView(View view) => ((ViewGroup)Window.DecorView).AddView(view);
         public T FindViewById<T>(int id) where T : View => Window.FindViewById<T>(id);
         public View FindViewById(int id) => Window.FindViewById(id);
         public void SetCanceledOnTouchOutside(bool cancel) => IsCanceledOnTouchOutside = cancel;
