@@ -7,7 +7,7 @@ using Android.Widget;
 namespace Caltavia.PhotoPicker
 {
 	/// <summary>
-	/// Search field of the selection dialogs (search_layout with the search_text field): reports each change of
+	/// Search field of the selection dialogs (PPSearchView: search_layout with the search_text field): reports each change of
 	/// the text, and the search's cancelling by the back key.
 	/// </summary>
 	class SearchView : LinearLayout
@@ -30,6 +30,7 @@ namespace Caltavia.PhotoPicker
 
 		private void Initialize()
 		{
+			Inflate(Context, Resource.Layout.PPSearchView, this);
 			searchText = FindViewById<EditText>(Resource.Id.search_text);
 			searchText.Hint = Caltavia.PhotoPicker.Resources.LocalizedStrings.pp_search;
 			searchText.AfterTextChanged += (sender, e) => TextChanged?.Invoke(searchText.Text);
