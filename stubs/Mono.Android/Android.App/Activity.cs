@@ -1,7 +1,8 @@
 // Stand-in for Android.App.Activity: one screen of the app, with its window and the views of its content.
 // The activity flow is kept: StartActivity[ForResult] creates the activity of the intent, sets its Intent and
 // runs OnCreate, OnStart, OnResume (the caller pauses before and stops after, as on the device); SetResult and
-// Finish hand the result to the caller's OnActivityResult; Finish runs OnPause..OnDestroy and resumes the caller.
+// Finish hand the result to the caller's OnActivityResult; Finish runs OnPause..OnDestroy and resumes the caller
+// after the handler that called it returns (at once where no handler runs), as Android does.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -81,17 +82,20 @@ namespace Android.App
             if (IsFinishing)
                 return;
             IsFinishing = true;
-            OnPause();
-            if (caller != null && !caller.IsFinishing)
+            Looper.Post(() =>
             {
-                if (requestCode >= 0)
-                    caller.OnActivityResult(requestCode, resultCode, resultData);
-                caller.OnStart();
-                caller.OnResume();
-                Xamarin.Essentials.Platform.CurrentActivity = caller;
-            }
-            OnStop();
-            OnDestroy();
+                OnPause();
+                if (caller != null && !caller.IsFinishing)
+                {
+                    if (requestCode >= 0)
+                        caller.OnActivityResult(requestCode, resultCode, resultData);
+                    caller.OnStart();
+                    caller.OnResume();
+                    Xamarin.Essentials.Platform.CurrentActivity = caller;
+                }
+                OnStop();
+                OnDestroy();
+            });
         }
     }
 

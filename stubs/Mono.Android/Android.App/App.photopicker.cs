@@ -46,7 +46,7 @@ namespace Android.App
         public IMenu OptionsMenu => optionsMenu;
         public Activity Parent => null;
         public View CurrentFocus => null;
-        public ComponentName CallingActivity => null;
+        public ComponentName CallingActivity => caller != null && requestCode >= 0 ? new ComponentName { ClassName = caller.GetType().FullName } : null;
 
         public virtual void SetContentView(int layoutResID) => contentView = LayoutInflater.Inflate(layoutResID, (ViewGroup)Window.DecorView);
         public virtual void SetContentView(View view) { contentView = view; ((ViewGroup)Window.DecorView).AddView(view); }

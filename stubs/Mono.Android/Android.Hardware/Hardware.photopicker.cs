@@ -1,5 +1,5 @@
 // Stand-in for Android.Hardware as the photo picker calls it: the Camera1 API over a stand-in camera whose
-// TakePicture hands the callback a blank JPEG of the picture size set (autofocus succeeds at once), and a
+// TakePicture hands the callback (a main looper message) a blank JPEG of the picture size set (autofocus succeeds at once), and a
 // sensor manager whose sensors exist but report nothing (no real sensors).
 using System;
 using System.Collections.Generic;
@@ -52,7 +52,8 @@ namespace Android.Hardware
             bitmap.Erase(new SKColor(128, 128, 128));
             using var data = SKImage.FromBitmap(bitmap).Encode(SKEncodedImageFormat.Jpeg, parameters.JpegQuality);
             previewing = false;
-            jpeg?.OnPictureTaken(data.ToArray(), this);
+            var bytes = data.ToArray();
+            Android.OS.Looper.Dispatch(() => jpeg?.OnPictureTaken(bytes, this));
         }
 
         public partial class CameraInfo : Java.Lang.Object

@@ -7,37 +7,40 @@ using Android.Runtime;
 
 namespace Android.OS
 {
-    // The main looper: work posted while it dispatches (an activity's start, on the dispatching thread) runs
-    // after that dispatch, as Android runs a posted message after the current one; other work runs at once.
+    // The main looper: work posted while a thread dispatches (an activity's start, a camera callback, an await's
+    // continuation) runs on that thread after that dispatch, as Android runs a posted message after the current one;
+    // other work runs at once. Dispatched work resumes its awaits through the looper (as the UI thread's
+    // synchronization context does on the device), each continuation a message of its own.
     public partial class Looper : Java.Lang.Object
     {
         static readonly Looper main = new Looper();
-        static readonly Queue<Action> pending = new Queue<Action>();
-        static int dispatchDepth;
-        static int dispatchThread;
+        static readonly MainContext context = new MainContext();
+        [ThreadStatic] static Queue<Action> pending;
+        [ThreadStatic] static int dispatchDepth;
 
         internal static void Dispatch(Action message)
         {
-            if (dispatchDepth > 0 && dispatchThread != System.Environment.CurrentManagedThreadId)
-            {
-                message();
-                return;
-            }
-            dispatchThread = System.Environment.CurrentManagedThreadId;
+            var previous = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(context);
             dispatchDepth++;
             try { message(); }
-            finally { dispatchDepth--; }
+            finally { dispatchDepth--; System.Threading.SynchronizationContext.SetSynchronizationContext(previous); }
             if (dispatchDepth == 0)
-                while (pending.Count > 0)
+                while (pending?.Count > 0)
                     Dispatch(pending.Dequeue());
         }
 
         internal static void Post(Action action)
         {
-            if (dispatchDepth > 0 && dispatchThread == System.Environment.CurrentManagedThreadId)
-                pending.Enqueue(action);
+            if (dispatchDepth > 0)
+                (pending ??= new Queue<Action>()).Enqueue(action);
             else
                 action();
+        }
+
+        sealed class MainContext : System.Threading.SynchronizationContext
+        {
+            public override void Post(System.Threading.SendOrPostCallback d, object state) => Looper.Post(() => Dispatch(() => d(state)));
         }
 
         public static Looper MainLooper => main;
