@@ -772,7 +772,7 @@ namespace Caltavia.PhotoPicker.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Camera Not Authorized.
+        ///   Looks up a localized string similar to Camera.
         /// </summary>
         public static string pp_take_photo_alert_title {
             get {
@@ -814,9 +814,7 @@ namespace Caltavia.PhotoPicker.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to No EXIF:
-        ///
-        ///{0}.
+        ///   Looks up a localized string similar to The photo was saved without its EXIF data.
         /// </summary>
         public static string pp_take_photo_exif_error {
             get {
