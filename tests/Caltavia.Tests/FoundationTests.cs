@@ -196,9 +196,9 @@ namespace Caltavia.Tests
             public Task<bool> OnSyncStarted() { Syncs++; return Task.FromResult(true); }
             public void OnStartClicked(AuditInfo auditInfo) => Started.Add(auditInfo.AuditId);
             public void OnReviewClicked(AuditInfo auditInfo) => throw new NotSupportedException();
-            public Task<bool> OnCleanClicked(AuditInfo auditInfo) => throw new NotSupportedException();
-            public Task<StoreClosureResult> OnCloseClicked(AuditInfo auditInfo, AuditStatus? auditStatus) => throw new NotSupportedException();
-            public List<AuditStatus> OnCloseStatusesRequested(AuditInfo auditInfo) => throw new NotSupportedException();
+            public Task<bool> OnCleanClicked(AuditInfo auditInfo) => Task.FromResult(true);
+            public Task<StoreClosureResult> OnCloseClicked(AuditInfo auditInfo, AuditStatus? auditStatus) => Task.FromResult(new StoreClosureResult { IsStoreClosed = true });
+            public List<AuditStatus> OnCloseStatusesRequested(AuditInfo auditInfo) => null;
             public BaseMergePrimarySyncTask OnMergePrimaryTaskRequested(AuditInfo auditInfo) => new MergeFromCloud(auditInfo.AuditId);
             public BaseMergeSecondarySyncTask OnMergeSecondaryTaskRequested(AuditInfo auditInfo, MergeType mergeType) => throw new NotSupportedException();
         }
@@ -230,7 +230,7 @@ namespace Caltavia.Tests
             var page = new ContentPage { Content = view };
             Application.Current = new Application { MainPage = page };
 
-            view.AuditActionCommand.Execute(new AuditActionInfo(901, AuditCommandType.Merge, null));
+            TapCard(view, 901, MCOEStringResources.Merge);
             await Until(() => Buttons(page).Any(button => button.Text == MCOEStringResources.Confirm));
             Tap(page, MCOEStringResources.Confirm);
             await Until(() => Buttons(page).Any(button => button.Text == MCOEStringResources.OK));
@@ -252,11 +252,9 @@ namespace Caltavia.Tests
 
             Assert.Equal(new[] { "Harbour Shop", "Mill Store" }, view.Audits.Select(card => card.StoreName).OrderBy(name => name));
             view.OnSearchFieldUpdatedCommand.Execute("Mill");
-            var card = view.Audits.Single();
-            var cell = (AuditCardCell)view.Children.OfType<ListView>().Single().ItemTemplate.CreateContent();
-            cell.BindingContext = card;
+            var cell = Card(view, 702);
             var title = (Label)((StackLayout)((StackLayout)((Frame)cell.View).Content).Children[0]).Children[0];
-            Assert.Equal(("Mill Store", 702), (title.Text, cell.AuditId));
+            Assert.Equal("Mill Store", title.Text);
 
             view.StartSyncCommand.Execute(null);
             Assert.Equal(1, observer.Syncs);
@@ -264,7 +262,7 @@ namespace Caltavia.Tests
             // Start asks for confirmation, hands the audit to the host, then marks it Working.
             var page = new ContentPage { Content = view };
             Application.Current = new Application { MainPage = page };
-            view.AuditActionCommand.Execute(new AuditActionInfo(702, AuditCommandType.Start, null));
+            TapCard(view, 702, MCOEStringResources.StartAudit);
             Tap(page, MCOEStringResources.Yes);
             await Until(() => AuditManager.GetAudits().Single(audit => audit.AuditId == 702).ActivityStatus == (int)ActivityStatus.Working);
             Assert.Equal(new[] { 702 }, observer.Started);
@@ -289,6 +287,13 @@ namespace Caltavia.Tests
 
         internal static IEnumerable<Element> Tree(Element element) =>
             new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(Tree));
+
+        // The audit's card as the list makes it, and a tap on the card's button of that text.
+        static AuditCardCell Card(ToDoListView view, int auditId) =>
+            ((ITemplatedItemsView<Cell>)view.Children.OfType<ListView>().Single()).TemplatedItems.Cast<AuditCardCell>().Single(cell => cell.AuditId == auditId);
+
+        static void TapCard(ToDoListView view, int auditId, string text) =>
+            ((IButtonController)Tree(Card(view, auditId).View).OfType<Button>().Single(button => button.Text == text)).SendClicked();
 
         [Fact]
         public async Task ToDoListFiltersAndSortsLeadAndSecondaryStatusesWithTheirBaseStatus()
@@ -335,6 +340,33 @@ namespace Caltavia.Tests
             Assert.Contains(Labels(page), text => text.StartsWith(string.Format(MCOEStringResources.DataLoadFailureMessageWithoutAdvice, "Sync")));
             Tap(page, MCOEStringResources.Close);
             Assert.Empty(page.Navigation.ModalStack);
+        }
+
+        [Fact]
+        public async Task CardButtonsOfAWorkingAuditShowItsDetailsCleanItAndCloseIt()
+        {
+            var store = Assignment(1001, "Quay Market");
+            store.ActivityStatus = ActivityStatus.Working;
+            AuditManager.SetAssignments("a-4", new List<AuditInfo> { store });
+            AuditManager.SetInstructionsLoaded(new List<int> { 1001 });
+            var view = new ToDoListView();
+            AuditManager.InitToDoList("a-4", view, new SyncObserver());
+            await Until(() => view.StartSyncCommand != null);
+            var page = new ContentPage { Content = view };
+            Application.Current = new Application { MainPage = new NavigationPage(page) };
+            ActivityStatus Status() => (ActivityStatus)AuditManager.GetAudits().Single().ActivityStatus;
+
+            TapCard(view, 1001, MCOEStringResources.Details);
+            await Until(() => page.Navigation.NavigationStack.Last() is AuditDetailsPage);
+            await page.Navigation.PopAsync();
+
+            TapCard(view, 1001, MCOEStringResources.Clean);
+            Tap(page, MCOEStringResources.Yes);
+            await Until(() => Status() == ActivityStatus.NotOpened);
+
+            FoundationDBHelper.GetDatabase().UpdateAuditsStatus(new List<int> { 1001 }, ActivityStatus.Working);
+            TapCard(view, 1001, MCOEStringResources.Close);
+            await Until(() => Status() == ActivityStatus.ReadyForExport);
         }
     }
 
