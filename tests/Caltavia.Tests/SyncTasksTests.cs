@@ -167,6 +167,10 @@ namespace Caltavia.Tests
             var table = new AzureManager(new AzureDetails { BaseUri = (string)root["TodoListURI"], SasToken = (string)root["SASToken"], TableName = "ToDoList" });
             var row = (await table.ExecuteQuery<DynamicTableEntity>("PartitionKey eq '4002' and RowKey eq '15'")).result.Cast<DynamicTableEntity>().Single();
             Assert.Equal(($"{(int)PlanStatus.Working}", $"{(int)ActivityStatus.Working}"), (row["PlanStatus"], row["ActivityStatus"]));
+
+            // The next sync keeps the started audit, as Working.
+            Assert.True(await RENRITIXSyncController.Instance.StartAsync(SyncMode.ExternalUI, new ToDoListSyncTask(Auth("4002"), new List<string> { "PSRO" })));
+            Assert.Equal((int)ActivityStatus.Working, AuditManager.GetAudits().Single(audit => audit.AuditId == 705).ActivityStatus);
         }
 
         [Fact]

@@ -93,7 +93,7 @@ namespace RennoLix.PSROSyncTasks.Clients
 
             // The status alternatives are grouped in parentheses so the country, end date and
             // audit type conditions apply to every branch, not just the last one.
-            var query = $"{partitionKey} and (PlanStatus eq '{((int)PlanStatus.Open)}' " +
+            var query = $"{partitionKey} and (PlanStatus eq '{((int)PlanStatus.Open)}' or PlanStatus eq '{((int)PlanStatus.Working)}' " +
                         $"or PlanStatus eq '{((int)PlanStatus.FailedResolved)}' " +
                         $"{exportedCondition} " +
                         $"or (PlanStatus eq '{((int)PlanStatus.Done)}' and ExportedTimestamp ge '{ExpiredAuditsDate}')) " +
@@ -313,7 +313,7 @@ namespace RennoLix.PSROSyncTasks.Clients
             // Callers guarantee a non-empty list. An empty one would produce "and ()".
             var auditsForUpdateRowKeysCondition = $"and ({string.Join(" or ", auditsForUpdate.Select(data => $"RowKey eq '{data.RowKey}'"))})";
             var query = $@"PartitionKey eq '{EscapeFilterValue(auditorId)}' {auditsForUpdateRowKeysCondition} and
-                (PlanStatus eq '{(int)PlanStatus.Open}' or PlanStatus eq '{(int)PlanStatus.FailedResolved}') and CountryID eq '{EscapeFilterValue(countryId)}'";
+                (PlanStatus eq '{(int)PlanStatus.Open}' or PlanStatus eq '{(int)PlanStatus.Working}' or PlanStatus eq '{(int)PlanStatus.FailedResolved}') and CountryID eq '{EscapeFilterValue(countryId)}'";
             var response = await azureManager.ExecuteQuery<ToDoListTableEntity>(query);
             return response == null ? null : ((List<object>)response.result).OfType<ToDoListTableEntity>().ToList();
         }
