@@ -177,9 +177,15 @@ namespace Caltavia.Database
                 }
             }
 
+            /// <summary>
+            /// A request taken out of the queue completes as cancelled, so whoever awaits it returns.
+            /// </summary>
             internal static bool RemoveFromQueue(LimitedBlockingQueue<DatabaseRequest> queue, Guid id)
             {
-                return queue.Remove(new DatabaseRequest { Id = id });
+                if (!queue.Remove(new DatabaseRequest { Id = id }, out var request))
+                    return false;
+                request.OnRequestCancelled();
+                return true;
             }
 
             /// <summary>
@@ -350,7 +356,7 @@ namespace Caltavia.Database
                 requestsToCancel.Add(requestId);
             }
 
-            // A request still queued is simply removed. Otherwise it may be running, and only then
+            // A request still queued is removed and completes as cancelled. Otherwise it may be running, and only then
             // is the connection interrupted. A request already taken but not yet started is caught
             // by the requestsToCancel check in ExecuteRequests.
             if (DatabaseRequest.RemoveFromQueue(requests, requestId))

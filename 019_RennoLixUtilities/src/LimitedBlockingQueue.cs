@@ -63,9 +63,15 @@ namespace RennoLix.Utilities
             return r;
         }
 
-        public bool Remove(T item)
+        public bool Remove(T item) => Remove(item, out _);
+
+        /// <summary>
+        /// Also hands back the queued item that equals the given one.
+        /// </summary>
+        public bool Remove(T item, out T removed)
         {
             bool r = false;
+            removed = default;
             lock (locker)
             {
                 if (!isClosing)
@@ -73,9 +79,15 @@ namespace RennoLix.Utilities
                     // Producers wait only when the queue is full, so only removal from a full
                     // queue needs to wake them.
                     bool wasFull = maxSize == queue.Count;
-                    if ((r = queue.Remove(item)) && wasFull)
+                    var node = queue.Find(item);
+                    if ((r = node != null))
                     {
-                        Monitor.PulseAll(locker);
+                        removed = node.Value;
+                        queue.Remove(node);
+                        if (wasFull)
+                        {
+                            Monitor.PulseAll(locker);
+                        }
                     }
                 }
             }

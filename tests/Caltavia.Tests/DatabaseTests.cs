@@ -100,5 +100,26 @@ namespace Caltavia.Tests
                 Assert.Equal(0, db.Run(c => c.SelectScalar<int>("SELECT COUNT(*) FROM Slip")));
             }
         }
+
+        [Fact]
+        public async Task AQueuedRequestThatIsCancelledCompletesAsCancelled()
+        {
+            using (var db = NewDatabase())
+            {
+                var started = new ManualResetEventSlim();
+                var release = new ManualResetEventSlim();
+                var running = db.Start(c => { started.Set(); release.Wait(); return 1; }, out _);
+                started.Wait();
+                var queued = db.Start(c => 2, out var id);
+
+                db.CancelRequest(id);
+                var completed = await Task.WhenAny(queued, Task.Delay(10000)) == queued;
+                release.Set();
+
+                Assert.True(completed);
+                Assert.False((await queued).Result);
+                Assert.Equal(1, (await running).Value);
+            }
+        }
     }
 }
