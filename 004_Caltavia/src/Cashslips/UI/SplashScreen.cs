@@ -26,6 +26,8 @@ namespace Caltavia.Cashslips.UI
 
             Xamarin.Essentials.Platform.Init(this, savedInstanceState);
             Xamarin.Forms.Forms.Init(this, savedInstanceState);
+            // The libraries' CSV log, one file a day, in the app's folder.
+            RennoLix.Logger.Logger.Initialize(RennoLix.Utilities.StorageProvider.GetAppDirectory());
 
             LoadApplication(new App());
         }
