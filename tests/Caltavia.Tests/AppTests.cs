@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using Android.App;
 using Android.Content;
@@ -130,6 +131,52 @@ namespace Caltavia.Tests
             var alert = (CustomDialogFragment)settings.FragmentManager.FindFragmentByTag("dialog");
             ((AlertDialog)alert.Dialog).GetButton(DialogInterface.ButtonPositive).PerformClick();
             settings.Activity.Finish();
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task TheSignInsSupportCenterSendsTheLogAndTheChosenStore()
+        {
+            var currentDirectory = Environment.CurrentDirectory;
+            try
+            {
+                // An auditor known to the device, signed out; the store as installed in the external files folder.
+                var application = new CaltaviaApplication();
+                Xamarin.Forms.Forms.Init(application, null);
+                AuthorityController.Logout();
+                new CashslipsTests();
+                File.Copy(Path.Combine(Environment.CurrentDirectory, "Caltavia.sqlite"), Path.Combine(application.GetExternalFilesDir(null).CanonicalPath, "Caltavia.sqlite"), true);
+                application.OnCreate();
+                application.StartActivity(new Intent(application, typeof(SplashScreen)).SetFlags(ActivityFlags.NewTask));
+
+                // The start keeps the libraries' log: today's file holds records.
+                var log = RennoLix.Logger.Logger.Instance.GetLogFiles().Last();
+                Assert.Equal(Path.Combine(RennoLix.Utilities.StorageProvider.GetAppDirectory(), "Logs", $"log_{DateTime.UtcNow:yyyy-MM-dd}.csv"), log);
+                Assert.True(File.ReadAllLines(log).Length > 1);
+
+                var signIn = ((Xamarin.Forms.NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage;
+                var help = (System.Windows.Input.ICommand)signIn.BindingContext.GetType().GetProperty("HelpCommand").GetValue(signIn.BindingContext);
+                ((Xamarin.Forms.IButtonController)FoundationTests.Tree(signIn).OfType<Xamarin.Forms.ImageButton>().Single(button => button.Command == help)).SendClicked();
+                var modal = signIn.Navigation.ModalStack;
+                ((Xamarin.Forms.IButtonController)modal.SelectMany(FoundationTests.Tree).OfType<Xamarin.Forms.Button>().Single(button => button.Text == RennoLix.Utilities.MCOEStringResources.SupportCenter)).SendClicked();
+                var options = modal.SelectMany(FoundationTests.Tree).OfType<RennoLix.Widgets.RENRITIXCheckBox>().ToList();
+                Assert.Equal(new[] { "Log files", "Caltavia.sqlite" }, options.Select(option => option.Text));
+                options[1].IsChecked = true;
+                ((Xamarin.Forms.IButtonController)modal.SelectMany(FoundationTests.Tree).OfType<Xamarin.Forms.Button>().Single(button => button.Text == RennoLix.Utilities.MCOEStringResources.Support)).SendClicked();
+                for (var waited = 0; modal.Any(); waited += 20)
+                {
+                    Assert.True(waited < 20000, "the support files were not sent");
+                    await System.Threading.Tasks.Task.Delay(20);
+                }
+
+                var cloud = global::Cashslips.Forms.AzureStorageHelper.GetCloudDetais();
+                var sent = (await new RennoLix.AzureManager.AzureManager(new RennoLix.AzureManager.AzureDetails { AccountName = cloud.accountName, SasToken = cloud.sasToken }).FileListAsync("cashslips/mobilelogs")).result;
+                Assert.Contains("cashslips/mobilelogs/Caltavia.sqlite", sent);
+                Assert.Contains($"cashslips/mobilelogs/{Path.GetFileName(log)}", sent);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = currentDirectory;
+            }
         }
     }
 }

@@ -436,6 +436,7 @@ namespace Caltavia.Tests
                 await Task.Delay(10);
             }
             Application.Current = application;
+            DependencyService.Register<ISupportCenterCallbacks, Caltavia.Cashslips.SupportCenterCallbacks>();
             var details = JObject.Parse(await GCDManager.GetCloudDetails(Auth))["getCloudDetailsResponse"]["response"];
             var azure = new AzureManager(new AzureDetails { AccountName = (string)details["accountName"], SasToken = (string)details["sasToken"] });
             Assert.True(host.Chosen.Single().State);

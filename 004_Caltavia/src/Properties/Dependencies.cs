@@ -2,6 +2,7 @@ using Xamarin.Forms;
 
 // The platform classes the libraries ask DependencyService for.
 [assembly: Dependency(typeof(Caltavia.Cashslips.IOpenHomeScreenImpl))]
+[assembly: Dependency(typeof(Caltavia.Cashslips.SupportCenterCallbacks))]
 [assembly: Dependency(typeof(RennoLix.Utilities.Droid.DeviceStorage))]
 [assembly: Dependency(typeof(RennoLix.Utilities.Droid.FileSystem))]
 [assembly: Dependency(typeof(RennoLix.Utilities.Droid.KeyboardHelper))]
