@@ -114,6 +114,7 @@ namespace Caltavia
         public partial class Xml
         {
             public const int GeneralSettingsPreferences = 2131820544;
+            public const int file_provider_paths = 2131820545;
         }
     }
 }
