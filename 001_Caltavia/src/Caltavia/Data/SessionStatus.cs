@@ -1,8 +1,9 @@
 namespace Caltavia.Data
 {
     /// <summary>
-    /// Stored as Session.SessionStatus. The sync uses Closed, Syncing and Synced; the sessions list
-    /// shows TO_RESUME, INCOMPLETE, COMPLETE and TO_SYNC.
+    /// Stored as Session.SessionStatus. The sessions list names a status TO_RESUME, INCOMPLETE,
+    /// COMPLETE or TO_SYNC; the sync names the same values Closed (closed, waiting to sync),
+    /// Syncing (sync begun) and Synced.
     /// </summary>
     public enum SessionStatus
     {
@@ -10,8 +11,8 @@ namespace Caltavia.Data
         INCOMPLETE,
         COMPLETE,
         TO_SYNC,
-        Closed,
-        Syncing,
-        Synced
+        Closed = TO_SYNC,
+        Syncing = INCOMPLETE,
+        Synced = COMPLETE
     }
 }

@@ -12,7 +12,7 @@ using RennoLix.AzureManager;
 namespace Cashslips.Forms.Sync
 {
     /// <summary>
-    /// Records a session's sync status locally (SessionTableEntity) and in the collection stage
+    /// Records a session's status locally (SessionTableEntity) and in the collection stage
     /// table in Azure, under the session's UUID, with the device (AuditorId, as SessionTableEntity
     /// describes it) and the signed-in user's email.
     /// </summary>
@@ -20,18 +20,35 @@ namespace Cashslips.Forms.Sync
     {
         public void UploadSessionStatus(string uuid, SessionStatus status, string jsonFileName = null)
         {
+            Upload(uuid, jsonFileName, (entity, timeStamp) =>
+            {
+                switch (status)
+                {
+                    case SessionStatus.TO_RESUME: entity.Status = "STORE_OPENED"; entity.StoreOpenedTimeStamp = timeStamp; break;
+                    case SessionStatus.Closed: entity.Status = "STORE_CLOSED"; entity.StoreClosedTimeStamp = timeStamp; break;
+                    case SessionStatus.Syncing: entity.Status = "SYNCING"; entity.SyncingTimeStamp = timeStamp; break;
+                    case SessionStatus.Synced: entity.Status = "SYNCED"; entity.SyncedTimeStamp = timeStamp; break;
+                }
+            });
+        }
+
+        /// <summary>
+        /// The session's data was deleted from the device (STORE_DELETED).
+        /// </summary>
+        public void UploadSessionDeleted(string uuid)
+        {
+            Upload(uuid, null, (entity, timeStamp) => { entity.Status = "STORE_DELETED"; entity.StoreDeletedTimeStamp = timeStamp; });
+        }
+
+        private void Upload(string uuid, string jsonFileName, Action<SessionTableEntity, string> setStatus)
+        {
             var timeStamp = DateTime.UtcNow.ToString(Cashslips.Core.Constants.DateTimeFormat, CultureInfo.InvariantCulture);
             var entity = new SessionTableEntity { SessionUUID = uuid };
             SQLiteFactory.ExecuteDBRequest(() =>
             {
                 var catalog = SQLiteFactory.Instance.SessionStatusesCatalog;
                 entity = catalog.GetSessionStatus(uuid) ?? entity;
-                switch (status)
-                {
-                    case SessionStatus.Closed: entity.Status = "STORE_CLOSED"; entity.StoreClosedTimeStamp = timeStamp; break;
-                    case SessionStatus.Syncing: entity.Status = "SYNCING"; entity.SyncingTimeStamp = timeStamp; break;
-                    case SessionStatus.Synced: entity.Status = "SYNCED"; entity.SyncedTimeStamp = timeStamp; break;
-                }
+                setStatus(entity, timeStamp);
                 entity.AuditorId = RennoLix.Utilities.Utilities.GetDeviceId();
                 entity.AuditorEmail = AuthDataProvider.UserEmail;
                 entity.AuditorForm = jsonFileName ?? entity.AuditorForm;
