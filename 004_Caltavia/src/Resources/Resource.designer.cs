@@ -26,6 +26,7 @@ namespace Caltavia
             public const int cashslipsRecyclerView = 2131492874;
             public const int decrease_missed_shopper_counter = 2131492875;
             public const int decrease_refusals_counter = 2131492876;
+            public const int deleteSessionButton = 2131493000;
             public const int enter_ans_value = 2131492877;
             public const int fastSelectCashslipsCounter = 2131492878;
             public const int galleryView = 2131492879;
@@ -35,11 +36,15 @@ namespace Caltavia
             public const int network_status = 2131492883;
             public const int numberCSTextView = 2131492884;
             public const int plot_in_snap_button = 2131492885;
+            public const int retailer_name = 2131493001;
             public const int screen_title_text_view = 2131492886;
             public const int sessions_list = 2131492887;
             public const int settings_button = 2131492888;
             public const int spinner = 2131492889;
+            public const int start_auditing_button = 2131493002;
             public const int statusTextView = 2131492890;
+            public const int stop_auditing_button = 2131493003;
+            public const int store_id = 2131493004;
             public const int storeAddressTextView = 2131492891;
             public const int tableAnsValues = 2131492892;
             public const int toolbar = 2131492893;
@@ -81,7 +86,9 @@ namespace Caltavia
             public const int cssi_photopicker_title_for_cashslips = 2131689479;
             public const int cssi_session_process_cashslips_title = 2131689480;
             public const int decrease = 2131689481;
+            public const int delete = 2131689700;
             public const int delete_answer_value = 2131689482;
+            public const int delete_session = 2131689701;
             public const int enter_answer_value = 2131689483;
             public const int generalsettings_auto_cropping_prefkey = 2131689484;
             public const int generalsettings_exportlogs_prefkey = 2131689485;
@@ -96,12 +103,17 @@ namespace Caltavia
             public const int permission_rationale_need_permissions = 2131689494;
             public const int photo_picker_title = 2131689495;
             public const int refusal = 2131689496;
+            public const int retailer_name = 2131689702;
             public const int session_status_complete = 2131689497;
             public const int session_status_incomplete = 2131689498;
             public const int session_status_toresume = 2131689499;
             public const int session_status_tosync = 2131689500;
+            public const int settings = 2131689703;
             public const int share_file_info = 2131689501;
+            public const int start_auditing = 2131689704;
+            public const int stop_auditing = 2131689705;
             public const int store_address_hint = 2131689502;
+            public const int store_id = 2131689706;
             public const int undo = 2131689503;
             public const int yes = 2131689504;
         }

@@ -11,6 +11,7 @@ using AndroidX.AppCompat.Widget;
 using AndroidX.Core.App;
 using AndroidX.Core.Content;
 using Cashslips.Core;
+using Cashslips.Forms.Sync;
 using Google.Android.Material.Snackbar;
 using Newtonsoft.Json;
 using Caltavia.Data;
@@ -306,8 +307,23 @@ namespace Caltavia.Cashslips.UI
                 }
             };
 
+            FindViewById<Button>(Resource.Id.stop_auditing_button).Click += delegate { StopAuditing(); };
+
             FillInFields();
             SetupPhotoPickerData();
+        }
+
+        /// <summary>
+        /// Stop Auditing: the session is closed now and waits for the home screen to sync it.
+        /// </summary>
+        private void StopAuditing()
+        {
+            Session.SessionStatus = (int)SessionStatus.Closed;
+            Session.ActualAuditingEndTime = DateTime.Now.ToString("HH:mm", CultureInfo.InvariantCulture);
+            UpdateSession();
+            new SessionStatusManager().UploadSessionStatus(Session.SessionUUID, SessionStatus.Closed);
+            Caltavia.Utils.Utils.SendLogOperation(DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture), Caltavia.Utils.Utils.ActivityCodeClosedStore);
+            Finish();
         }
 
         public override bool OnOptionsItemSelected(IMenuItem item)
@@ -528,6 +544,10 @@ namespace Caltavia.Cashslips.UI
         private void SetupPhotoPickerData()
         {
             photoPickerDataController = new PhotoPickerDataController(this);
+
+            // The photos are kept in the app's image cache, where the sync and the cashslips
+            // screen look for them.
+            PhotoPickerService.DestinationFolder = Constants.ImageCacheFolder;
 
             // Sets the picker title. Passing null and false keeps the picker's defaults for those
             // options.

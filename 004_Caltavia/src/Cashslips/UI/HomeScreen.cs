@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Android.App;
 using Android.Content;
@@ -17,8 +19,10 @@ namespace Caltavia.Cashslips.UI
 {
     /// <summary>
     /// The screen after sign-in: the sessions with their status, the network status and the
-    /// settings. A tapped session opens in the collection screen. Closed and syncing sessions are
-    /// sent to Azure storage, one at a time, whenever the screen shows or the network comes back.
+    /// settings. A session is started for the retailer and store the auditor enters; a tapped
+    /// session opens in the collection screen, and a session's data may be deleted from the
+    /// device. Closed and syncing sessions are sent to Azure storage, one at a time, whenever the
+    /// screen shows or the network comes back.
     /// </summary>
     [Activity(Label = "HomeScreen", ScreenOrientation = ScreenOrientation.Portrait)]
     public class HomeScreen : BaseScreen
@@ -27,6 +31,7 @@ namespace Caltavia.Cashslips.UI
         private TextView networkStatusView;
         private List<Session> sessions = new List<Session>();
         private ReportTransmitter reportTransmitter;
+        private SessionStatusManager statusManager = new SessionStatusManager();
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -35,12 +40,8 @@ namespace Caltavia.Cashslips.UI
 
             sessionsListView = FindViewById<ListView>(Resource.Id.sessions_list);
             networkStatusView = FindViewById<TextView>(Resource.Id.network_status);
-            sessionsListView.ItemClick += (sender, e) =>
-            {
-                var intent = new Intent(this, typeof(CollectionScreen));
-                intent.PutExtra("SessionID", sessions[e.Position].SessionID);
-                StartActivity(intent);
-            };
+            sessionsListView.ItemClick += (sender, e) => OpenSession(sessions[e.Position].SessionID);
+            FindViewById<Button>(Resource.Id.start_auditing_button).Click += delegate { StartSession(); };
             FindViewById<Button>(Resource.Id.settings_button).Click += delegate
             {
                 StartActivity(new Intent(this, typeof(GeneralSettingsScreen)));
@@ -54,11 +55,15 @@ namespace Caltavia.Cashslips.UI
                 AppVersion = AppInfo.VersionString
             })
             {
-                StatusManager = new SessionStatusManager()
+                StatusManager = statusManager
             };
             reportTransmitter.OnTransmissionFinished += (sender, e) => RunOnUiThread(LoadSessions);
 
             ConnectivityChangeReceiver.homeActivity = this;
+
+            // Opened once the sign-in has completed: the login is logged, as the logout is.
+            if (Intent.GetBooleanExtra("com.caltavia.cashslips.IS_USER_LOGGED_PROPERTY", false))
+                SendLogOperation(Caltavia.Utils.Utils.ActivityCodeUserLogin);
         }
 
         protected override void OnResume()
@@ -81,7 +86,71 @@ namespace Caltavia.Cashslips.UI
             {
                 sessions = SQLiteFactory.Instance.SessionsCatalog.GetSessions();
             });
-            sessionsListView.Adapter = new SessionsAdapter(this, sessions);
+            sessionsListView.Adapter = new SessionsAdapter(this, sessions, ConfirmDeleteSession);
+        }
+
+        private void OpenSession(int sessionId)
+        {
+            var intent = new Intent(this, typeof(CollectionScreen));
+            intent.PutExtra("SessionID", sessionId);
+            StartActivity(intent);
+        }
+
+        /// <summary>
+        /// Start Auditing: a new session for the retailer and store entered, started now, opened
+        /// in the collection screen.
+        /// </summary>
+        private void StartSession()
+        {
+            var now = DateTime.Now;
+            Session session = null;
+            SQLiteFactory.ExecuteDBRequest(() =>
+            {
+                var catalog = SQLiteFactory.Instance.SessionsCatalog;
+                session = new Session(catalog.GetIDForNewSession())
+                {
+                    SessionUUID = Guid.NewGuid().ToString(),
+                    RetailerName = FindViewById<EditText>(Resource.Id.retailer_name).Text,
+                    ActualStoreID = FindViewById<EditText>(Resource.Id.store_id).Text,
+                    ActualStartAuditingDate = now.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
+                    ActualAuditingStartTime = now.ToString("HH:mm", CultureInfo.InvariantCulture),
+                    SessionStatus = (int)SessionStatus.TO_RESUME
+                };
+                catalog.SaveSession(session);
+            });
+            statusManager.UploadSessionStatus(session.SessionUUID, SessionStatus.TO_RESUME);
+            SendLogOperation(Caltavia.Utils.Utils.ActivityCodeOpenStore);
+            OpenSession(session.SessionID);
+        }
+
+        /// <summary>
+        /// Deletes the session's data from the device (the session, its answer values and its
+        /// receipt) once the auditor confirms.
+        /// </summary>
+        private void ConfirmDeleteSession(Session session)
+        {
+            var dialog = CustomDialogFragment.NewInstance(CustomDialogFragment.DialogType.YesNoDialog, null, GetString(Resource.String.delete_session));
+            dialog.DialogResult += (sender, args) =>
+            {
+                dialog.Dismiss();
+                if (args.DialogItem != CustomDialogFragment.YesNoDialogOptions.Yes)
+                    return;
+                SQLiteFactory.ExecuteDBRequest(() =>
+                {
+                    SQLiteFactory.Instance.SessionsCatalog.DeleteSession(session.SessionID);
+                    SQLiteFactory.Instance.AnswerValuesCatalog.DeleteAnswersValues(session.SessionID);
+                });
+                ReceiptHelper.DeleteReceipt(ReceiptHelper.GetReceipt(session.SessionID)?.ReceiptId ?? 0);
+                statusManager.UploadSessionDeleted(session.SessionUUID);
+                SendLogOperation(Caltavia.Utils.Utils.ActivityCodeDeleteStore);
+                LoadSessions();
+            };
+            dialog.Show(FragmentManager, "dialog");
+        }
+
+        private static void SendLogOperation(int activityCode)
+        {
+            Caltavia.Utils.Utils.SendLogOperation(DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture), activityCode);
         }
 
         public void CheckTransmissions()

@@ -9,7 +9,7 @@ namespace Caltavia.Cashslips.UI
 {
     /// <summary>
     /// List adapter for audit sessions, showing date, store address, receipt count and status per
-    /// row.
+    /// row, with a button that asks to delete the row's session.
     /// </summary>
     internal class SessionsAdapter : BaseAdapter
     {
@@ -19,17 +19,20 @@ namespace Caltavia.Cashslips.UI
             public TextView storeAddressView { get; set; }
             public TextView numberCSView { get; set; }
             public TextView statusView { get; set; }
+            public int position { get; set; }
         }
 
         private Context context;
         private LayoutInflater mInflater;
         private List<Session> SessionList;
+        private Action<Session> onDeleteClick;
 
-        public SessionsAdapter(Context context, List<Session> sessionList)
+        public SessionsAdapter(Context context, List<Session> sessionList, Action<Session> onDeleteClick)
         {
             this.context = context;
             mInflater = (LayoutInflater)context.GetSystemService(Context.LayoutInflaterService);
             SessionList = sessionList;
+            this.onDeleteClick = onDeleteClick;
         }
 
         /// <summary>
@@ -70,6 +73,8 @@ namespace Caltavia.Cashslips.UI
                 holder.storeAddressView = (TextView)convertView.FindViewById(Resource.Id.storeAddressTextView);
                 holder.numberCSView = (TextView)convertView.FindViewById(Resource.Id.numberCSTextView);
                 holder.statusView = (TextView)convertView.FindViewById(Resource.Id.statusTextView);
+                var rowHolder = holder;
+                convertView.FindViewById(Resource.Id.deleteSessionButton).Click += delegate { onDeleteClick(SessionList[rowHolder.position]); };
                 convertView.Tag = holder;
             }
             else
@@ -79,6 +84,7 @@ namespace Caltavia.Cashslips.UI
 
             // The date falls back from the actual start date to the planned date, then to a hint
             // string when both are null or empty.
+            holder.position = position;
             var session = SessionList[position];
             var date = session.ActualStartAuditingDate;
             if (string.IsNullOrEmpty(date))
