@@ -1,12 +1,20 @@
 using System;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Caltavia.Cashslips;
 using Caltavia.Cashslips.UI;
 using Caltavia.Data;
+using Caltavia.Logger;
+using Caltavia.PhotoPicker;
 using Caltavia.SQLiteCatalog;
+using Cashslips.Core;
 using Google.Android.Material.Snackbar;
+using Newtonsoft.Json.Linq;
 using RennoLix.Authority;
 using Xunit;
 using AppResource = Caltavia.Resource;
@@ -15,45 +23,57 @@ namespace Caltavia.Tests
 {
     /// <summary>
     /// The app (004) on the Android host stand-in: its start as the launcher does it, and its screens on
-    /// the session store. In the "Servers" collection with CashslipsTests, whose store (the current
-    /// directory and 001's SQLiteFactory) and signed-in auditor the screens share.
+    /// the app's store. In the "Servers" collection with CashslipsTests, whose store (the app's, in the
+    /// current directory, and 001's SQLiteFactory) and signed-in auditor the screens share.
     /// </summary>
     [Collection("Servers")]
     public class AppTests
     {
+        // Android's part of the start, as stubs/Launcher does it: the app's Application, then its launcher activity.
+        internal static CaltaviaApplication Launch()
+        {
+            var application = new CaltaviaApplication();
+            application.OnCreate();
+            application.StartActivity(new Intent(application, typeof(SplashScreen)).SetFlags(ActivityFlags.NewTask));
+            return application;
+        }
+
         [Fact]
         public void TheLauncherStartReachesTheSignIn()
         {
-            var currentDirectory = Environment.CurrentDirectory;
-            try
-            {
-                AuthorityController.Logout();
-                var application = new CaltaviaApplication();
-                application.OnCreate();
-                application.StartActivity(new Intent(application, typeof(SplashScreen)).SetFlags(ActivityFlags.NewTask));
+            new CashslipsTests();
+            AuthorityController.Logout();
+            var application = Launch();
 
-                Assert.IsType<SplashScreen>(Xamarin.Essentials.Platform.CurrentActivity);
-                var navigation = (Xamarin.Forms.NavigationPage)Xamarin.Forms.Application.Current.MainPage;
-                Assert.IsType<RegisterPage>(navigation.CurrentPage);
-                Assert.Equal(application.GetExternalFilesDir(null).CanonicalPath, Environment.CurrentDirectory);
-            }
-            finally
-            {
-                Environment.CurrentDirectory = currentDirectory;
-            }
+            Assert.IsType<SplashScreen>(Xamarin.Essentials.Platform.CurrentActivity);
+            var navigation = (Xamarin.Forms.NavigationPage)Xamarin.Forms.Application.Current.MainPage;
+            Assert.IsType<RegisterPage>(navigation.CurrentPage);
+            Assert.Equal(application.GetExternalFilesDir(null).CanonicalPath, Environment.CurrentDirectory);
         }
 
-        static Session NewSession()
+        // The home screen, with the auditor signed in.
+        static HomeScreen Home()
         {
             new CashslipsTests();
-            Session session = null;
-            SQLiteFactory.ExecuteDBRequest(() =>
-            {
-                var catalog = SQLiteFactory.Instance.SessionsCatalog;
-                session = new Session(catalog.GetIDForNewSession()) { SessionUUID = Guid.NewGuid().ToString(), RetailerName = "Lidora", ActualStoreID = "S-17" };
-                catalog.SaveSession(session);
-            });
-            return session;
+            Application.Context.StartActivity(new Intent(Application.Context, typeof(HomeScreen)));
+            return Assert.IsType<HomeScreen>(Xamarin.Essentials.Platform.CurrentActivity);
+        }
+
+        // Start Auditing on the home screen for that retailer and store: the session opens in the collection screen.
+        static CollectionScreen StartSession(HomeScreen home, string retailer, string store)
+        {
+            home.FindViewById<Android.Widget.EditText>(AppResource.Id.retailer_name).Text = retailer;
+            home.FindViewById<Android.Widget.EditText>(AppResource.Id.store_id).Text = store;
+            home.FindViewById<Android.Widget.Button>(AppResource.Id.start_auditing_button).PerformClick();
+            return Assert.IsType<CollectionScreen>(Xamarin.Essentials.Platform.CurrentActivity);
+        }
+
+        // The newest session's row as the list shows it: the cashslips and the status.
+        static (string, string) NewestRow(HomeScreen home, out Android.Views.View row)
+        {
+            var list = home.FindViewById<Android.Widget.ListView>(AppResource.Id.sessions_list);
+            row = list.Adapter.GetView(list.Adapter.Count - 1, null, list);
+            return (row.FindViewById<Android.Widget.TextView>(AppResource.Id.numberCSTextView).Text, row.FindViewById<Android.Widget.TextView>(AppResource.Id.statusTextView).Text);
         }
 
         static T Open<T>(int sessionId) where T : Activity
@@ -74,8 +94,8 @@ namespace Caltavia.Tests
         [Fact]
         public void TheCollectionScreenSavesMissedShoppersAndRefusals()
         {
-            var session = NewSession();
-            var screen = Open<CollectionScreen>(session.SessionID);
+            var screen = StartSession(Home(), "Lidora", "S-17");
+            var session = BaseScreen.Session;
 
             var missedShopper = screen.FindViewById<Android.Widget.Button>(AppResource.Id.inc_missed_shopper);
             missedShopper.PerformClick();
@@ -95,7 +115,8 @@ namespace Caltavia.Tests
         [Fact]
         public void TheAnswerValueScreenSavesEditsAndDeletesConfirmedValues()
         {
-            var session = NewSession();
+            StartSession(Home(), "Lidora", "S-17");
+            var session = BaseScreen.Session;
             SQLiteFactory.ExecuteDBRequest(() =>
             {
                 SQLiteFactory.Instance.AnswerValuesCatalog.AddAnswerValue(new AnswerValue { SessionID = session.SessionID, TotalValue = "12.50" });
@@ -130,6 +151,100 @@ namespace Caltavia.Tests
             var alert = (CustomDialogFragment)settings.FragmentManager.FindFragmentByTag("dialog");
             ((AlertDialog)alert.Dialog).GetButton(DialogInterface.ButtonPositive).PerformClick();
             settings.Activity.Finish();
+        }
+
+        // From the launcher, on the back end and Azurite: the auditor signs in, starts a session, counts, adds an
+        // answer value, takes two photos, exports, stops auditing; the home screen syncs the session. A second
+        // session is deleted from its row.
+        [Fact]
+        public async Task AnAuditorCollectsAStoreFromTheLauncherToItsSync()
+        {
+            new CashslipsTests();
+            AuthorityController.Logout();
+            // The sign-in's flow as a fresh install has it (the sign-in's own tests leave theirs behind).
+            typeof(AuthorityController).GetField("flow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, Flow.Hybrid);
+            var firstLog = LoggerHandler.GetLogs().SelectMany(day => day).Select(log => log.LogID).DefaultIfEmpty().Max();
+            Launch();
+            var navigation = (Xamarin.Forms.NavigationPage)Xamarin.Forms.Application.Current.MainPage;
+            AuthorityTests.Set(AuthorityTests.Top(navigation), "UserId", "40017");
+            AuthorityTests.Set(AuthorityTests.Top(navigation), "Environment", RennoLix.Utilities.Environment.QA);
+            await AuthorityTests.Run(navigation, "RegisterCommand");
+            await AuthorityTests.Login(navigation, "40017", "Vendor-17");
+            await AuthorityTests.SetPin(navigation, "2468");
+            var home = Assert.IsType<HomeScreen>(Xamarin.Essentials.Platform.CurrentActivity);
+
+            var screen = StartSession(home, "Lidora", "S-17");
+            var session = BaseScreen.Session;
+            screen.FindViewById<Android.Widget.Button>(AppResource.Id.inc_missed_shopper).PerformClick();
+            screen.FindViewById<Android.Widget.Button>(AppResource.Id.inc_refusals).PerformClick();
+            screen.FindViewById<Android.Widget.Button>(AppResource.Id.btnEnterAnswerValue).PerformClick();
+            screen.FindViewById<Android.Widget.EditText>(AppResource.Id.enter_ans_value).Text = "12.50";
+            screen.FindViewById<Android.Widget.Button>(AppResource.Id.add).PerformClick();
+
+            // Two photos (one cashslip's two pages) through the camera button, into the app's image cache: the
+            // auditor holds the device over the slip (steady, with a slight jolt now and then), taps the view
+            // finder once it can take a photo and sees the photo's thumbnail.
+            screen.FindViewById<Android.Widget.Button>(AppResource.Id.plot_in_snap_button).PerformClick();
+            var viewFinder = Xamarin.Essentials.Platform.CurrentActivity.FindViewById<ViewFinderControlsView>(Caltavia.PhotoPicker.Resource.Id.view_finder_controls);
+            var sensors = (Android.Hardware.SensorManager)Application.Context.GetSystemService(Context.SensorService);
+            var tick = 0;
+            foreach (var photo in new[] { 1, 2 })
+            {
+                var (tapped, thumbnail) = (false, viewFinder.Thumbnail.ImageBitmap);
+                Assert.True(SpinWait.SpinUntil(() =>
+                {
+                    sensors.Post(Android.Hardware.SensorType.Accelerometer, 0, 0, ++tick % 25 == 0 ? 10.8f : 9.81f);
+                    if (!tapped && tick > 10 && viewFinder.Enabled && viewFinder.Thumbnail.Drawable != null)
+                    {
+                        // A tap that the camera takes disables the view finder until the photo is done.
+                        viewFinder.PerformClick();
+                        tapped = !viewFinder.Enabled;
+                    }
+                    Thread.Sleep(20);
+                    return ReceiptHelper.GetReceipt(session.SessionID)?.Attachments.Count() == photo && viewFinder.Thumbnail.ImageBitmap != thumbnail;
+                }, 20000));
+            }
+            PhotoPickerService.ClosePhotoPicker(screen);
+            var photos = ReceiptHelper.GetReceipt(session.SessionID).Attachments.Select(attachment => attachment.AttachmentFileName).ToList();
+            Assert.All(photos, photo => Assert.True(File.Exists(Path.Combine(Caltavia.Utils.Utils.ImageCachePath, photo))));
+
+            // The cashslips screen shows them and exports them with the session's form.
+            screen.FindViewById<Android.Widget.TextView>(AppResource.Id.fastSelectCashslipsCounter).PerformClick();
+            var cashslips = Assert.IsType<CashslipsScreen>(Xamarin.Essentials.Platform.CurrentActivity);
+            var gallery = cashslips.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(AppResource.Id.cashslipsRecyclerView);
+            Assert.True(SpinWait.SpinUntil(() => gallery.Holders.Sum(row => ((GalleryView)row.ItemView).Images.Count) == 2, 10000));
+            cashslips.FindViewById<Android.Widget.Button>(AppResource.Id.buttonExport).PerformClick();
+            Assert.NotNull(await CashslipsTests.LogWith("is ready to be sent", firstLog));
+            using (var zip = ZipFile.OpenRead(Directory.GetFiles(Path.Combine(cashslips.GetExternalFilesDir(null).AbsolutePath, "zips")).Single()))
+                Assert.Equal(3, zip.Entries.Count); // the two photos and the form
+            cashslips.OnBackPressed();
+
+            // Stop Auditing: back on the home screen, the session waits to sync, then is synced.
+            screen.FindViewById<Android.Widget.Button>(AppResource.Id.stop_auditing_button).PerformClick();
+            Assert.Same(home, Xamarin.Essentials.Platform.CurrentActivity);
+            Assert.Equal(("1", "To sync"), NewestRow(home, out _));
+            Assert.True(SpinWait.SpinUntil(() => NewestRow(home, out _) == ("1/1", "Complete"), 60000));
+            Assert.Equal((1, 1, "S-17"), (Stored(session.SessionID).NumberOfMissedShoppers, Stored(session.SessionID).NumberOfRefusals, Stored(session.SessionID).ActualStoreID));
+
+            var (azure, folder) = CashslipsTests.Storage(session);
+            var row = ((System.Collections.Generic.List<JToken>)(await azure.ExecuteQuery($"RowKey eq '{session.SessionUUID}'")).result.Single()).Single();
+            Assert.Equal("SYNCED", (string)row["Status"]);
+            Assert.All(new[] { "StoreOpenedTimeStamp", "StoreClosedTimeStamp", "SyncingTimeStamp", "SyncedTimeStamp" }, stamp => Assert.NotNull((string)row[stamp]));
+            var form = JObject.Parse((string)(await azure.ReadTextBlob(folder + (string)row["AuditorForm"])).result.Single());
+            Assert.Equal(("S-17", "1", 1, 2), ((string)form["actualStoreID"], (string)form["numberOfMissedShoppers"], ((JArray)form["answerValues"]).Count, ((JArray)form["cashslips"]).Count));
+            foreach (var photo in photos) Assert.Equal(System.Net.HttpStatusCode.OK, (await azure.GetFileDetails(folder + photo)).statusCode);
+            foreach (var code in new[] { 211, 214, 215, 213 }) Assert.NotNull(await CashslipsTests.LogWith($"Operation {code} successfully logged", firstLog));
+
+            // A second session is started, left, and deleted from its row once confirmed.
+            StartSession(home, "Lidora", "S-18").OnBackPressed();
+            var second = BaseScreen.Session;
+            Assert.Equal(("0", "To resume"), NewestRow(home, out var secondRow));
+            secondRow.FindViewById<Android.Widget.Button>(AppResource.Id.deleteSessionButton).PerformClick();
+            ((AlertDialog)((CustomDialogFragment)home.FragmentManager.FindFragmentByTag("dialog")).Dialog).GetButton(DialogInterface.ButtonPositive).PerformClick();
+            Assert.Null(Stored(second.SessionID));
+            var deleted = ((System.Collections.Generic.List<JToken>)(await azure.ExecuteQuery($"RowKey eq '{second.SessionUUID}'")).result.Single()).Single();
+            Assert.Equal("STORE_DELETED", (string)deleted["Status"]);
+            Assert.NotNull(await CashslipsTests.LogWith("Operation 216 successfully logged", firstLog));
         }
     }
 }

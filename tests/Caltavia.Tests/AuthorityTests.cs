@@ -37,9 +37,9 @@ namespace Caltavia.Tests
             return navigation;
         }
 
-        static Page Top(NavigationPage navigation) => navigation.Navigation.NavigationStack.Last();
+        internal static Page Top(NavigationPage navigation) => navigation.Navigation.NavigationStack.Last();
 
-        static void Set(Page page, string property, object value) => page.BindingContext.GetType().GetProperty(property).SetValue(page.BindingContext, value);
+        internal static void Set(Page page, string property, object value) => page.BindingContext.GetType().GetProperty(property).SetValue(page.BindingContext, value);
 
         static object Get(Page page, string property) => page.BindingContext.GetType().GetProperty(property).GetValue(page.BindingContext);
 
@@ -53,10 +53,10 @@ namespace Caltavia.Tests
             return Top(navigation);
         }
 
-        static Task<Page> Run(NavigationPage navigation, string command, int waitMs = 5000) =>
+        internal static Task<Page> Run(NavigationPage navigation, string command, int waitMs = 5000) =>
             Await(navigation, page => ((ICommand)Get(page, command)).Execute(null), waitMs);
 
-        static async Task<Page> Login(NavigationPage navigation, string userId, string password, int waitMs = 5000)
+        internal static async Task<Page> Login(NavigationPage navigation, string userId, string password, int waitMs = 5000)
         {
             Set(Top(navigation), "UserId", userId);
             Set(Top(navigation), "Password", password);
@@ -67,7 +67,7 @@ namespace Caltavia.Tests
         static void EnterPin(Page page, string pin) => page.FindByName<Entry>("pinEntry").Text = pin;
 
         // The new PIN, then its confirmation.
-        static Task<Page> SetPin(NavigationPage navigation, string pin) =>
+        internal static Task<Page> SetPin(NavigationPage navigation, string pin) =>
             Await(navigation, page => { EnterPin(page, pin); EnterPin(page, pin); });
 
         /// <summary>

@@ -12,6 +12,7 @@ using Caltavia.Receipts;
 using Caltavia.SQLiteCatalog;
 using Caltavia.Sync;
 using Cashslips.Core;
+using Cashslips.Data;
 using Cashslips.Forms;
 using Cashslips.Forms.Sync;
 using Newtonsoft.Json.Linq;
@@ -25,8 +26,8 @@ using CashslipsUtils = Caltavia.Utils.Utils;
 namespace Caltavia.Tests
 {
     /// <summary>
-    /// 001's store, receipts, sync and logs on a Caltavia.sqlite in a fresh current directory, with
-    /// the back end and Azurite of the "Servers" collection.
+    /// 001's store, receipts, sync and logs on the app's Caltavia.sqlite (put in place by its start),
+    /// with the back end and Azurite of the "Servers" collection.
     /// </summary>
     [Collection("Servers")]
     public class CashslipsTests
@@ -50,22 +51,11 @@ namespace Caltavia.Tests
             RENRITIXPreferences.Set("com.rennolix.authority.TokenKey", "token-17", PreferencesStorage.Secure);
         }
 
-        // The app ships Caltavia.sqlite (here in an older layout of Session, with one session) and
-        // updates it with DBUpdate at start, in the current directory it runs in.
+        // The app's start puts its store in place, in the external files folder it runs in.
         static string OpenStore()
         {
-            System.Environment.CurrentDirectory = Directory.CreateTempSubdirectory("cashslips").FullName;
-            using (var shipped = new SQLite.SQLiteConnection("Caltavia.sqlite"))
-            {
-                shipped.Execute("CREATE TABLE Session (SessionID INTEGER PRIMARY KEY, NumberOfPOS TEXT, NumberOfExits TEXT, StoreCity TEXT, OperatingPOSAtEnd TEXT, ActualStoreID TEXT, StoreAddress TEXT,"
-                    + " NumberOfMissedShoppers INTEGER, NumberOfRefusals INTEGER, NumberOfCollectedPaperCashslips INTEGER, DistanceFromExit TEXT, ActualStartAuditingDate BLOB, NumberOfCollectedCashslips INTEGER,"
-                    + " AuditingStartTime TEXT, OperatingPOSAtBeginning TEXT, Comments TEXT, PlannedStoreID TEXT, AuditingEndTime TEXT, PublicPlace INTEGER, PlannedAuditingDate TEXT, StoreOwned INTEGER,"
-                    + " SessionStatus INTEGER, ActualAuditingDurationMinutes TEXT)");
-                shipped.Execute("INSERT INTO Session (SessionID, ActualStoreID, AuditingStartTime, AuditingEndTime, NumberOfRefusals) VALUES (?, ?, ?, ?, ?)", 900, "S-900", "08:15", "10:45", 4);
-                shipped.CreateTable<AnswerValue>();
-                shipped.CreateTable<LoggerData>();
-            }
-            SQLiteFactory.DBUpdate();
+            AuthorityController.Logout();
+            AppTests.Launch();
             return System.Environment.CurrentDirectory;
         }
 
@@ -93,11 +83,12 @@ namespace Caltavia.Tests
             return result;
         }
 
-        static async Task<string> LogWith(string text)
+        // A log line with that text (after the log of that id).
+        internal static async Task<string> LogWith(string text, int after = 0)
         {
             for (var waited = 0; waited < 15000; waited += 100)
             {
-                var line = LoggerHandler.GetLogs().SelectMany(day => day).Select(log => log.LogDesc).FirstOrDefault(desc => desc.Contains(text));
+                var line = LoggerHandler.GetLogs().SelectMany(day => day).Where(log => log.LogID > after).Select(log => log.LogDesc).FirstOrDefault(desc => desc.Contains(text));
                 if (line != null) return line;
                 await Task.Delay(100);
             }
@@ -154,13 +145,33 @@ namespace Caltavia.Tests
             Assert.Equal(1, Db(f => f.AnswerValuesCatalog.GetAnswerValuesBySessionId(second.SessionID)).Single().AnswerValueID);
         }
 
+        // A store of an older install (Session in an older layout, with one session) is updated by DBUpdate at start.
         [Fact]
         public void DBUpdateMovesTheShippedSessionsToTheNewLayout()
         {
-            var migrated = Db(f => f.SessionsCatalog.GetSessionById(900));
-            Assert.Equal(("S-900", "08:15", "10:45", 4), (migrated.ActualStoreID, migrated.ActualAuditingStartTime, migrated.ActualAuditingEndTime, migrated.NumberOfRefusals));
-            Assert.Null(migrated.SessionUUID);
-            Assert.Null(Db(f => f.SessionStatusesCatalog.GetSessionStatus("none")));
+            System.Environment.CurrentDirectory = Directory.CreateTempSubdirectory("cashslips").FullName;
+            try
+            {
+                using (var shipped = new SQLite.SQLiteConnection("Caltavia.sqlite"))
+                {
+                    shipped.Execute("CREATE TABLE Session (SessionID INTEGER PRIMARY KEY, NumberOfPOS TEXT, NumberOfExits TEXT, StoreCity TEXT, OperatingPOSAtEnd TEXT, ActualStoreID TEXT, StoreAddress TEXT,"
+                        + " NumberOfMissedShoppers INTEGER, NumberOfRefusals INTEGER, NumberOfCollectedPaperCashslips INTEGER, DistanceFromExit TEXT, ActualStartAuditingDate BLOB, NumberOfCollectedCashslips INTEGER,"
+                        + " AuditingStartTime TEXT, OperatingPOSAtBeginning TEXT, Comments TEXT, PlannedStoreID TEXT, AuditingEndTime TEXT, PublicPlace INTEGER, PlannedAuditingDate TEXT, StoreOwned INTEGER,"
+                        + " SessionStatus INTEGER, ActualAuditingDurationMinutes TEXT)");
+                    shipped.Execute("INSERT INTO Session (SessionID, ActualStoreID, AuditingStartTime, AuditingEndTime, NumberOfRefusals) VALUES (?, ?, ?, ?, ?)", 900, "S-900", "08:15", "10:45", 4);
+                }
+                SQLiteFactory.DBUpdate();
+
+                using var updated = new SQLite.SQLiteConnection("Caltavia.sqlite");
+                var migrated = updated.Find<Session>(900);
+                Assert.Equal(("S-900", "08:15", "10:45", 4), (migrated.ActualStoreID, migrated.ActualAuditingStartTime, migrated.ActualAuditingEndTime, migrated.NumberOfRefusals));
+                Assert.Null(migrated.SessionUUID);
+                Assert.Equal(0, updated.Table<SessionTableEntity>().Count());
+            }
+            finally
+            {
+                System.Environment.CurrentDirectory = Store.Value;
+            }
         }
 
         [Fact]
@@ -212,34 +223,11 @@ namespace Caltavia.Tests
             return await finished.Task.WaitAsync(TimeSpan.FromSeconds(60));
         }
 
-        static (AzureManagerCashslips, string) Storage(Session session)
+        internal static (AzureManagerCashslips, string) Storage(Session session)
         {
             var cloud = AzureStorageHelper.GetCloudDetais();
             return (new AzureManagerCashslips(new AzureDetails { AccountName = cloud.accountName, SasToken = cloud.sasToken, TableName = cloud.collectionStageTable }),
                 $"{cloud.containerName}/collectionstage/{AuthDataProvider.CountryID}/{session.SessionUUID}/");
-        }
-
-        [Fact]
-        public async Task ClosedSessionIsSyncedToAzureWithItsFormAndPhotos()
-        {
-            var session = NewSession(SessionStatus.Closed, collected: 1);
-            var photos = TakePhotos(session, 1, 2);
-
-            var result = await Transmit(session);
-
-            Assert.True(result.success, result.Exception?.ToString());
-            Assert.Equal((int)SessionStatus.Synced, Db(f => f.SessionsCatalog.GetSessionById(session.SessionID)).SessionStatus);
-            Assert.Null(ReceiptHelper.GetReceipt(session.SessionID));
-            Assert.All(photos, photo => Assert.False(File.Exists(Path.Combine(CashslipsUtils.ImageCachePath, photo))));
-
-            var (azure, folder) = Storage(session);
-            var form = $"AuditorForm_Lidora_20261213_0930_1100_{session.ActualStoreID}.json";
-            var json = JObject.Parse((string)(await azure.ReadTextBlob(folder + form)).result.Single());
-            Assert.Equal((session.SessionUUID, "StandIn", 2), ((string)json["sessionUUID"], (string)json["phoneModel"], ((JArray)json["cashslips"]).Count));
-            foreach (var photo in photos) Assert.Equal(HttpStatusCode.OK, (await azure.GetFileDetails(folder + photo)).statusCode);
-            var row = ((List<JToken>)(await azure.ExecuteQuery($"RowKey eq '{session.SessionUUID}'")).result.Single()).Single();
-            Assert.Equal(("SYNCED", form), ((string)row["Status"], (string)row["AuditorForm"]));
-            Assert.Equal("SYNCED", Db(f => f.SessionStatusesCatalog.GetSessionStatus(session.SessionUUID)).Status);
         }
 
         [Fact]

@@ -85,6 +85,7 @@ namespace Caltavia.Cashslips.UI
             SQLiteFactory.ExecuteDBRequest(() =>
             {
                 sessions = SQLiteFactory.Instance.SessionsCatalog.GetSessions();
+                sessions.ForEach(SQLiteFactory.Instance.SessionsCatalog.UpdateSessionSyncedCashslipsNumber);
             });
             sessionsListView.Adapter = new SessionsAdapter(this, sessions, ConfirmDeleteSession);
         }
