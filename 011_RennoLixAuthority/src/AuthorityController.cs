@@ -344,6 +344,7 @@ namespace RennoLix.Authority
 
             Navigation = navigation;
             AuthorityController.onAuthorityCompleted = onAuthorityCompleted;
+            AuthoritySettings.ApplicationId = appId;
 
             // A resumed session is pinned to its saved environment; a Logged or Locked one goes
             // straight to the lock screen instead of showing the flow page.
@@ -375,7 +376,6 @@ namespace RennoLix.Authority
                 AuthDataProvider.Environments = environments;
             }
             WelcomeMessage = welcomeMessage;
-            AuthoritySettings.ApplicationId = appId;
             // The sequence is rebuilt here because Flow may have just changed.
             FlowSequence = GetFlowSequence();
             await navigation.PushAsync(AuthDataProvider.FlowSequence.GetPage());

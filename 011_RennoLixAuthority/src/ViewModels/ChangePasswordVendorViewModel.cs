@@ -164,7 +164,7 @@ namespace RennoLix.Authority.ViewModels
             var requestData = GetSecurityQuestionsRequest(answers);
             var hostUrl = RennoLix.Utilities.Utilities.GetHostUrl(AuthDataProvider.Environment);
             var url = hostUrl + "common-auth-service/security";
-            await TrySendRequest(requestData, url, SetError, false, ShowSuccessDialog);
+            await TrySendRequest(requestData, url, SetError, false, ShowSuccessDialog, false);
         }
         SetSecurityQuestionsRequest GetSecurityQuestionsRequest(List<SecurityAnswersModel> answers)
         {
