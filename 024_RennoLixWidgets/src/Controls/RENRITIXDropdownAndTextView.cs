@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Xamarin.Forms;
 
 namespace RennoLix.Widgets
@@ -47,6 +48,11 @@ namespace RennoLix.Widgets
             get => itemsList;
             set
             {
+                // The same list again changes nothing (its owner may set it while the picker is still choosing).
+                if (value != null && itemsList != null && value.SequenceEqual(itemsList))
+                {
+                    return;
+                }
                 var selected = picker.SelectedItem;
                 updatingItems = true;
                 itemsList = value;

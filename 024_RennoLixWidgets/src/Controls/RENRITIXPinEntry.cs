@@ -22,7 +22,9 @@ namespace RennoLix.Widgets
             {
                 if (e.NewTextValue?.Length == PinLength && PinEnteredCommand?.CanExecute(e.NewTextValue) == true)
                 {
-                    PinEnteredCommand.Execute(e.NewTextValue);
+                    // Run once the text is written back to its binding: what the command sets (a cleared
+                    // PIN, an error message) is then not overwritten by that write-back.
+                    Device.BeginInvokeOnMainThread(() => PinEnteredCommand.Execute(e.NewTextValue));
                 }
             };
         }

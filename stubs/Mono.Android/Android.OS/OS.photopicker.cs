@@ -7,8 +7,9 @@ using Android.Runtime;
 
 namespace Android.OS
 {
-    // The main looper: work posted while it dispatches (an activity's start, on the dispatching thread) runs
-    // after that dispatch, as Android runs a posted message after the current one; other work runs at once.
+    // The main looper: work posted while it dispatches (an activity's start, a posted message, on the dispatching
+    // thread) runs after that dispatch, as Android runs a posted message after the current one; other work runs at
+    // once, as a message of its own.
     public partial class Looper : Java.Lang.Object
     {
         static readonly Looper main = new Looper();
@@ -37,7 +38,7 @@ namespace Android.OS
             if (dispatchDepth > 0 && dispatchThread == System.Environment.CurrentManagedThreadId)
                 pending.Enqueue(action);
             else
-                action();
+                Dispatch(action);
         }
 
         public static Looper MainLooper => main;

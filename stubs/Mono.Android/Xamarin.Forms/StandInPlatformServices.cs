@@ -1,5 +1,6 @@
 // Stand-in for the platform services Xamarin.Forms.Platform.Android gives Xamarin.Forms: off-device, there is
-// no UI thread (work runs inline) and no rendering; timers, hashes, streams and the app's assemblies are real.
+// no UI thread (work for it is posted to the main looper stand-in, which runs it at once unless a message is
+// being dispatched) and no rendering; timers, hashes, streams and the app's assemblies are real.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -24,7 +25,7 @@ namespace Xamarin.Forms
 
         public OSAppTheme RequestedTheme => OSAppTheme.Light;
 
-        public void BeginInvokeOnMainThread(Action action) => action();
+        public void BeginInvokeOnMainThread(Action action) => Android.OS.Looper.Post(action);
 
         public Ticker CreateTicker() => new StandInTicker();
 
