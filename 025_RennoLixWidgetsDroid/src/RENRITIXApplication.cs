@@ -1,15 +1,17 @@
+using Android.App;
+using Android.OS;
 using RennoLix.Utilities;
 using Xamarin.Forms;
 
 namespace RennoLix.Widgets.Droid
 {
     /// <summary>
-    /// Base of the RennoLix Android applications. It knows whether any of its RENRITIX activities is on
-    /// screen (IsBackground is true when none is). A lock requested while the app is in the background
-    /// only sets NeedsLock; when an activity of the app is resumed again the application sends
-    /// UtilConstants.LockMessage, so the lock screen is shown then.
+    /// Base of the RennoLix Android applications. It counts the started activities of the app, whatever
+    /// their base, through the activity lifecycle callbacks (IsBackground is true when none is started).
+    /// A lock requested while the app is in the background only sets NeedsLock; when an activity of the
+    /// app is resumed again the application sends UtilConstants.LockMessage, so the lock screen is shown then.
     /// </summary>
-    public class RENRITIXApplication : Android.App.Application
+    public class RENRITIXApplication : Android.App.Application, Android.App.Application.IActivityLifecycleCallbacks
     {
         int startedActivities;
 
@@ -17,12 +19,18 @@ namespace RennoLix.Widgets.Droid
 
         public bool NeedsLock { get; set; }
 
-        internal void OnActivityStarted()
+        public override void OnCreate()
+        {
+            base.OnCreate();
+            RegisterActivityLifecycleCallbacks(this);
+        }
+
+        public void OnActivityStarted(Activity activity)
         {
             startedActivities++;
         }
 
-        internal void OnActivityStopped()
+        public void OnActivityStopped(Activity activity)
         {
             if (startedActivities > 0)
             {
@@ -30,7 +38,7 @@ namespace RennoLix.Widgets.Droid
             }
         }
 
-        internal void OnActivityResumed()
+        public void OnActivityResumed(Activity activity)
         {
             if (NeedsLock)
             {
@@ -38,5 +46,13 @@ namespace RennoLix.Widgets.Droid
                 MessagingCenter.Send(this, UtilConstants.LockMessage);
             }
         }
+
+        public void OnActivityCreated(Activity activity, Bundle savedInstanceState) { }
+
+        public void OnActivityPaused(Activity activity) { }
+
+        public void OnActivitySaveInstanceState(Activity activity, Bundle outState) { }
+
+        public void OnActivityDestroyed(Activity activity) { }
     }
 }

@@ -2,6 +2,7 @@
 // The activity flow is kept: StartActivity[ForResult] creates the activity of the intent, sets its Intent and
 // runs OnCreate, OnStart, OnResume (the caller pauses before and stops after, as on the device); SetResult and
 // Finish hand the result to the caller's OnActivityResult; Finish runs OnPause..OnDestroy and resumes the caller.
+// Each step is also handed to the Application's activity lifecycle callbacks.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -55,16 +56,21 @@ namespace Android.App
             started.caller = this;
             started.requestCode = requestCode;
             OnPause();
+            Application.Dispatch(callback => callback.OnActivityPaused(this));
             Launch(started, intent);
             OnStop();
+            Application.Dispatch(callback => callback.OnActivityStopped(this));
         }
 
         internal static void Launch(Activity activity, Intent intent) => Looper.Dispatch(() =>
         {
             activity.Intent = intent;
             activity.OnCreate(null);
+            Application.Dispatch(callback => callback.OnActivityCreated(activity, null));
             activity.OnStart();
+            Application.Dispatch(callback => callback.OnActivityStarted(activity));
             activity.OnResume();
+            Application.Dispatch(callback => callback.OnActivityResumed(activity));
             Xamarin.Essentials.Platform.CurrentActivity = activity;
         });
 
@@ -82,16 +88,21 @@ namespace Android.App
                 return;
             IsFinishing = true;
             OnPause();
+            Application.Dispatch(callback => callback.OnActivityPaused(this));
             if (caller != null && !caller.IsFinishing)
             {
                 if (requestCode >= 0)
                     caller.OnActivityResult(requestCode, resultCode, resultData);
                 caller.OnStart();
+                Application.Dispatch(callback => callback.OnActivityStarted(caller));
                 caller.OnResume();
+                Application.Dispatch(callback => callback.OnActivityResumed(caller));
                 Xamarin.Essentials.Platform.CurrentActivity = caller;
             }
             OnStop();
+            Application.Dispatch(callback => callback.OnActivityStopped(this));
             OnDestroy();
+            Application.Dispatch(callback => callback.OnActivityDestroyed(this));
         }
     }
 
