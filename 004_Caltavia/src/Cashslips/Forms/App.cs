@@ -1,5 +1,7 @@
+using System.Linq;
 using System.Threading.Tasks;
 using RennoLix.Authority;
+using RennoLix.Utilities;
 using Xamarin.Forms;
 
 namespace Cashslips.Forms
@@ -18,7 +20,8 @@ namespace Cashslips.Forms
         protected override void OnStart()
         {
             base.OnStart();
-            AuthorityController.Start(MainPage.Navigation, global::Cashslips.Core.Constants.AppId, OnAuthorityCompleted);
+            // The environments that have a host; vendors sign in by numeric id and FTEs by e-mail (hybrid flow).
+            AuthorityController.Start(MainPage.Navigation, global::Cashslips.Core.Constants.AppId, OnAuthorityCompleted, UtilConstants.HostUrls.Keys.ToList(), Flow.Hybrid);
         }
 
         private Task OnAuthorityCompleted()
