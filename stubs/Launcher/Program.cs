@@ -37,3 +37,5 @@ for (var quiet = 0; quiet < 50; quiet++)
     }
     Thread.Sleep(100);
 }
+// The app's own threads (such as the database worker's) would keep the process alive: it ends here.
+Environment.Exit(0);
