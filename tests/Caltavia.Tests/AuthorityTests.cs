@@ -8,7 +8,6 @@ using RennoLix.Authority;
 using RennoLix.Authority.Droid;
 using RennoLix.Utilities;
 using RennoLix.Widgets;
-using RennoLix.Widgets.Droid;
 using Xamarin.Forms;
 using Xunit;
 using Environment = RennoLix.Utilities.Environment;
@@ -63,39 +62,38 @@ namespace Caltavia.Tests
             return await Run(navigation, "LoginCommand", waitMs);
         }
 
-        // Typed into the page's PIN entry, which runs PinEnteredCommand once four digits are in.
-        static void EnterPin(Page page, string pin) => page.FindByName<Entry>("pinEntry").Text = pin;
+        // Typed into the page's PIN entry (on the UI thread, as keys arrive), which runs PinEnteredCommand once four
+        // digits are in.
+        static void EnterPin(Page page, string pin) => Device.BeginInvokeOnMainThread(() => page.FindByName<Entry>("pinEntry").Text = pin);
 
         // The new PIN, then its confirmation.
         static Task<Page> SetPin(NavigationPage navigation, string pin) =>
             Await(navigation, page => { EnterPin(page, pin); EnterPin(page, pin); });
 
-        /// <summary>
-        /// The app's own activity in the foreground (the lock screen opens over it).
-        /// </summary>
-        public class HomeActivity : RENRITIXBaseActivity
+        // The app started as the launcher does it (CaltaviaApplication, SplashScreen and its Forms app's sign-in);
+        // the current directory, which the splash screen moves to the app's folder, is kept for the other tests.
+        static NavigationPage LaunchApp()
         {
-            public static HomeActivity Instance;
-
-            protected override void OnCreate(Android.OS.Bundle savedInstanceState)
-            {
-                base.OnCreate(savedInstanceState);
-                Instance = this;
-                Xamarin.Essentials.Platform.Init(this, savedInstanceState);
-            }
+            var directory = System.Environment.CurrentDirectory;
+            // A new process: its Locker is made for this Application (not kept from an earlier test's).
+            DependencyService.Register<ILocker, Locker>();
+            var application = new Caltavia.Cashslips.CaltaviaApplication();
+            application.OnCreate();
+            application.StartActivity(new Android.Content.Intent(application, typeof(Caltavia.Cashslips.UI.SplashScreen)).SetFlags(Android.Content.ActivityFlags.NewTask));
+            System.Environment.CurrentDirectory = directory;
+            return (NavigationPage)Application.Current.MainPage;
         }
 
-        // A vendor signed in with PIN 1234 while the app's activity is in the foreground.
-        async Task<NavigationPage> SignedInInTheForeground()
+        // Vendor 40019 signed in from the app's start with PIN 1234, on the app's HomeScreen.
+        static async Task SignedInOnTheHomeScreen()
         {
-            var application = new RENRITIXApplication();
-            application.StartActivity(new Android.Content.Intent(application, typeof(HomeActivity)));
-            var navigation = Start(Flow.NoRegistration);
-            Xamarin.Essentials.Platform.Init(HomeActivity.Instance, null);
+            AuthorityController.Logout();
+            var navigation = LaunchApp();
+            Set(Top(navigation), "UserId", "40019");
+            await Run(navigation, "RegisterCommand");
             await Login(navigation, "40019", "Vendor-19");
             await SetPin(navigation, "1234");
-            Assert.Equal(AuthenticationState.Logged, AuthDataProvider.State);
-            return navigation;
+            Assert.IsType<Caltavia.Cashslips.UI.HomeScreen>(Xamarin.Essentials.Platform.CurrentActivity);
         }
 
         static Page LockPageShown() => ((NavigationPage)Application.Current.MainPage).CurrentPage;
@@ -103,7 +101,7 @@ namespace Caltavia.Tests
         [Fact]
         public async Task InactivityLocksTheAppAndThePinUnlocksIt()
         {
-            await SignedInInTheForeground();
+            await SignedInOnTheHomeScreen();
             AuthorityController.InactivityTimer.Interval = 100;
             try
             {
@@ -129,11 +127,13 @@ namespace Caltavia.Tests
         [Fact]
         public async Task LockScreenRefusesEvenTheRightPinAfterFiveWrongOnes()
         {
-            await SignedInInTheForeground();
+            await SignedInOnTheHomeScreen();
             AuthorityController.Lock();
             var lockPage = LockPageShown();
 
-            foreach (var pin in new[] { "1111", "2222", "3333", "4444", "5555", "1234" })
+            EnterPin(lockPage, "1111");
+            Assert.Equal(MCOEStringResources.InvalidPin, Get(lockPage, "ErrorMessage"));
+            foreach (var pin in new[] { "2222", "3333", "4444", "5555", "1234" })
                 EnterPin(lockPage, pin);
 
             Assert.Equal(AuthenticationState.Locked, AuthDataProvider.State);
@@ -155,6 +155,72 @@ namespace Caltavia.Tests
             Assert.Equal(AuthenticationState.Logged, AuthDataProvider.State);
             Assert.Equal(("40017", "32", ResourceType.IndVendor), (AuthDataProvider.UserID, AuthDataProvider.CountryID, AuthDataProvider.ResourceType));
             Assert.False(string.IsNullOrEmpty(AuthDataProvider.Token));
+        }
+
+        [Fact]
+        public async Task RelaunchWhileSignedInLocksWithTheAppsId()
+        {
+            var navigation = Start(Flow.NoRegistration);
+            await Login(navigation, "40017", "Vendor-17");
+            await SetPin(navigation, "2468");
+
+            LaunchApp();
+            Assert.Equal(AuthenticationState.Locked, AuthDataProvider.State);
+            Assert.Equal(global::Cashslips.Core.Constants.AppId, AuthoritySettings.ApplicationId);
+        }
+
+        [Fact]
+        public async Task AppStartOffersTheHostedEnvironmentsAndTakesAVendorAfterAnFte()
+        {
+            Start(Flow.Registration); // the e-mail flow, which an FTE's sign-in leaves behind
+            AuthorityController.Logout();
+            var navigation = LaunchApp();
+
+            Assert.All(AuthDataProvider.Environments, environment => Assert.True(UtilConstants.HostUrls.ContainsKey(environment)));
+            Set(Top(navigation), "UserId", "40019");
+            Assert.IsType<LoginPage>(await Run(navigation, "RegisterCommand"));
+        }
+
+        // 40018 has no security questions yet: it picks and answers two and sets its password, then its PIN (a
+        // confirmation that differs is refused, and its message stays), then changes its password by its answers.
+        [Fact]
+        public async Task VendorAnswersItsSecurityQuestionsSetsAPinAndChangesItsPassword()
+        {
+            var navigation = Start(Flow.NoRegistration);
+            var page = await Login(navigation, "40018", "Vendor-18");
+            var questions = page.FindByName<StackLayout>("questionsLayout").Children;
+            for (var waited = 0; questions.Count < 2 && waited < 5000; waited += 20)
+                await Task.Delay(20);
+            foreach (RENRITIXDropdownAndTextView question in questions)
+            {
+                question.Descendants().OfType<Picker>().Single().SelectedIndex = 0;
+                question.Text = (string)question.SelectedItem;
+            }
+            Set(page, "Password", "Vendor-18b");
+            Set(page, "PasswordConfirmation", "Vendor-18b");
+            var setPin = await Run(navigation, "SubmitCommand");
+
+            EnterPin(setPin, "1234");
+            EnterPin(setPin, "4321");
+            Assert.Equal(MCOEStringResources.PinsMismatch, Get(setPin, "ErrorMessage"));
+            await SetPin(navigation, "1234");
+            Assert.Equal(AuthenticationState.Logged, AuthDataProvider.State);
+
+            AuthorityController.ChangePassword(Top(navigation));
+            page = Top(navigation);
+            var answers = page.FindByName<StackLayout>("questionsLayout").Children;
+            for (var waited = 0; answers.Count < 2 && waited < 5000; waited += 20)
+                await Task.Delay(20);
+            foreach (RENRITIXTextInput answer in answers)
+                answer.Text = answer.LabelText;
+            Set(page, "Password", "Vendor-18c");
+            Set(page, "PasswordConfirmation", "Vendor-18c");
+            ((ICommand)Get(page, "ForgotPasswordCommand")).Execute(null);
+            for (var waited = 0; !(page.Navigation.ModalStack.LastOrDefault() is RENRITIXDialog) && waited < 5000; waited += 20)
+                await Task.Delay(20);
+
+            Assert.Equal(MCOEStringResources.Confirmation, ((RENRITIXDialog)page.Navigation.ModalStack.Last()).Title);
+            Assert.Equal(AuthenticationState.Logged, AuthDataProvider.State);
         }
 
         [Fact]
