@@ -7,10 +7,10 @@ using Android.Runtime;
 
 namespace Android.OS
 {
-    // The main looper: work posted while a thread dispatches (an activity's start, a camera callback, an await's
-    // continuation) runs on that thread after that dispatch, as Android runs a posted message after the current one;
-    // other work runs at once. Dispatched work resumes its awaits through the looper (as the UI thread's
-    // synchronization context does on the device), each continuation a message of its own.
+    // The main looper: work posted while a thread dispatches (an activity's start, a posted message, a camera
+    // callback, an await's continuation) runs on that thread after that dispatch, as Android runs a posted message
+    // after the current one; other work runs at once, as a message of its own. Dispatched work resumes its awaits
+    // through the looper (as the UI thread's synchronization context does on the device).
     public partial class Looper : Java.Lang.Object
     {
         static readonly Looper main = new Looper();
@@ -35,12 +35,12 @@ namespace Android.OS
             if (dispatchDepth > 0)
                 (pending ??= new Queue<Action>()).Enqueue(action);
             else
-                action();
+                Dispatch(action);
         }
 
         sealed class MainContext : System.Threading.SynchronizationContext
         {
-            public override void Post(System.Threading.SendOrPostCallback d, object state) => Looper.Post(() => Dispatch(() => d(state)));
+            public override void Post(System.Threading.SendOrPostCallback d, object state) => Looper.Post(() => d(state));
         }
 
         public static Looper MainLooper => main;
