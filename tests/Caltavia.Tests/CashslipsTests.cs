@@ -49,6 +49,7 @@ namespace Caltavia.Tests
             foreach (var (key, value) in new[] { ("UserId", "40017"), ("UserEmail", "auditor17@caltavia.test"), ("UserName", "40017"), ("CountryId", "32"), ("Environment", "QA"), ("UserType", "IndVendor") })
                 RENRITIXPreferences.Set($"com.rennolix.authority.{key}Key", value);
             RENRITIXPreferences.Set("com.rennolix.authority.TokenKey", "token-17", PreferencesStorage.Secure);
+            typeof(AuthorityController).GetProperty("Environment", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, RennoLix.Utilities.Environment.QA);
         }
 
         // The app's start puts its store in place, in the external files folder it runs in.
