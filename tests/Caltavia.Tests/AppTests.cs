@@ -291,5 +291,80 @@ namespace Caltavia.Tests
             Assert.Equal("STORE_DELETED", (string)deleted["Status"]);
             Assert.NotNull(await CashslipsTests.LogWith("Operation 216 successfully logged", firstLog));
         }
+
+        static int Attachments(Session session) => ReceiptHelper.GetReceipt(session.SessionID)?.Attachments.Count() ?? 0;
+
+        // The camera shows the count of its photos once it is done with the last one.
+        static bool Shows(Activity camera, int photos, Session session) => camera.FindViewById<Android.Widget.TextView>(Caltavia.PhotoPicker.Resource.Id.photos_counter).Text == photos.ToString() && Attachments(session) == photos;
+
+        // Once the camera is open, a tap on its view finder, the device held still (its accelerometer steady) until
+        // the photo is in.
+        static void TakePhoto(Activity camera, Func<bool> taken)
+        {
+            var viewFinder = camera.FindViewById<ViewFinderControlsView>(Caltavia.PhotoPicker.Resource.Id.view_finder_controls);
+            Assert.True(SpinWait.SpinUntil(() => viewFinder.Thumbnail.Drawable != null, 10000));
+            var sensors = (Android.Hardware.SensorManager)camera.GetSystemService(Context.SensorService);
+            void Still() { sensors.Post(Android.Hardware.SensorType.Accelerometer, 0, 9.81f, 0); Thread.Sleep(20); }
+            Still();
+            viewFinder.PerformClick();
+            Assert.True(SpinWait.SpinUntil(() => { Still(); return taken(); }, 20000));
+        }
+
+        // The camera of the session's CollectionScreen takes two photos; its thumbnail opens the review of them,
+        // where delete removes the shown photo and its attachment.
+        [Fact]
+        public void TheCameraThumbnailsReviewDeletesAPhotoAndItsAttachment()
+        {
+            var screen = StartSession(Home(), "Lidora", "S-17");
+            var session = BaseScreen.Session;
+            screen.FindViewById<Android.Widget.Button>(AppResource.Id.plot_in_snap_button).PerformClick();
+            var camera = Assert.IsType<TakePhotoActivity>(Xamarin.Essentials.Platform.CurrentActivity);
+            TakePhoto(camera, () => Shows(camera, 1, session));
+            TakePhoto(camera, () => Shows(camera, 2, session));
+
+            var photos = ReceiptHelper.GetReceipt(session.SessionID).Attachments.Select(attachment => attachment.AttachmentFileName).ToList();
+            camera.FindViewById<ViewFinderControlsView>(Caltavia.PhotoPicker.Resource.Id.view_finder_controls).Thumbnail.PerformClick();
+            var review = Assert.IsType<ReviewActivity>(Xamarin.Essentials.Platform.CurrentActivity);
+            review.ActionBar.CustomView.FindViewById<Android.Widget.ImageButton>(Caltavia.PhotoPicker.Resource.Id.action_delete_action).PerformClick();
+            AlertDialog.ShownDialogs.Last().GetButton(DialogInterface.ButtonPositive).PerformClick();
+            Assert.True(SpinWait.SpinUntil(() => Xamarin.Essentials.Platform.CurrentActivity == camera, 10000));
+            Assert.Equal(photos.Take(1), ReceiptHelper.GetReceipt(session.SessionID).Attachments.Select(attachment => attachment.AttachmentFileName));
+            Assert.False(PhotoPickerService.DiskCache.ExistsAsync(photos[1]).Result);
+            PhotoPickerService.ClosePhotoPicker(screen);
+        }
+
+        // A photo of the session, opened from its cell in the CashslipsScreen's gallery, is retaken from the review:
+        // the new shot takes the photo's place under its name.
+        [Fact]
+        public void TheCashslipsGallerysReviewRetakesAPhoto()
+        {
+            var screen = StartSession(Home(), "Lidora", "S-17");
+            var session = BaseScreen.Session;
+            screen.FindViewById<Android.Widget.Button>(AppResource.Id.plot_in_snap_button).PerformClick();
+            var camera = (Activity)Xamarin.Essentials.Platform.CurrentActivity;
+            TakePhoto(camera, () => Shows(camera, 1, session));
+            camera.OnBackPressed();
+            Assert.True(SpinWait.SpinUntil(() => Xamarin.Essentials.Platform.CurrentActivity == screen, 10000));
+
+            screen.FindViewById<Android.Widget.TextView>(AppResource.Id.fastSelectCashslipsCounter).PerformClick();
+            var cashslips = Assert.IsType<CashslipsScreen>(Xamarin.Essentials.Platform.CurrentActivity);
+            var rows = cashslips.FindViewById<AndroidX.RecyclerView.Widget.RecyclerView>(AppResource.Id.cashslipsRecyclerView);
+            Assert.True(SpinWait.SpinUntil(() => rows.Holders.Count == 1, 10000));
+            var gallery = (GalleryView)rows.Holders[0].ItemView;
+            var cells = Enumerable.Range(0, gallery.ChildCount).Select(gallery.GetChildAt).OfType<AndroidX.RecyclerView.Widget.RecyclerView>().Single();
+            Assert.True(SpinWait.SpinUntil(() => cells.Holders.Count == 1, 10000));
+            cells.Holders[0].ItemView.FindViewById(Caltavia.PhotoPicker.Resource.Id.item_image_view).PerformClick();
+            var review = Assert.IsType<ReviewActivity>(Xamarin.Essentials.Platform.CurrentActivity);
+            var name = ReceiptHelper.GetReceipt(session.SessionID).Attachments.Single().AttachmentFileName;
+            var path = PhotoPickerService.DiskCache.GetFilePathAsync(name).Result;
+            var (taken, files) = (File.GetLastWriteTimeUtc(path), Directory.GetFiles(Path.GetDirectoryName(path)));
+
+            review.ActionBar.CustomView.FindViewById<Android.Widget.ImageButton>(Caltavia.PhotoPicker.Resource.Id.action_retake_action).PerformClick();
+            TakePhoto((Activity)Xamarin.Essentials.Platform.CurrentActivity, () => Xamarin.Essentials.Platform.CurrentActivity == review);
+            Assert.True(File.GetLastWriteTimeUtc(path) > taken);
+            Assert.Equal(files, Directory.GetFiles(Path.GetDirectoryName(path)));
+            Assert.Equal(1, Attachments(session));
+            PhotoPickerService.ClosePhotoPicker(cashslips);
+        }
     }
 }
