@@ -153,6 +153,27 @@ namespace Caltavia.Tests
             settings.Activity.Finish();
         }
 
+        // A start whose shipped store schema has changed (another checksum kept) makes the store again and keeps its
+        // sessions and answer values.
+        [Fact]
+        public void ANewStoreSchemaKeepsTheSessionsAndAnswerValues()
+        {
+            var screen = StartSession(Home(), "Lidora", "S-19");
+            screen.FindViewById<Android.Widget.EditText>(AppResource.Id.enter_ans_value).Text = "7.50";
+            screen.FindViewById<Android.Widget.Button>(AppResource.Id.add).PerformClick();
+            var session = BaseScreen.Session;
+            Xamarin.Essentials.Preferences.Set(global::Cashslips.Core.Constants.MAIN_DB_CHECKSUM_KEY, "an older schema");
+
+            AuthorityController.Logout();
+            Launch();
+
+            Assert.Equal(("Lidora", "S-19"), (Stored(session.SessionID).RetailerName, Stored(session.SessionID).ActualStoreID));
+            System.Collections.Generic.List<AnswerValue> answers = null;
+            SQLiteFactory.ExecuteDBRequest(() => answers = SQLiteFactory.Instance.AnswerValuesCatalog.GetAnswerValuesBySessionId(session.SessionID));
+            Assert.Equal("7.50", answers.Single().TotalValue);
+            Assert.NotEqual("an older schema", Xamarin.Essentials.Preferences.Get(global::Cashslips.Core.Constants.MAIN_DB_CHECKSUM_KEY, null));
+        }
+
         // From the launcher, on the back end and Azurite: the auditor signs in, starts a session, counts, adds an
         // answer value, takes two photos, exports, stops auditing; the home screen syncs the session. A second
         // session is deleted from its row.
