@@ -198,6 +198,27 @@ namespace Caltavia.Tests
             }
         }
 
+        // A start whose shipped store schema has changed (another checksum kept) makes the store again and keeps its
+        // sessions and answer values.
+        [Fact]
+        public void ANewStoreSchemaKeepsTheSessionsAndAnswerValues()
+        {
+            var screen = StartSession(Home(), "Lidora", "S-19");
+            screen.FindViewById<Android.Widget.EditText>(AppResource.Id.enter_ans_value).Text = "7.50";
+            screen.FindViewById<Android.Widget.Button>(AppResource.Id.add).PerformClick();
+            var session = BaseScreen.Session;
+            Xamarin.Essentials.Preferences.Set(global::Cashslips.Core.Constants.MAIN_DB_CHECKSUM_KEY, "an older schema");
+
+            AuthorityController.Logout();
+            Launch();
+
+            Assert.Equal(("Lidora", "S-19"), (Stored(session.SessionID).RetailerName, Stored(session.SessionID).ActualStoreID));
+            System.Collections.Generic.List<AnswerValue> answers = null;
+            SQLiteFactory.ExecuteDBRequest(() => answers = SQLiteFactory.Instance.AnswerValuesCatalog.GetAnswerValuesBySessionId(session.SessionID));
+            Assert.Equal("7.50", answers.Single().TotalValue);
+            Assert.NotEqual("an older schema", Xamarin.Essentials.Preferences.Get(global::Cashslips.Core.Constants.MAIN_DB_CHECKSUM_KEY, null));
+        }
+
         // From the launcher, on the back end and Azurite: the auditor signs in, starts a session, counts, adds an
         // answer value, takes two photos, exports, stops auditing; the home screen syncs the session. A second
         // session is deleted from its row.
@@ -206,8 +227,6 @@ namespace Caltavia.Tests
         {
             new CashslipsTests();
             AuthorityController.Logout();
-            // The sign-in's flow as a fresh install has it (the sign-in's own tests leave theirs behind).
-            typeof(AuthorityController).GetField("flow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, Flow.Hybrid);
             var firstLog = LoggerHandler.GetLogs().SelectMany(day => day).Select(log => log.LogID).DefaultIfEmpty().Max();
             Launch();
             var navigation = (Xamarin.Forms.NavigationPage)Xamarin.Forms.Application.Current.MainPage;
