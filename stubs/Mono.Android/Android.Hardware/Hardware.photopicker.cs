@@ -1,6 +1,6 @@
 // Stand-in for Android.Hardware as the photo picker calls it: the Camera1 API over a stand-in camera whose
-// TakePicture hands the callback (a main looper message) a blank JPEG of the picture size set (autofocus succeeds at once), and a
-// sensor manager whose sensors exist but report nothing (no real sensors).
+// TakePicture hands the callback (a main looper message) a blank JPEG of the picture size set (autofocus
+// succeeds at once), and a sensor manager whose sensors report only the readings handed to Post (no real sensors).
 using System;
 using System.Collections.Generic;
 using System.IO;
