@@ -53,18 +53,20 @@ if (endpoints.Count == 3)
 
 var app = WebApplication.CreateBuilder(args).Build();
 
-// The reply of data.json's cloudDetails for the request's boAppId, with its placeholders filled in.
+// The reply of data.json's cloudDetails for the request's boAppId, with its placeholders filled in. A device that has
+// not signed in (no TokenId and no UserName, as the sign-in pages' support center asks) gets them with the user's part empty.
 IResult CloudDetails(HttpRequest request)
 {
     var query = request.Query;
-    var missing = new[] { "env", "AppId", "DeviceId", "TokenId", "UserName" }.FirstOrDefault(name => string.IsNullOrEmpty(query[name]));
+    var signedOut = string.IsNullOrEmpty(query["TokenId"]) && string.IsNullOrEmpty(query["UserName"]);
+    var missing = new[] { "env", "AppId", "DeviceId", "TokenId", "UserName" }.Take(signedOut ? 3 : 5).FirstOrDefault(name => string.IsNullOrEmpty(query[name]));
     if (missing != null) return Results.Json(new { statusCode = 101, statusMsg = $"{missing} is missing" }, statusCode: 400);
     var template = data["cloudDetails"][(string)query["boAppId"] ?? "default"];
     if (template == null) return Results.Json(new { statusCode = 101, statusMsg = $"no cloud details for boAppId {query["boAppId"]}" }, statusCode: 404);
     DateTime start = DateTime.UtcNow.AddMinutes(-15), expiry = DateTime.UtcNow.AddHours(24);
     var values = new Dictionary<string, string>
     {
-        ["{sas}"] = Sas(start, expiry), ["{account}"] = account, ["{user}"] = query["UserName"], ["{requestId}"] = Guid.NewGuid().ToString(),
+        ["{sas}"] = Sas(start, expiry), ["{account}"] = account, ["{user}"] = query["UserName"].ToString(), ["{requestId}"] = Guid.NewGuid().ToString(),
         ["{start}"] = start.ToString("yyyy-MM-ddTHH:mm:ssZ"), ["{expiry}"] = expiry.ToString("yyyy-MM-ddTHH:mm:ssZ"),
     };
     var reply = values.Aggregate(template.ToJsonString(), (text, value) => text.Replace(value.Key, JsonEncodedText.Encode(value.Value, JavaScriptEncoder.UnsafeRelaxedJsonEscaping).ToString()));

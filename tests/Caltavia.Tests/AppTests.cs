@@ -159,27 +159,24 @@ namespace Caltavia.Tests
             var currentDirectory = Environment.CurrentDirectory;
             try
             {
-                // An auditor known to the device, signed out; the start puts the app's store in place.
-                var application = new CaltaviaApplication();
-                Xamarin.Forms.Forms.Init(application, null);
+                // A new user: nobody signed in; the start puts the app's store in place and opens the Register page.
+                Xamarin.Forms.Forms.Init(Application.Context, null);
                 AuthorityController.Logout();
-                new CashslipsTests();
-                application.OnCreate();
-                application.StartActivity(new Intent(application, typeof(SplashScreen)).SetFlags(ActivityFlags.NewTask));
+                Launch();
 
                 // The start keeps the libraries' log: today's file holds records.
                 var log = RennoLix.Logger.Logger.Instance.GetLogFiles().Last();
                 Assert.Equal(Path.Combine(RennoLix.Utilities.StorageProvider.GetAppDirectory(), "Logs", $"log_{DateTime.UtcNow:yyyy-MM-dd}.csv"), log);
                 Assert.True(File.ReadAllLines(log).Length > 1);
 
-                var signIn = ((Xamarin.Forms.NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage;
+                var signIn = Assert.IsType<RegisterPage>(((Xamarin.Forms.NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage);
                 var help = (System.Windows.Input.ICommand)signIn.BindingContext.GetType().GetProperty("HelpCommand").GetValue(signIn.BindingContext);
                 ((Xamarin.Forms.IButtonController)FoundationTests.Tree(signIn).OfType<Xamarin.Forms.ImageButton>().Single(button => button.Command == help)).SendClicked();
                 var modal = signIn.Navigation.ModalStack;
                 ((Xamarin.Forms.IButtonController)modal.SelectMany(FoundationTests.Tree).OfType<Xamarin.Forms.Button>().Single(button => button.Text == RennoLix.Utilities.MCOEStringResources.SupportCenter)).SendClicked();
                 var options = modal.SelectMany(FoundationTests.Tree).OfType<RennoLix.Widgets.RENRITIXCheckBox>().ToList();
                 Assert.Equal(new[] { "Log files", "Caltavia.sqlite" }, options.Select(option => option.Text));
-                options[1].IsChecked = true;
+                options.ForEach(option => option.IsChecked = true);
                 ((Xamarin.Forms.IButtonController)modal.SelectMany(FoundationTests.Tree).OfType<Xamarin.Forms.Button>().Single(button => button.Text == RennoLix.Utilities.MCOEStringResources.Support)).SendClicked();
                 for (var waited = 0; modal.Any(); waited += 20)
                 {
@@ -191,6 +188,7 @@ namespace Caltavia.Tests
                 var sent = (await new RennoLix.AzureManager.AzureManager(new RennoLix.AzureManager.AzureDetails { AccountName = cloud.accountName, SasToken = cloud.sasToken }).FileListAsync("cashslips/mobilelogs")).result;
                 Assert.Contains("cashslips/mobilelogs/Caltavia.sqlite", sent);
                 Assert.Contains($"cashslips/mobilelogs/{Path.GetFileName(log)}", sent);
+                Assert.Contains(sent, name => name is string file && file.StartsWith("cashslips/mobilelogs/Logs_") && file.EndsWith(".zip"));
             }
             finally
             {
