@@ -92,7 +92,8 @@ namespace RennoLix.Alerts
                     Title = Support,
                     OnClicked = async (sender) =>
                     {
-                        // Gives the support dialog the full message with its advice.
+                        // Gives the support dialog the full message with its advice; the dialog goes up
+                        // after this handler has popped the alert.
                         SupportCenter.SupportCenter.ShowSupportDialog(null, Message, ShouldClosePage);
                         await Page.Navigation.PopModalAsync(false);
                     },

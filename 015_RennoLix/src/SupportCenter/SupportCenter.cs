@@ -13,11 +13,15 @@ namespace RennoLix.SupportCenter
     /// The support dialog: the user picks the options the host offers (ISupportCenterCallbacks from
     /// DependencyService) and sends the log files and the files the host exports for them to the
     /// support storage. The cloud details give the account host ("acct.blob.core.windows.net") and
-    /// the support path as "folder?sas".
+    /// the support path as "folder?sas". As a page pushed from a handler on a device, the dialog goes
+    /// up through the main thread, after the handler that asked for it has run.
     /// </summary>
     public static class SupportCenter
     {
-        public static void ShowSupportDialog(Page page = null, string message = null, bool closePage = false, bool needScreenshot = true)
+        public static void ShowSupportDialog(Page page = null, string message = null, bool closePage = false, bool needScreenshot = true) =>
+            Device.BeginInvokeOnMainThread(() => Show(page, message, closePage));
+
+        static void Show(Page page, string message, bool closePage)
         {
             page = page ?? Application.Current?.MainPage;
             if (page == null)
