@@ -196,6 +196,24 @@ namespace Caltavia.Tests
             }
         }
 
+        // Signed in, a failed foundation request (on a table the store lacks) shows the database alert and the app goes on;
+        // the alert's Support button, tapped on the main thread, closes the alert and leaves the support dialog shown.
+        [Fact]
+        public async System.Threading.Tasks.Task AFailedFoundationRequestShowsTheDatabaseAlertWhoseSupportDialogStays()
+        {
+            Home();
+            var modal = RennoLix.Utilities.Utilities.GetLastPage().Navigation.ModalStack;
+            RennoLix.Assignments.FoundationDBHelper.GetDatabase().DeleteHighAlertData("NoSuchTable", "alert-17", null);
+            await FoundationTests.Until(() => modal.Any());
+            var alert = modal.Single();
+            Assert.Contains(FoundationTests.Tree(alert).OfType<Xamarin.Forms.Label>(), label => label.Text.StartsWith(string.Format(RennoLix.Utilities.MCOEStringResources.DatabaseFailedMessageWithoutAdvice, RennoLix.Utilities.MCOEStringResources.Operation)));
+            Assert.IsType<HomeScreen>(Xamarin.Essentials.Platform.CurrentActivity);
+
+            Xamarin.Forms.Device.BeginInvokeOnMainThread(() => ((Xamarin.Forms.IButtonController)FoundationTests.Tree(alert).OfType<Xamarin.Forms.Button>().Single(button => button.Text == RennoLix.Utilities.MCOEStringResources.Support)).SendClicked());
+            Assert.Equal(RennoLix.Utilities.MCOEStringResources.SupportCenter, modal.Single().Title);
+            await RennoLix.Utilities.Utilities.GetLastPage().Navigation.PopModalAsync(false);
+        }
+
         // A start whose shipped store schema has changed (another checksum kept) makes the store again and keeps its
         // sessions and answer values.
         [Fact]

@@ -270,7 +270,7 @@ namespace Caltavia.Tests
         }
 
         // The dialogs change on the sync's worker thread, so a look that meets a change is tried again.
-        static async Task Until(Func<bool> condition)
+        internal static async Task Until(Func<bool> condition)
         {
             bool Holds()
             {

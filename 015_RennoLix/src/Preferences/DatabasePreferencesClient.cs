@@ -157,13 +157,14 @@ namespace RennoLix.Preferences
         }
 
         /// <summary>
-        /// Called by the database helper when the database is corrupt; it only shows an alert on
-        /// the last page and does not repair or rethrow.
+        /// Called on the database's worker thread when a request fails; it only shows the database
+        /// alert (its operation named, as DatabaseError needs) on the last page, through the main
+        /// thread, and does not repair or rethrow.
         /// </summary>
         static void OnDatabaseCorrupted(Exception ex)
         {
             var page = Utilities.Utilities.GetLastPage();
-            Alerts.RENRITIXAlert.ShowAlert<Alerts.DatabaseError>(page);
+            Xamarin.Forms.Device.BeginInvokeOnMainThread(() => Alerts.RENRITIXAlert.ShowAlert<Alerts.DatabaseError>(page, Utilities.MCOEStringResources.Operation));
         }
     }
 }
