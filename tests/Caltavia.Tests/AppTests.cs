@@ -59,11 +59,14 @@ namespace Caltavia.Tests
             return Assert.IsType<HomeScreen>(Xamarin.Essentials.Platform.CurrentActivity);
         }
 
-        // Start Auditing on the home screen for that retailer and store: the session opens in the collection screen.
-        static CollectionScreen StartSession(HomeScreen home, string retailer, string store)
+        // Start Auditing on the home screen for that retailer and store (and its address and city): the session opens in
+        // the collection screen.
+        static CollectionScreen StartSession(HomeScreen home, string retailer, string store, string address = null, string city = null)
         {
             home.FindViewById<Android.Widget.EditText>(AppResource.Id.retailer_name).Text = retailer;
             home.FindViewById<Android.Widget.EditText>(AppResource.Id.store_id).Text = store;
+            home.FindViewById<Android.Widget.EditText>(AppResource.Id.store_address).Text = address;
+            home.FindViewById<Android.Widget.EditText>(AppResource.Id.store_city).Text = city;
             home.FindViewById<Android.Widget.Button>(AppResource.Id.start_auditing_button).PerformClick();
             return Assert.IsType<CollectionScreen>(Xamarin.Essentials.Platform.CurrentActivity);
         }
@@ -237,7 +240,7 @@ namespace Caltavia.Tests
             await AuthorityTests.SetPin(navigation, "2468");
             var home = Assert.IsType<HomeScreen>(Xamarin.Essentials.Platform.CurrentActivity);
 
-            var screen = StartSession(home, "Lidora", "S-17");
+            var screen = StartSession(home, "Lidora", "S-17", "Via Roma 1", "Milano");
             var session = BaseScreen.Session;
             screen.FindViewById<Android.Widget.Button>(AppResource.Id.inc_missed_shopper).PerformClick();
             screen.FindViewById<Android.Widget.Button>(AppResource.Id.inc_refusals).PerformClick();
@@ -299,10 +302,14 @@ namespace Caltavia.Tests
             foreach (var photo in photos) Assert.Equal(System.Net.HttpStatusCode.OK, (await azure.GetFileDetails(folder + photo)).statusCode);
             foreach (var code in new[] { 211, 214, 215, 213 }) Assert.NotNull(await CashslipsTests.LogWith($"Operation {code} successfully logged", firstLog));
 
-            // A second session is started, left, and deleted from its row once confirmed.
-            StartSession(home, "Lidora", "S-18").OnBackPressed();
+            // A second session is started and left: each row shows its store's address and city. It is deleted from
+            // its row once confirmed.
+            StartSession(home, "Lidora", "S-18", "Corso Italia 5", "Torino").OnBackPressed();
             var second = BaseScreen.Session;
             Assert.Equal(("0", "To resume"), NewestRow(home, out var secondRow));
+            var list = home.FindViewById<Android.Widget.ListView>(AppResource.Id.sessions_list);
+            Assert.Equal(new[] { "Via Roma 1 Milano", "Corso Italia 5 Torino" }, new[] { 2, 1 }.Select(back =>
+                list.Adapter.GetView(list.Adapter.Count - back, null, list).FindViewById<Android.Widget.TextView>(AppResource.Id.storeAddressTextView).Text));
             secondRow.FindViewById<Android.Widget.Button>(AppResource.Id.deleteSessionButton).PerformClick();
             ((AlertDialog)((CustomDialogFragment)home.FragmentManager.FindFragmentByTag("dialog")).Dialog).GetButton(DialogInterface.ButtonPositive).PerformClick();
             Assert.Null(Stored(second.SessionID));

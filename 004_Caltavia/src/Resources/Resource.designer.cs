@@ -44,6 +44,8 @@ namespace Caltavia
             public const int start_auditing_button = 2131493002;
             public const int statusTextView = 2131492890;
             public const int stop_auditing_button = 2131493003;
+            public const int store_address = 2131493005;
+            public const int store_city = 2131493006;
             public const int store_id = 2131493004;
             public const int storeAddressTextView = 2131492891;
             public const int tableAnsValues = 2131492892;
@@ -112,7 +114,9 @@ namespace Caltavia
             public const int share_file_info = 2131689501;
             public const int start_auditing = 2131689704;
             public const int stop_auditing = 2131689705;
+            public const int store_address = 2131689707;
             public const int store_address_hint = 2131689502;
+            public const int store_city = 2131689708;
             public const int store_id = 2131689706;
             public const int undo = 2131689503;
             public const int yes = 2131689504;

@@ -19,7 +19,7 @@ namespace Caltavia.Cashslips.UI
 {
     /// <summary>
     /// The screen after sign-in: the sessions with their status, the network status and the
-    /// settings. A session is started for the retailer and store the auditor enters; a tapped
+    /// settings. A session is started for the retailer, store, address and city the auditor enters; a tapped
     /// session opens in the collection screen, and a session's data may be deleted from the
     /// device. Closed and syncing sessions are sent to Azure storage, one at a time, whenever the
     /// screen shows or the network comes back.
@@ -98,7 +98,7 @@ namespace Caltavia.Cashslips.UI
         }
 
         /// <summary>
-        /// Start Auditing: a new session for the retailer and store entered, started now, opened
+        /// Start Auditing: a new session for the retailer, store, address and city entered, started now, opened
         /// in the collection screen.
         /// </summary>
         private void StartSession()
@@ -113,6 +113,8 @@ namespace Caltavia.Cashslips.UI
                     SessionUUID = Guid.NewGuid().ToString(),
                     RetailerName = FindViewById<EditText>(Resource.Id.retailer_name).Text,
                     ActualStoreID = FindViewById<EditText>(Resource.Id.store_id).Text,
+                    StoreAddress = FindViewById<EditText>(Resource.Id.store_address).Text,
+                    StoreCity = FindViewById<EditText>(Resource.Id.store_city).Text,
                     ActualStartAuditingDate = now.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
                     ActualAuditingStartTime = now.ToString("HH:mm", CultureInfo.InvariantCulture),
                     SessionStatus = (int)SessionStatus.TO_RESUME
