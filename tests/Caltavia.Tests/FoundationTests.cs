@@ -193,7 +193,8 @@ namespace Caltavia.Tests
         {
             public int Syncs;
             public readonly List<int> Started = new List<int>();
-            public Task<bool> OnSyncStarted() { Syncs++; return Task.FromResult(true); }
+            // The host's sync: its own import of the audits' instructions.
+            public Task<bool> OnSyncStarted() { Syncs++; return RENRITIXSyncController.Instance.StartAsync(SyncMode.ExternalUI, new HostInstructions()); }
             public void OnStartClicked(AuditInfo auditInfo) => Started.Add(auditInfo.AuditId);
             public void OnReviewClicked(AuditInfo auditInfo) => throw new NotSupportedException();
             public Task<bool> OnCleanClicked(AuditInfo auditInfo) => Task.FromResult(true);
@@ -201,6 +202,15 @@ namespace Caltavia.Tests
             public List<AuditStatus> OnCloseStatusesRequested(AuditInfo auditInfo) => null;
             public BaseMergePrimarySyncTask OnMergePrimaryTaskRequested(AuditInfo auditInfo) => new MergeFromCloud(auditInfo.AuditId);
             public BaseMergeSecondarySyncTask OnMergeSecondaryTaskRequested(AuditInfo auditInfo, MergeType mergeType) => throw new NotSupportedException();
+        }
+
+        // The host's subclass of 017's instruction import: it loads the instructions of every audit not yet imported.
+        class HostInstructions : RennoLix.PSROSyncTasks.BaseImportInstructionsTask
+        {
+            public override string GetProgress() => "Instructions";
+
+            protected override Task<List<int>> ImportInstructions(List<RennoLix.Assignments.Tables.Audit> notImportedAudits, Action<string> updateProgress, CancellationToken cancellationToken) =>
+                Task.FromResult(notImportedAudits.Select(audit => audit.AuditId).ToList());
         }
 
         // The lead's merge task: the cloud holds a complete collection of auditor "second".
@@ -230,7 +240,8 @@ namespace Caltavia.Tests
             var page = new ContentPage { Content = view };
             Application.Current = new Application { MainPage = page };
 
-            TapCard(view, 901, MCOEStringResources.Merge);
+            view.StartSyncCommand.Execute(null);
+            await TapCard(view, 901, MCOEStringResources.Merge);
             await Until(() => Buttons(page).Any(button => button.Text == MCOEStringResources.Confirm));
             Tap(page, MCOEStringResources.Confirm);
             await Until(() => Buttons(page).Any(button => button.Text == MCOEStringResources.OK));
@@ -259,10 +270,11 @@ namespace Caltavia.Tests
             view.StartSyncCommand.Execute(null);
             Assert.Equal(1, observer.Syncs);
 
-            // Start asks for confirmation, hands the audit to the host, then marks it Working.
+            // Once the sync has imported the instructions, Start asks for confirmation, hands the audit to the host,
+            // then marks it Working.
             var page = new ContentPage { Content = view };
             Application.Current = new Application { MainPage = page };
-            TapCard(view, 702, MCOEStringResources.StartAudit);
+            await TapCard(view, 702, MCOEStringResources.StartAudit);
             Tap(page, MCOEStringResources.Yes);
             await Until(() => AuditManager.GetAudits().Single(audit => audit.AuditId == 702).ActivityStatus == (int)ActivityStatus.Working);
             Assert.Equal(new[] { 702 }, observer.Started);
@@ -292,8 +304,14 @@ namespace Caltavia.Tests
         static AuditCardCell Card(ToDoListView view, int auditId) =>
             ((ITemplatedItemsView<Cell>)view.Children.OfType<ListView>().Single()).TemplatedItems.Cast<AuditCardCell>().Single(cell => cell.AuditId == auditId);
 
-        static void TapCard(ToDoListView view, int auditId, string text) =>
-            ((IButtonController)Tree(Card(view, auditId).View).OfType<Button>().Single(button => button.Text == text)).SendClicked();
+        // The button is tapped once the card offers it: the view of its action is visible.
+        static async Task TapCard(ToDoListView view, int auditId, string text)
+        {
+            ContentView Action(Element element) => element as ContentView ?? Action(element.Parent);
+            Button Shown() => Tree(Card(view, auditId).View).OfType<Button>().SingleOrDefault(button => button.Text == text && Action(button).IsVisible);
+            await Until(() => Shown() != null);
+            ((IButtonController)Shown()).SendClicked();
+        }
 
         [Fact]
         public async Task ToDoListFiltersAndSortsLeadAndSecondaryStatusesWithTheirBaseStatus()
@@ -348,24 +366,26 @@ namespace Caltavia.Tests
             var store = Assignment(1001, "Quay Market");
             store.ActivityStatus = ActivityStatus.Working;
             AuditManager.SetAssignments("a-4", new List<AuditInfo> { store });
-            AuditManager.SetInstructionsLoaded(new List<int> { 1001 });
             var view = new ToDoListView();
             AuditManager.InitToDoList("a-4", view, new SyncObserver());
             await Until(() => view.StartSyncCommand != null);
+            view.StartSyncCommand.Execute(null);
             var page = new ContentPage { Content = view };
             Application.Current = new Application { MainPage = new NavigationPage(page) };
             ActivityStatus Status() => (ActivityStatus)AuditManager.GetAudits().Single().ActivityStatus;
 
-            TapCard(view, 1001, MCOEStringResources.Details);
+            await TapCard(view, 1001, MCOEStringResources.Details);
             await Until(() => page.Navigation.NavigationStack.Last() is AuditDetailsPage);
             await page.Navigation.PopAsync();
 
-            TapCard(view, 1001, MCOEStringResources.Clean);
+            await TapCard(view, 1001, MCOEStringResources.Clean);
             Tap(page, MCOEStringResources.Yes);
             await Until(() => Status() == ActivityStatus.NotOpened);
 
+            // Started again; the next sync shows that on the card.
             FoundationDBHelper.GetDatabase().UpdateAuditsStatus(new List<int> { 1001 }, ActivityStatus.Working);
-            TapCard(view, 1001, MCOEStringResources.Close);
+            view.StartSyncCommand.Execute(null);
+            await TapCard(view, 1001, MCOEStringResources.Close);
             await Until(() => Status() == ActivityStatus.ReadyForExport);
         }
     }
