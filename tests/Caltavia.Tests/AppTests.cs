@@ -337,7 +337,7 @@ namespace Caltavia.Tests
         }
 
         // The camera of the session's CollectionScreen takes two photos; its thumbnail opens the review of them,
-        // where delete removes the shown photo and its attachment.
+        // whose details show the photo's facts and where delete removes the shown photo and its attachment.
         [Fact]
         public void TheCameraThumbnailsReviewDeletesAPhotoAndItsAttachment()
         {
@@ -351,6 +351,17 @@ namespace Caltavia.Tests
             var photos = ReceiptHelper.GetReceipt(session.SessionID).Attachments.Select(attachment => attachment.AttachmentFileName).ToList();
             camera.FindViewById<ViewFinderControlsView>(Caltavia.PhotoPicker.Resource.Id.view_finder_controls).Thumbnail.PerformClick();
             var review = Assert.IsType<ReviewActivity>(Xamarin.Essentials.Platform.CurrentActivity);
+
+            // Its details label the f-stop (as a camera records it) as they label the exposure time.
+            foreach (var exif in photos.Select(photo => new Android.Media.ExifInterface(PhotoPickerService.DiskCache.GetFilePathAsync(photo).Result)))
+            {
+                exif.SetAttribute(Android.Media.ExifInterface.TagFNumber, "2.8");
+                exif.SaveAttributes();
+            }
+            review.ActionBar.CustomView.FindViewById<Android.Widget.ImageButton>(Caltavia.PhotoPicker.Resource.Id.action_details_action).PerformClick();
+            var facts = AlertDialog.ShownDialogs.Last().View.FindViewById<Android.Widget.ListView>(Caltavia.PhotoPicker.Resource.Id.exif_list_view);
+            Assert.Contains("F-Stop:", Enumerable.Range(0, facts.Adapter.Count).Select(fact => facts.Adapter.GetView(fact, null, facts).FindViewById<Android.Widget.TextView>(Caltavia.PhotoPicker.Resource.Id.exif_attribute_label)?.Text));
+            AlertDialog.ShownDialogs.Last().GetButton(DialogInterface.ButtonNegative).PerformClick();
             review.ActionBar.CustomView.FindViewById<Android.Widget.ImageButton>(Caltavia.PhotoPicker.Resource.Id.action_delete_action).PerformClick();
             AlertDialog.ShownDialogs.Last().GetButton(DialogInterface.ButtonPositive).PerformClick();
             Assert.True(SpinWait.SpinUntil(() => Xamarin.Essentials.Platform.CurrentActivity == camera, 10000));

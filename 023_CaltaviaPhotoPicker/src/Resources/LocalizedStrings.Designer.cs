@@ -294,7 +294,7 @@ namespace Caltavia.PhotoPicker.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to F {0}.
+        ///   Looks up a localized string similar to F-Stop:.
         /// </summary>
         public static string pp_exif_f_stop {
             get {
@@ -781,9 +781,9 @@ namespace Caltavia.PhotoPicker.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to {0} does not have access to the camera.
+        ///   Looks up a localized string similar to The app does not have access to the camera.
         ///
-        ///Enable camera access: On your iOS device go to Settings &gt; Privacy &gt; Camera and enable camera access for the PhotoPicker&apos;s SDK demo.
+        ///Enable camera access: go to Settings &gt; Apps &gt; this app &gt; Permissions &gt; Camera and allow the camera.
         ///.
         /// </summary>
         public static string pp_take_photo_alert_message {
@@ -795,7 +795,7 @@ namespace Caltavia.PhotoPicker.Resources {
         /// <summary>
         ///   Looks up a localized string similar to The camera permission is required to take photos, please go to your settings and turn on the permission.
         ///
-        ///Setting -&gt; Privacy -&gt; Camera -&gt; {0}.
+        ///Settings -&gt; Apps -&gt; this app -&gt; Permissions -&gt; Camera.
         ///.
         /// </summary>
         public static string pp_take_photo_camera_permission_message {
@@ -859,7 +859,7 @@ namespace Caltavia.PhotoPicker.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The camera permission is required to take photos, please allow the access for {0}..
+        ///   Looks up a localized string similar to The camera permission is required to take photos, please allow the access for this app..
         /// </summary>
         public static string pp_take_photo_never_ask_permission_message {
             get {
@@ -976,7 +976,7 @@ namespace Caltavia.PhotoPicker.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Permission not granted to access device storage. Please make sure you have granted the SDK the necessary permissions to access teh device storage. Settings => Apps => {0} => Permissions => Storage..
+        ///   Looks up a localized string similar to Permission not granted to access device storage. Please make sure you have granted the app the necessary permissions to access the device storage. Settings => Apps => this app => Permissions => Storage..
         /// </summary>
         public static string pp_take_photo_storage_permission_message {
             get {
