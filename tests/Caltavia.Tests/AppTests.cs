@@ -59,11 +59,14 @@ namespace Caltavia.Tests
             return Assert.IsType<HomeScreen>(Xamarin.Essentials.Platform.CurrentActivity);
         }
 
-        // Start Auditing on the home screen for that retailer and store: the session opens in the collection screen.
-        static CollectionScreen StartSession(HomeScreen home, string retailer, string store)
+        // Start Auditing on the home screen for that retailer and store (and its address and city): the session opens in
+        // the collection screen.
+        static CollectionScreen StartSession(HomeScreen home, string retailer, string store, string address = null, string city = null)
         {
             home.FindViewById<Android.Widget.EditText>(AppResource.Id.retailer_name).Text = retailer;
             home.FindViewById<Android.Widget.EditText>(AppResource.Id.store_id).Text = store;
+            home.FindViewById<Android.Widget.EditText>(AppResource.Id.store_address).Text = address;
+            home.FindViewById<Android.Widget.EditText>(AppResource.Id.store_city).Text = city;
             home.FindViewById<Android.Widget.Button>(AppResource.Id.start_auditing_button).PerformClick();
             return Assert.IsType<CollectionScreen>(Xamarin.Essentials.Platform.CurrentActivity);
         }
@@ -253,7 +256,7 @@ namespace Caltavia.Tests
             await AuthorityTests.SetPin(navigation, "2468");
             var home = Assert.IsType<HomeScreen>(Xamarin.Essentials.Platform.CurrentActivity);
 
-            var screen = StartSession(home, "Lidora", "S-17");
+            var screen = StartSession(home, "Lidora", "S-17", "Via Roma 1", "Milano");
             var session = BaseScreen.Session;
             screen.FindViewById<Android.Widget.Button>(AppResource.Id.inc_missed_shopper).PerformClick();
             screen.FindViewById<Android.Widget.Button>(AppResource.Id.inc_refusals).PerformClick();
@@ -315,10 +318,14 @@ namespace Caltavia.Tests
             foreach (var photo in photos) Assert.Equal(System.Net.HttpStatusCode.OK, (await azure.GetFileDetails(folder + photo)).statusCode);
             foreach (var code in new[] { 211, 214, 215, 213 }) Assert.NotNull(await CashslipsTests.LogWith($"Operation {code} successfully logged", firstLog));
 
-            // A second session is started, left, and deleted from its row once confirmed.
-            StartSession(home, "Lidora", "S-18").OnBackPressed();
+            // A second session is started and left: each row shows its store's address and city. It is deleted from
+            // its row once confirmed.
+            StartSession(home, "Lidora", "S-18", "Corso Italia 5", "Torino").OnBackPressed();
             var second = BaseScreen.Session;
             Assert.Equal(("0", "To resume"), NewestRow(home, out var secondRow));
+            var list = home.FindViewById<Android.Widget.ListView>(AppResource.Id.sessions_list);
+            Assert.Equal(new[] { "Via Roma 1 Milano", "Corso Italia 5 Torino" }, new[] { 2, 1 }.Select(back =>
+                list.Adapter.GetView(list.Adapter.Count - back, null, list).FindViewById<Android.Widget.TextView>(AppResource.Id.storeAddressTextView).Text));
             secondRow.FindViewById<Android.Widget.Button>(AppResource.Id.deleteSessionButton).PerformClick();
             ((AlertDialog)((CustomDialogFragment)home.FragmentManager.FindFragmentByTag("dialog")).Dialog).GetButton(DialogInterface.ButtonPositive).PerformClick();
             Assert.Null(Stored(second.SessionID));
@@ -346,7 +353,7 @@ namespace Caltavia.Tests
         }
 
         // The camera of the session's CollectionScreen takes two photos; its thumbnail opens the review of them,
-        // where delete removes the shown photo and its attachment.
+        // whose details show the photo's facts and where delete removes the shown photo and its attachment.
         [Fact]
         public void TheCameraThumbnailsReviewDeletesAPhotoAndItsAttachment()
         {
@@ -360,6 +367,17 @@ namespace Caltavia.Tests
             var photos = ReceiptHelper.GetReceipt(session.SessionID).Attachments.Select(attachment => attachment.AttachmentFileName).ToList();
             camera.FindViewById<ViewFinderControlsView>(Caltavia.PhotoPicker.Resource.Id.view_finder_controls).Thumbnail.PerformClick();
             var review = Assert.IsType<ReviewActivity>(Xamarin.Essentials.Platform.CurrentActivity);
+
+            // Its details label the f-stop (as a camera records it) as they label the exposure time.
+            foreach (var exif in photos.Select(photo => new Android.Media.ExifInterface(PhotoPickerService.DiskCache.GetFilePathAsync(photo).Result)))
+            {
+                exif.SetAttribute(Android.Media.ExifInterface.TagFNumber, "2.8");
+                exif.SaveAttributes();
+            }
+            review.ActionBar.CustomView.FindViewById<Android.Widget.ImageButton>(Caltavia.PhotoPicker.Resource.Id.action_details_action).PerformClick();
+            var facts = AlertDialog.ShownDialogs.Last().View.FindViewById<Android.Widget.ListView>(Caltavia.PhotoPicker.Resource.Id.exif_list_view);
+            Assert.Contains("F-Stop:", Enumerable.Range(0, facts.Adapter.Count).Select(fact => facts.Adapter.GetView(fact, null, facts).FindViewById<Android.Widget.TextView>(Caltavia.PhotoPicker.Resource.Id.exif_attribute_label)?.Text));
+            AlertDialog.ShownDialogs.Last().GetButton(DialogInterface.ButtonNegative).PerformClick();
             review.ActionBar.CustomView.FindViewById<Android.Widget.ImageButton>(Caltavia.PhotoPicker.Resource.Id.action_delete_action).PerformClick();
             AlertDialog.ShownDialogs.Last().GetButton(DialogInterface.ButtonPositive).PerformClick();
             Assert.True(SpinWait.SpinUntil(() => Xamarin.Essentials.Platform.CurrentActivity == camera, 10000));
