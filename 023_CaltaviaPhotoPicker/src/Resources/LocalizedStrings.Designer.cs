@@ -728,9 +728,9 @@ namespace Caltavia.PhotoPicker.Resources {
         /// <summary>
         ///   Looks up a localized string similar to Storage access error has occurred. Images might not be saved.
         ///This is typically caused by the app being blocked from using external storage by the Android settings.
-        ///Settings → Apps → {0} → Permissions → Storage.
+        ///Settings → Apps → this app → Permissions → Storage.
         ///
-        ///To resolve this, please allow the use of external storage for {0} in the Android settings.
+        ///To resolve this, please allow the use of external storage for this app in the Android settings.
         ///.
         /// </summary>
         public static string pp_storage_not_accessible_text {
@@ -751,9 +751,9 @@ namespace Caltavia.PhotoPicker.Resources {
         /// <summary>
         ///   Looks up a localized string similar to Storage access error has occurred. Images might not be saved.
         ///This is typically caused by the app being blocked from using external storage by the Android settings.
-        ///Settings → Apps → {0} → Permissions → Storage.
+        ///Settings → Apps → this app → Permissions → Storage.
         ///
-        ///To resolve this, please allow the use of external storage for {0} in the Android settings, or contact your system administrator. 
+        ///To resolve this, please allow the use of external storage for this app in the Android settings, or contact your system administrator. 
         ///.
         /// </summary>
         public static string pp_storage_unavailable_text {
