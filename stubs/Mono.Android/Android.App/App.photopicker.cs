@@ -1,6 +1,7 @@
 // Stand-in for Android.App as the photo picker calls it: the activity's window, content, action bar, options
-// menu, preferences and fragments; fragments run their lifecycle with their activity; dialogs keep whether they
-// show and raise their buttons' events from PerformClick on the button of AlertDialog.GetButton.
+// menu, preferences and fragments; fragments run their lifecycle with their activity, and the result of a request a
+// fragment started comes back to it; dialogs keep whether they show and raise their buttons' events from PerformClick
+// on the button of AlertDialog.GetButton.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -89,7 +90,7 @@ namespace Android.App
         public Android.Content.Res.TypedArray ObtainStyledAttributes(int[] attrs) => new Android.Content.Res.TypedArray();
         public Android.Content.Res.TypedArray ObtainStyledAttributes(int resid, int[] attrs) => new Android.Content.Res.TypedArray();
 
-        // The activity's fragments follow its lifecycle.
+        // Set once OnDestroy has run.
         internal void MarkDestroyed() => IsDestroyed = true;
     }
 
@@ -159,7 +160,7 @@ namespace Android.App
         public Android.Content.Res.Resources Resources => Activity?.Resources;
         public string GetString(int resId) => Activity.Resources.GetString(resId);
         public void SetHasOptionsMenu(bool hasMenu) { }
-        public void StartActivityForResult(Intent intent, int requestCode) => Activity.StartActivityForResult(intent, requestCode);
+        public void StartActivityForResult(Intent intent, int requestCode) => Activity.StartActivityFromFragment(this, intent, requestCode);
         public void StartActivity(Intent intent) => Activity.StartActivity(intent);
         public void RequestPermissions(string[] permissions, int requestCode) => OnRequestPermissionsResult(requestCode, permissions, new Permission[permissions.Length]);
         public bool ShouldShowRequestPermissionRationale(string permission) => false;
@@ -195,6 +196,10 @@ namespace Android.App
         public T FindFragmentById<T>(int id) where T : Fragment => FindFragmentById(id) as T;
         public Fragment FindFragmentByTag(string tag) => Fragments.Find(f => f.Tag == tag);
         public bool ExecutePendingTransactions() => true;
+
+        // The added fragments resume and pause with their activity.
+        internal void Resume() => Fragments.FindAll(f => !f.IsResumed).ForEach(f => { f.IsResumed = true; f.OnResume(); });
+        internal void Pause() => Fragments.FindAll(f => f.IsResumed).ForEach(f => { f.IsResumed = false; f.OnPause(); });
 
         internal void Add(int containerViewId, Fragment fragment, string tag)
         {

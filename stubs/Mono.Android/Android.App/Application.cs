@@ -1,5 +1,6 @@
 // Stand-in for Android.App.Application: the process's one application object; Application.Context is it
-// (the app's own subclass once created, else a plain Application the host creates on first use).
+// (the app's own subclass once created, else a plain Application the host creates on first use). A new one is a
+// new process, whose task holds no activities yet.
 using Android.Content;
 
 namespace Android.App
@@ -13,6 +14,7 @@ namespace Android.App
         {
             lock (gate)
                 current = this;
+            Activity.ClearTask();
         }
 
         public static new Context Context

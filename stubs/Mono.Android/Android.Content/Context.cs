@@ -44,12 +44,12 @@ namespace Android.Content
         public virtual Java.IO.File GetExternalFilesDir(string type) =>
             HostFolders.Folder(System.IO.Path.Combine(HostFolders.ExternalStorage, "Android/data", PackageName, "files", type ?? ""));
 
-        // An intent for an activity of the app starts it (new task); one for another app (settings, the package
-        // installer) goes nowhere: those apps are not on this host.
+        // An intent for an activity of the app starts it in the app's task (Activity.cs); one for another app (settings,
+        // the package installer) goes nowhere: those apps are not on this host.
         public virtual void StartActivity(Intent intent)
         {
             if (intent.Component != null)
-                Android.App.Activity.Launch((Android.App.Activity)System.Activator.CreateInstance(intent.Component), intent);
+                Android.App.Activity.Launch(intent, null, null, -1);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Caltavia.Cashslips.UI
     /// device. Closed and syncing sessions are sent to Azure storage, one at a time, whenever the
     /// screen shows or the network comes back.
     /// </summary>
-    [Activity(Label = "HomeScreen", ScreenOrientation = ScreenOrientation.Portrait)]
+    [Activity(Label = "HomeScreen", ScreenOrientation = ScreenOrientation.Portrait, LaunchMode = LaunchMode.SingleTask)]
     public class HomeScreen : BaseScreen
     {
         private ListView sessionsListView;
