@@ -60,7 +60,7 @@ namespace Caltavia.Tests
         }
 
         // Start Auditing on the home screen for that retailer and store: the session opens in the collection screen.
-        static CollectionScreen StartSession(HomeScreen home, string retailer, string store)
+        internal static CollectionScreen StartSession(HomeScreen home, string retailer, string store)
         {
             home.FindViewById<Android.Widget.EditText>(AppResource.Id.retailer_name).Text = retailer;
             home.FindViewById<Android.Widget.EditText>(AppResource.Id.store_id).Text = store;
@@ -330,7 +330,7 @@ namespace Caltavia.Tests
         }
 
         // The camera of the session's CollectionScreen takes two photos; its thumbnail opens the review of them,
-        // where delete removes the shown photo and its attachment.
+        // where delete removes the shown photo and its attachment, and the camera then lists the other one only.
         [Fact]
         public void TheCameraThumbnailsReviewDeletesAPhotoAndItsAttachment()
         {
@@ -342,13 +342,19 @@ namespace Caltavia.Tests
             TakePhoto(camera, () => Shows(camera, 2, session));
 
             var photos = ReceiptHelper.GetReceipt(session.SessionID).Attachments.Select(attachment => attachment.AttachmentFileName).ToList();
-            camera.FindViewById<ViewFinderControlsView>(Caltavia.PhotoPicker.Resource.Id.view_finder_controls).Thumbnail.PerformClick();
+            var thumbnail = camera.FindViewById<ViewFinderControlsView>(Caltavia.PhotoPicker.Resource.Id.view_finder_controls).Thumbnail;
+            thumbnail.PerformClick();
             var review = Assert.IsType<ReviewActivity>(Xamarin.Essentials.Platform.CurrentActivity);
             review.ActionBar.CustomView.FindViewById<Android.Widget.ImageButton>(Caltavia.PhotoPicker.Resource.Id.action_delete_action).PerformClick();
             AlertDialog.ShownDialogs.Last().GetButton(DialogInterface.ButtonPositive).PerformClick();
             Assert.True(SpinWait.SpinUntil(() => Xamarin.Essentials.Platform.CurrentActivity == camera, 10000));
             Assert.Equal(photos.Take(1), ReceiptHelper.GetReceipt(session.SessionID).Attachments.Select(attachment => attachment.AttachmentFileName));
             Assert.False(PhotoPickerService.DiskCache.ExistsAsync(photos[1]).Result);
+            Assert.True(Shows(camera, 1, session));
+            // (The thumbnail takes another tap half a second after the last.)
+            Assert.True(SpinWait.SpinUntil(() => { Thread.Sleep(100); thumbnail.PerformClick(); return Xamarin.Essentials.Platform.CurrentActivity != camera; }, 5000));
+            review = Assert.IsType<ReviewActivity>(Xamarin.Essentials.Platform.CurrentActivity);
+            Assert.Equal(photos.Take(1), JArray.Parse(review.Intent.GetStringExtra(ReviewActivity.ExtraListFileName)).Select(image => (string)image["FileName"]));
             PhotoPickerService.ClosePhotoPicker(screen);
         }
 

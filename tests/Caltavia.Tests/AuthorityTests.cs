@@ -98,10 +98,14 @@ namespace Caltavia.Tests
 
         static Page LockPageShown() => ((NavigationPage)Application.Current.MainPage).CurrentPage;
 
+        // Locked by inactivity on the CollectionScreen of a session started on HomeScreen, the PIN unlocks the app: the
+        // same HomeScreen is on top again, the collection screen over it finished.
         [Fact]
         public async Task InactivityLocksTheAppAndThePinUnlocksIt()
         {
             await SignedInOnTheHomeScreen();
+            var home = (Caltavia.Cashslips.UI.HomeScreen)Xamarin.Essentials.Platform.CurrentActivity;
+            var collection = AppTests.StartSession(home, "Lidora", "S-40");
             AuthorityController.InactivityTimer.Interval = 100;
             try
             {
@@ -122,6 +126,8 @@ namespace Caltavia.Tests
             EnterPin(lockPage, "1234");
             Assert.Equal(AuthenticationState.Logged, AuthDataProvider.State);
             Assert.True(LockActivity.Instance.IsFinishing);
+            Assert.Same(home, Xamarin.Essentials.Platform.CurrentActivity);
+            Assert.True(collection.IsFinishing);
         }
 
         [Fact]
@@ -157,16 +163,39 @@ namespace Caltavia.Tests
             Assert.False(string.IsNullOrEmpty(AuthDataProvider.Token));
         }
 
+        // Signed in, the app is launched: it locks with the app's id; a wrong PIN is refused and the right one opens
+        // HomeScreen, the one screen over the splash screen. The same on the next launch through Forgot PIN (the
+        // password, then a new PIN).
         [Fact]
         public async Task RelaunchWhileSignedInLocksWithTheAppsId()
         {
-            var navigation = Start(Flow.NoRegistration);
-            await Login(navigation, "40017", "Vendor-17");
-            await SetPin(navigation, "2468");
+            var start = Start(Flow.NoRegistration);
+            await Login(start, "40017", "Vendor-17");
+            await SetPin(start, "2468");
+            foreach (var forgotPin in new[] { false, true })
+            {
+                var navigation = LaunchApp();
+                Assert.Equal(AuthenticationState.Locked, AuthDataProvider.State);
+                Assert.Equal(global::Cashslips.Core.Constants.AppId, AuthoritySettings.ApplicationId);
+                Assert.IsType<LockActivity>(Xamarin.Essentials.Platform.CurrentActivity);
+                if (forgotPin)
+                {
+                    await Run(navigation, "ForgotPinCommand");
+                    Set(Top(navigation), "Password", "Vendor-17");
+                    var setPin = await Run(navigation, "ChangePINCommand");
+                    EnterPin(setPin, "1357");
+                    EnterPin(setPin, "1357");
+                }
+                else
+                {
+                    EnterPin(Top(navigation), "1111");
+                    Assert.Equal(MCOEStringResources.InvalidPin, Get(Top(navigation), "ErrorMessage"));
+                    EnterPin(Top(navigation), "2468");
+                }
 
-            LaunchApp();
-            Assert.Equal(AuthenticationState.Locked, AuthDataProvider.State);
-            Assert.Equal(global::Cashslips.Core.Constants.AppId, AuthoritySettings.ApplicationId);
+                Assert.IsType<Caltavia.Cashslips.UI.HomeScreen>(Xamarin.Essentials.Platform.CurrentActivity).OnBackPressed();
+                Assert.IsType<Caltavia.Cashslips.UI.SplashScreen>(Xamarin.Essentials.Platform.CurrentActivity);
+            }
         }
 
         [Fact]

@@ -94,7 +94,8 @@ namespace Caltavia.Tests
         [Fact]
         public void TakingAPhotoStoresAJpegInTheDiskCache()
         {
-            var host = new Activity();
+            Application.Context.StartActivity(new Android.Content.Intent(Application.Context, typeof(Activity)));
+            var host = Xamarin.Essentials.Platform.CurrentActivity;
             var observer = new Observer();
             var settings = new SessionSettings { NavigationMode = NavigationModes.SingleImage, ShakeIdleTime = 0, ContinuousFocus = false };
             var error = PhotoPickerService.StartPhotoPickerScreen(ScreenType.Photo, host, settings, observer, null);
