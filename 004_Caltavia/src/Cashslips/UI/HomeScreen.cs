@@ -24,7 +24,7 @@ namespace Caltavia.Cashslips.UI
     /// device. Closed and syncing sessions are sent to Azure storage, one at a time, whenever the
     /// screen shows or the network comes back.
     /// </summary>
-    [Activity(Label = "HomeScreen", ScreenOrientation = ScreenOrientation.Portrait)]
+    [Activity(Label = "HomeScreen", ScreenOrientation = ScreenOrientation.Portrait, LaunchMode = LaunchMode.SingleTask)]
     public class HomeScreen : BaseScreen
     {
         private ListView sessionsListView;
@@ -63,6 +63,14 @@ namespace Caltavia.Cashslips.UI
 
             // Opened once the sign-in has completed: the login is logged, as the logout is.
             if (Intent.GetBooleanExtra("com.caltavia.cashslips.IS_USER_LOGGED_PROPERTY", false))
+                SendLogOperation(Caltavia.Utils.Utils.ActivityCodeUserLogin);
+        }
+
+        // Brought to the front by a later sign-in (an unlock): that login is logged too.
+        protected override void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            if (intent.GetBooleanExtra("com.caltavia.cashslips.IS_USER_LOGGED_PROPERTY", false))
                 SendLogOperation(Caltavia.Utils.Utils.ActivityCodeUserLogin);
         }
 
