@@ -61,15 +61,19 @@ namespace Caltavia.Cashslips.UI
 
             ConnectivityChangeReceiver.homeActivity = this;
 
-            // Opened once the sign-in has completed: the login is logged, as the logout is.
-            if (Intent.GetBooleanExtra("com.caltavia.cashslips.IS_USER_LOGGED_PROPERTY", false))
-                SendLogOperation(Caltavia.Utils.Utils.ActivityCodeUserLogin);
+            LogLogin(Intent);
         }
 
-        // Brought to the front by a later sign-in (an unlock): that login is logged too.
+        // Brought to the front by a later sign-in (an unlock).
         protected override void OnNewIntent(Intent intent)
         {
             base.OnNewIntent(intent);
+            LogLogin(intent);
+        }
+
+        // Opened, or brought to the front, once a sign-in has completed: the login is logged, as the logout is.
+        private void LogLogin(Intent intent)
+        {
             if (intent.GetBooleanExtra("com.caltavia.cashslips.IS_USER_LOGGED_PROPERTY", false))
                 SendLogOperation(Caltavia.Utils.Utils.ActivityCodeUserLogin);
         }
