@@ -8,9 +8,9 @@ using Android.Views;
 namespace Caltavia.PhotoPicker
 {
 	/// <summary>
-	/// Zoomable view of a large image, decoded at a sample size that fits the view. Coordinates: the image fits
-	/// the view at <see cref="MinScale"/> (source pixels to view pixels), <see cref="Scale"/> is the user's zoom
-	/// over that fit (1 when fitted) and <see cref="VTranslate"/> the offset of the fitted image in the view.
+	/// Zoomable view of a large image, decoded at a sample size that fits the view. Coordinates: <see cref="Scale"/>
+	/// maps source pixels to view pixels, <see cref="MinScale"/> when the image fits the view (the user's zoom times
+	/// that when zoomed), and <see cref="VTranslate"/> is the offset of the fitted image in the view.
 	/// </summary>
 	public class SubsamplingScaleImageView : View
 	{
@@ -54,8 +54,8 @@ namespace Caltavia.PhotoPicker
 			get => scale;
 			set
 			{
-				scale = Math.Max(1f, Math.Min(MaxScale, value));
-				DisplayCurrentZoomValueAction?.Invoke(scale);
+				scale = Math.Max(MinScale, Math.Min(MaxScale * MinScale, value));
+				DisplayCurrentZoomValueAction?.Invoke(scale / MinScale);
 			}
 		}
 
@@ -66,7 +66,7 @@ namespace Caltavia.PhotoPicker
 		/// <summary>The fitted image's bounds in view coordinates at zoom 1, from the view's origin.</summary>
 		public Rect BitmapRectangle { get; private set; }
 
-		public bool IsScaled => Scale > 1f;
+		public bool IsScaled => scale > MinScale;
 
 		public int SourceWidth => sourceWidth;
 
@@ -103,19 +103,19 @@ namespace Caltavia.PhotoPicker
 		/// <summary>Fits the image into the view, centred, at zoom 1.</summary>
 		public void ResetScaleAndCenter()
 		{
-			scale = 1f;
+			scale = MinScale;
 			if (!imageLoaded)
 			{
 				return;
 			}
 			int viewWidth = Width > 0 ? Width : Resources.DisplayMetrics.WidthPixels;
 			int viewHeight = Height > 0 ? Height : Resources.DisplayMetrics.HeightPixels;
-			MinScale = Math.Min(viewWidth / (float)sourceWidth, viewHeight / (float)sourceHeight);
+			MinScale = scale = Math.Min(viewWidth / (float)sourceWidth, viewHeight / (float)sourceHeight);
 			float fittedWidth = sourceWidth * MinScale;
 			float fittedHeight = sourceHeight * MinScale;
 			VTranslate = new PointF((viewWidth - fittedWidth) / 2, (viewHeight - fittedHeight) / 2);
 			BitmapRectangle = new Rect(0, 0, (int)Math.Round(fittedWidth), (int)Math.Round(fittedHeight));
-			DisplayCurrentZoomValueAction?.Invoke(scale);
+			DisplayCurrentZoomValueAction?.Invoke(1f);
 			Invalidate();
 		}
 
@@ -155,7 +155,7 @@ namespace Caltavia.PhotoPicker
 				float sample = region.Width() / (float)bitmap.Width;
 				src = new Rect((int)(region.Left / sample), (int)(region.Top / sample), (int)(region.Right / sample), (int)(region.Bottom / sample));
 			}
-			var dst = new RectF(VTranslate.X, VTranslate.Y, VTranslate.X + BitmapRectangle.Width() * Scale, VTranslate.Y + BitmapRectangle.Height() * Scale);
+			var dst = new RectF(VTranslate.X, VTranslate.Y, VTranslate.X + sourceWidth * scale, VTranslate.Y + sourceHeight * scale);
 			canvas.DrawBitmap(bitmap, src, dst, null);
 		}
 

@@ -369,6 +369,13 @@ namespace Caltavia.Tests
             var thumbnail = camera.FindViewById<ViewFinderControlsView>(Caltavia.PhotoPicker.Resource.Id.view_finder_controls).Thumbnail;
             thumbnail.PerformClick();
             var review = Assert.IsType<ReviewActivity>(Xamarin.Essentials.Platform.CurrentActivity);
+            // The review opens fitted, with no zoom shown, and Back returns to the camera with both photos.
+            Assert.True(string.IsNullOrEmpty(review.ActionBar.CustomView.FindViewById<Android.Widget.TextView>(Caltavia.PhotoPicker.Resource.Id.current_zoom_view).Text));
+            review.OnBackPressed();
+            Assert.True(SpinWait.SpinUntil(() => Xamarin.Essentials.Platform.CurrentActivity == camera, 10000));
+            Assert.True(Shows(camera, 2, session));
+            Assert.True(SpinWait.SpinUntil(() => { Thread.Sleep(100); thumbnail.PerformClick(); return Xamarin.Essentials.Platform.CurrentActivity != camera; }, 5000));
+            review = Assert.IsType<ReviewActivity>(Xamarin.Essentials.Platform.CurrentActivity);
 
             // Its details label the f-stop (as a camera records it) as they label the exposure time.
             foreach (var exif in photos.Select(photo => new Android.Media.ExifInterface(PhotoPickerService.DiskCache.GetFilePathAsync(photo).Result)))
@@ -424,6 +431,8 @@ namespace Caltavia.Tests
             Assert.True(File.GetLastWriteTimeUtc(path) > taken);
             Assert.Equal(files, Directory.GetFiles(Path.GetDirectoryName(path)));
             Assert.Equal(1, Attachments(session));
+            review.OnBackPressed();
+            Assert.True(SpinWait.SpinUntil(() => Xamarin.Essentials.Platform.CurrentActivity == cashslips, 10000));
             PhotoPickerService.ClosePhotoPicker(cashslips);
         }
     }
