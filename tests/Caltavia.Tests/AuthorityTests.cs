@@ -88,12 +88,39 @@ namespace Caltavia.Tests
         static async Task SignedInOnTheHomeScreen()
         {
             AuthorityController.Logout();
-            var navigation = LaunchApp();
+            await SignIn(LaunchApp());
+        }
+
+        static async Task SignIn(NavigationPage navigation)
+        {
             Set(Top(navigation), "UserId", "40019");
             await Run(navigation, "RegisterCommand");
             await Login(navigation, "40019", "Vendor-19");
             await SetPin(navigation, "1234");
             Assert.IsType<Caltavia.Cashslips.UI.HomeScreen>(Xamarin.Essentials.Platform.CurrentActivity);
+        }
+
+        // Signed in, Settings' Log out (Yes) leaves the task to the new splash screen alone, with the sign-in page, so
+        // Back returns into no screen of the session; signing in again opens a new HomeScreen.
+        [Fact]
+        public async Task LogoutFromTheSettingsLeavesOnlyTheSignIn()
+        {
+            await SignedInOnTheHomeScreen();
+            var home = (Caltavia.Cashslips.UI.HomeScreen)Xamarin.Essentials.Platform.CurrentActivity;
+            home.FindViewById<Android.Widget.Button>(Caltavia.Resource.Id.settings_button).PerformClick();
+            var settings = Xamarin.Essentials.Platform.CurrentActivity;
+            var fragment = (Caltavia.Cashslips.UI.GeneralSettingsFragment)settings.FragmentManager.FindFragmentById(Android.Resource.Id.Content);
+            fragment.FindPreference(fragment.GetString(Caltavia.Resource.String.generalsettings_logout_prefkey)).PerformClick();
+            var alert = (Caltavia.Cashslips.CustomDialogFragment)fragment.FragmentManager.FindFragmentByTag("dialog");
+            var directory = System.Environment.CurrentDirectory;
+            ((Android.App.AlertDialog)alert.Dialog).GetButton(Android.Content.DialogInterface.ButtonPositive).PerformClick();
+            System.Environment.CurrentDirectory = directory;
+
+            Assert.IsType<Caltavia.Cashslips.UI.SplashScreen>(Xamarin.Essentials.Platform.CurrentActivity);
+            Assert.True(home.IsFinishing && settings.IsFinishing);
+            Assert.IsType<RegisterPage>(Top((NavigationPage)Application.Current.MainPage));
+            await SignIn((NavigationPage)Application.Current.MainPage);
+            Assert.NotSame(home, Xamarin.Essentials.Platform.CurrentActivity);
         }
 
         static Page LockPageShown() => ((NavigationPage)Application.Current.MainPage).CurrentPage;

@@ -8,6 +8,7 @@
 // that asked for it; Finish runs OnPause..OnDestroy after the handler that called it returns (at once where no
 // handler runs), and the activity then on top resumes unless it already is. The fragments pause and resume with their
 // activity. As on Android, the base of each On... step hands it to the Application's activity lifecycle callbacks.
+// An intent with NewTask | ClearTask finishes every activity of the task before its activity starts.
 // A new Application is a new process: its task starts empty.
 using System;
 using System.Collections.Generic;
@@ -73,14 +74,18 @@ namespace Android.App
         internal static void Launch(Intent intent, Activity caller, Fragment fragment, int requestCode) => Looper.Post(() =>
         {
             var mode = ((ActivityAttribute)Attribute.GetCustomAttribute(intent.Component, typeof(ActivityAttribute)))?.LaunchMode;
+            var clearTask = intent.Flags.HasFlag(ActivityFlags.NewTask | ActivityFlags.ClearTask);
             Activity top, existing;
             lock (task)
             {
                 top = task.FindLast(a => !a.IsFinishing);
-                existing = mode == LaunchMode.SingleTask ? task.Find(a => !a.IsFinishing && a.GetType() == intent.Component)
+                existing = clearTask ? null : mode == LaunchMode.SingleTask ? task.Find(a => !a.IsFinishing && a.GetType() == intent.Component)
                     : mode == LaunchMode.SingleTop && top?.GetType() == intent.Component ? top : null;
             }
             top?.Pause();
+            if (clearTask)
+                lock (task)
+                    task.FindAll(a => !a.IsFinishing).ForEach(activity => activity.Finishing());
             if (existing != null)
             {
                 lock (task)
