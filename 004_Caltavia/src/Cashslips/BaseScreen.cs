@@ -33,6 +33,12 @@ namespace Caltavia.Cashslips
 
         public static Session Session { get; set; }
 
+        // The operation logged now (UTC), under its activity code.
+        protected static void SendLogOperation(int activityCode)
+        {
+            Caltavia.Utils.Utils.SendLogOperation(DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture), activityCode);
+        }
+
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);

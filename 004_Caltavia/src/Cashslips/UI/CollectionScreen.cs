@@ -322,7 +322,7 @@ namespace Caltavia.Cashslips.UI
             Session.ActualAuditingEndTime = DateTime.Now.ToString("HH:mm", CultureInfo.InvariantCulture);
             UpdateSession();
             new SessionStatusManager().UploadSessionStatus(Session.SessionUUID, SessionStatus.Closed);
-            Caltavia.Utils.Utils.SendLogOperation(DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture), Caltavia.Utils.Utils.ActivityCodeClosedStore);
+            SendLogOperation(Caltavia.Utils.Utils.ActivityCodeClosedStore);
             Finish();
         }
 

@@ -163,11 +163,6 @@ namespace Caltavia.Cashslips.UI
             dialog.Show(FragmentManager, "dialog");
         }
 
-        private static void SendLogOperation(int activityCode)
-        {
-            Caltavia.Utils.Utils.SendLogOperation(DateTime.UtcNow.ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture), activityCode);
-        }
-
         public void CheckTransmissions()
         {
             if (!Util.Utils.IsNetworkAvailable(this))
