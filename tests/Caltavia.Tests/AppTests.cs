@@ -367,15 +367,19 @@ namespace Caltavia.Tests
 
             var photos = ReceiptHelper.GetReceipt(session.SessionID).Attachments.Select(attachment => attachment.AttachmentFileName).ToList();
             var thumbnail = camera.FindViewById<ViewFinderControlsView>(Caltavia.PhotoPicker.Resource.Id.view_finder_controls).Thumbnail;
-            thumbnail.PerformClick();
-            var review = Assert.IsType<ReviewActivity>(Xamarin.Essentials.Platform.CurrentActivity);
+            // (The thumbnail takes another tap half a second after the last.)
+            ReviewActivity OpenReview()
+            {
+                Assert.True(SpinWait.SpinUntil(() => { Thread.Sleep(100); thumbnail.PerformClick(); return Xamarin.Essentials.Platform.CurrentActivity != camera; }, 5000));
+                return Assert.IsType<ReviewActivity>(Xamarin.Essentials.Platform.CurrentActivity);
+            }
+            var review = OpenReview();
             // The review opens fitted, with no zoom shown, and Back returns to the camera with both photos.
             Assert.True(string.IsNullOrEmpty(review.ActionBar.CustomView.FindViewById<Android.Widget.TextView>(Caltavia.PhotoPicker.Resource.Id.current_zoom_view).Text));
             review.OnBackPressed();
             Assert.True(SpinWait.SpinUntil(() => Xamarin.Essentials.Platform.CurrentActivity == camera, 10000));
             Assert.True(Shows(camera, 2, session));
-            Assert.True(SpinWait.SpinUntil(() => { Thread.Sleep(100); thumbnail.PerformClick(); return Xamarin.Essentials.Platform.CurrentActivity != camera; }, 5000));
-            review = Assert.IsType<ReviewActivity>(Xamarin.Essentials.Platform.CurrentActivity);
+            review = OpenReview();
 
             // Its details label the f-stop (as a camera records it) as they label the exposure time.
             foreach (var exif in photos.Select(photo => new Android.Media.ExifInterface(PhotoPickerService.DiskCache.GetFilePathAsync(photo).Result)))
@@ -393,9 +397,7 @@ namespace Caltavia.Tests
             Assert.Equal(photos.Take(1), ReceiptHelper.GetReceipt(session.SessionID).Attachments.Select(attachment => attachment.AttachmentFileName));
             Assert.False(PhotoPickerService.DiskCache.ExistsAsync(photos[1]).Result);
             Assert.True(Shows(camera, 1, session));
-            // (The thumbnail takes another tap half a second after the last.)
-            Assert.True(SpinWait.SpinUntil(() => { Thread.Sleep(100); thumbnail.PerformClick(); return Xamarin.Essentials.Platform.CurrentActivity != camera; }, 5000));
-            review = Assert.IsType<ReviewActivity>(Xamarin.Essentials.Platform.CurrentActivity);
+            review = OpenReview();
             Assert.Equal(photos.Take(1), JArray.Parse(review.Intent.GetStringExtra(ReviewActivity.ExtraListFileName)).Select(image => (string)image["FileName"]));
             PhotoPickerService.ClosePhotoPicker(screen);
         }

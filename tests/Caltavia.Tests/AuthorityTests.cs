@@ -47,9 +47,21 @@ namespace Caltavia.Tests
         {
             var page = Top(navigation);
             action(page);
-            for (var waited = 0; Top(navigation) == page && waited < waitMs; waited += 20)
-                await Task.Delay(20);
+            await Until(() => Top(navigation) != page, waitMs);
             return Top(navigation);
+        }
+
+        // Waits until the condition holds (or the wait ends).
+        internal static async Task Until(Func<bool> done, int waitMs = 5000)
+        {
+            for (var waited = 0; !done() && waited < waitMs; waited += 20)
+                await Task.Delay(20);
+        }
+
+        internal static async Task<RENRITIXDialog> DialogShown(Page page)
+        {
+            await Until(() => page.Navigation.ModalStack.LastOrDefault() is RENRITIXDialog);
+            return (RENRITIXDialog)page.Navigation.ModalStack.Last();
         }
 
         internal static Task<Page> Run(NavigationPage navigation, string command, int waitMs = 5000) =>
@@ -137,8 +149,7 @@ namespace Caltavia.Tests
             try
             {
                 // The lock runs on the timer's thread: wait until the lock screen's page is set.
-                for (var waited = 0; (Application.Current as LockerApp)?.MainPage == null && waited < 5000; waited += 20)
-                    await Task.Delay(20);
+                await Until(() => (Application.Current as LockerApp)?.MainPage != null);
             }
             finally
             {
@@ -245,8 +256,7 @@ namespace Caltavia.Tests
             var navigation = Start(Flow.NoRegistration);
             var page = await Login(navigation, "40018", "Vendor-18");
             var questions = page.FindByName<StackLayout>("questionsLayout").Children;
-            for (var waited = 0; questions.Count < 2 && waited < 5000; waited += 20)
-                await Task.Delay(20);
+            await Until(() => questions.Count >= 2);
             foreach (RENRITIXDropdownAndTextView question in questions)
             {
                 question.Descendants().OfType<Picker>().Single().SelectedIndex = 0;
@@ -265,17 +275,14 @@ namespace Caltavia.Tests
             AuthorityController.ChangePassword(Top(navigation));
             page = Top(navigation);
             var answers = page.FindByName<StackLayout>("questionsLayout").Children;
-            for (var waited = 0; answers.Count < 2 && waited < 5000; waited += 20)
-                await Task.Delay(20);
+            await Until(() => answers.Count >= 2);
             foreach (RENRITIXTextInput answer in answers)
                 answer.Text = answer.LabelText;
             Set(page, "Password", "Vendor-18c");
             Set(page, "PasswordConfirmation", "Vendor-18c");
             ((ICommand)Get(page, "ForgotPasswordCommand")).Execute(null);
-            for (var waited = 0; !(page.Navigation.ModalStack.LastOrDefault() is RENRITIXDialog) && waited < 5000; waited += 20)
-                await Task.Delay(20);
 
-            Assert.Equal(MCOEStringResources.Confirmation, ((RENRITIXDialog)page.Navigation.ModalStack.Last()).Title);
+            Assert.Equal(MCOEStringResources.Confirmation, (await DialogShown(page)).Title);
             Assert.Equal(AuthenticationState.Logged, AuthDataProvider.State);
         }
 
@@ -341,10 +348,8 @@ namespace Caltavia.Tests
             Set(page, "NewPassword", "Fte-25");
             Set(page, "ConfirmationPassword", "Fte-25");
             ((ICommand)Get(page, "ChangePasswordCommand")).Execute(null);
-            for (var waited = 0; !(page.Navigation.ModalStack.LastOrDefault() is RENRITIXDialog) && waited < 5000; waited += 20)
-                await Task.Delay(20);
 
-            var dialog = Assert.IsType<RENRITIXDialog>(page.Navigation.ModalStack.Last());
+            var dialog = await DialogShown(page);
             Assert.Equal(MCOEStringResources.Success, dialog.Title);
             Assert.True(string.IsNullOrEmpty((string)Get(page, "ErrorMessage")));
         }
@@ -373,13 +378,6 @@ namespace Caltavia.Tests
             return home;
         }
 
-        static async Task<RENRITIXDialog> DialogShown(Page page)
-        {
-            for (var waited = 0; !(page.Navigation.ModalStack.LastOrDefault() is RENRITIXDialog) && waited < 5000; waited += 20)
-                await Task.Delay(20);
-            return (RENRITIXDialog)page.Navigation.ModalStack.Last();
-        }
-
         [Fact]
         public async Task CheckOfAGroupWithoutReleasesEndsWithNoUpdate()
         {
@@ -388,7 +386,7 @@ namespace Caltavia.Tests
             AppUpdate.InitializeClient(client);
             AppUpdate.CheckForUpdate(true);
 
-            Assert.Equal(MCOEStringResources.AppUpdateUnavailable, (await DialogShown(home)).Title);
+            Assert.Equal(MCOEStringResources.AppUpdateUnavailable, (await AuthorityTests.DialogShown(home)).Title);
             Assert.Null(client.AppReleaseDetails);
         }
 
@@ -402,17 +400,15 @@ namespace Caltavia.Tests
             var client = new AppCenterSDKClient("android-secret-17", null, "testers", null);
             AppUpdate.InitializeClient(client);
             AppUpdate.CheckForUpdate(true);
-            var dialog = await DialogShown(home);
+            var dialog = await AuthorityTests.DialogShown(home);
 
             Assert.Equal(("12", "1.12.0", false), (client.AppReleaseDetails.Version, client.AppReleaseDetails.ShortVersion, client.AppReleaseDetails.IsMandatoryUpdate));
             Assert.Equal(MCOEStringResources.AppUpdateAvailable, dialog.Title);
             var download = dialog.Descendants().OfType<Button>().Single(button => button.Text == MCOEStringResources.Download);
             ((IButtonController)download).SendClicked();
-            for (var waited = 0; !(File.Exists(apk) && new FileInfo(apk).Length == client.AppReleaseDetails.Size) && waited < 5000; waited += 20)
-                await Task.Delay(20);
+            await AuthorityTests.Until(() => File.Exists(apk) && new FileInfo(apk).Length == client.AppReleaseDetails.Size);
             // The install starts from the download's last progress report, before the sync ends.
-            for (var waited = 0; RennoLix.SyncController.RENRITIXSyncController.Instance.IsBusy && waited < 5000; waited += 20)
-                await Task.Delay(20);
+            await AuthorityTests.Until(() => !RennoLix.SyncController.RENRITIXSyncController.Instance.IsBusy);
 
             using (var package = ZipFile.OpenRead(apk))
             using (var manifest = new StreamReader(package.GetEntry("AndroidManifest.xml").Open()))
