@@ -168,7 +168,8 @@ namespace Caltavia.SQLiteCatalog
             // and a query that did not complete is reported with null results.
             mAsyncSqliteDB.QueryAsync<T>(query).ContinueWith((t) =>
             {
-                if (AsyncQueryComplete != null) AsyncQueryComplete(this, new Caltavia.Catalog.CatalogQueryEventArgs<T>(queryId, t.IsCompleted, t.IsCompleted ? t.Result : null));
+                bool ranToCompletion = t.Status == System.Threading.Tasks.TaskStatus.RanToCompletion;
+                if (AsyncQueryComplete != null) AsyncQueryComplete(this, new Caltavia.Catalog.CatalogQueryEventArgs<T>(queryId, ranToCompletion, ranToCompletion ? t.Result : null));
             });
             return queryId;
         }
@@ -402,15 +403,15 @@ namespace Caltavia.SQLiteCatalog
                 throw new ArgumentException("expression must point to a public property");
             }
 
-            string query = string.Format("SELECT MAX(_ID) FROM \"{0}\" WHERE {1} BETWEEN {2} AND {3}", mSqliteDB.Table<T>().Table.TableName, propName.ToString(), deviceIDOffsetBits, myBoundary);
+            string query = string.Format("SELECT MAX(_ID) - {2} FROM \"{0}\" WHERE {1} BETWEEN {2} AND {3}", mSqliteDB.Table<T>().Table.TableName, propName.ToString(), deviceIDOffsetBits, myBoundary);
 
             int maxID;
             try
             {
-                // Only the upper 32 bits of the stored maximum are kept, which give back the
-                // device part, not the local counter. Any failure of the scalar query, including
+                // The query subtracts the device part, so the scalar is the local counter of the
+                // stored maximum. Any failure of the scalar query, including
                 // an empty range, falls back to 0.
-                maxID = (int)((long)mSqliteDB.ExecuteIntScalar(query) >> GIDDeviceIDOffset);
+                maxID = mSqliteDB.ExecuteIntScalar(query);
             }
             catch (Exception)
             {
