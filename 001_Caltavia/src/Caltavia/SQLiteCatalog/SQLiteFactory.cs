@@ -125,6 +125,11 @@ namespace Caltavia.SQLiteCatalog
 			var newAnswersCatalog = Instance.AnswerValuesCatalog;
 			var newReceiptCatalog = Instance.receiptCatalog;
 
+			// Answers and receipts are grouped by their original session ID before any of them
+			// is reassigned, so each one is matched to exactly one old session.
+			var oldAnswersBySession = oldAnswers?.ToLookup(ans => ans.SessionID);
+			var oldReceiptsBySession = oldReceipts.ToLookup(r => r.ReceiptId);
+
 			foreach (var oldSession in oldSessions)
 			{
 				// An old session counts as already migrated when a session with the same start
@@ -143,7 +148,7 @@ namespace Caltavia.SQLiteCatalog
 
 					newSessionCatalog.SaveSession(oldSession);
 
-					var oldAnswersList = oldAnswers.Where(ans => ans.SessionID.Equals(oldSessionId));
+					var oldAnswersList = oldAnswersBySession[oldSessionId];
 					foreach (AnswerValue ans in oldAnswersList)
 					{
 						ans.SessionID = oldSession.SessionID;
@@ -157,7 +162,7 @@ namespace Caltavia.SQLiteCatalog
 						Directory.CreateDirectory(cachePath);
 					}
 
-					foreach (ReceiptInfo oldReceipt in oldReceipts)
+					foreach (ReceiptInfo oldReceipt in oldReceiptsBySession[oldSessionId])
 					{
 						// Old receipts are matched to their session through ReceiptId, not
 						// SessionID, and are then rewritten so both carry the new session ID.
