@@ -78,7 +78,8 @@ namespace Caltavia.SQLiteCatalog
         public void ChangeStatus(int sessionId, SessionStatus newStatus)
         {
             Session session = GetSessionById(sessionId);
-            // Throws if no session has this ID, because the session is not checked for null.
+            // Does nothing if no session has this ID.
+            if (session == null) return;
             session.SessionStatus = (int)newStatus;
             SaveSession(session);
         }
