@@ -87,8 +87,9 @@ namespace Caltavia.SQLiteCatalog
             {
                 // The event is raised on the continuation's thread, and the result is dropped when
                 // nobody has subscribed.
+                bool ranToCompletion = t.Status == System.Threading.Tasks.TaskStatus.RanToCompletion;
                 if(AsyncQueryComplete != null)
-                AsyncQueryComplete(this, new ViewQueryEventArgs(queryId, t.IsCompleted, t.IsCompleted ? t.Result : null));
+                AsyncQueryComplete(this, new ViewQueryEventArgs(queryId, ranToCompletion, ranToCompletion ? t.Result : null));
             });
             return queryId;
         }
@@ -143,8 +144,9 @@ namespace Caltavia.SQLiteCatalog
                                                 })
                           .ContinueWith(t => 
                           {
+                              bool ranToCompletion = t.Status == System.Threading.Tasks.TaskStatus.RanToCompletion;
                               if(AsyncQueryComplete != null)
-                                AsyncQueryComplete(this, new ViewQueryEventArgs(queryId, t.IsCompleted, t.IsCompleted ? result : null));
+                                AsyncQueryComplete(this, new ViewQueryEventArgs(queryId, ranToCompletion, ranToCompletion ? result : null));
                           });
             return queryId;
         }
@@ -157,31 +159,39 @@ namespace Caltavia.SQLiteCatalog
         {
             string query;
             mSqliteDB.BeginTransaction();
-            var tmpTables = new List<string>();
-            var time      = DateTime.Now.ToString("HH_mm_ss");
-            //store all filters as separate tables
-            transaction.Filters.ForEach(f =>
-                {
-                    var tmpTableName = string.Format("{0}_{1}_{2}", typeof(T).Name, time, transaction.Filters.IndexOf(f));
-                    tmpTables.Insert(0, tmpTableName);
-                    query = string.Format("CREATE TEMPORARY TABLE \"{0}\" AS {1}", tmpTableName, BuildQueryStatement<T>(f));
-                    mSqliteDB.Execute(query);
-                });
-            var mainTable     = tmpTables[0];
-            tmpTables.RemoveAt(0);
-            var targetColumns = transaction.TargetAttributes.ConvertAll(expr => GetPropertyName(expr));
-            //result select
-            query = string.Format("SELECT COUNT(*) FROM (SELECT DISTINCT {0}\nFROM {1}{2})", 
-                        string.Join(",\n", targetColumns.ConvertAll(s => string.Format("{0}.{1}", mainTable, s))), 
-                        mainTable,
-                        string.Join("", tmpTables.ConvertAll(s => string.Format("\nINNER JOIN {0} ON {1}", s, 
-                                                                                                       string.Join(" AND ", targetColumns.ConvertAll(c => string.Format("({0}.{1} = {2}.{1})", mainTable, c, s)))))));
-            var result = mSqliteDB.ExecuteIntScalar(query);
-            //drop tables
-            mSqliteDB.Execute(string.Format("DROP TABLE {0}", mainTable));
-            tmpTables.ForEach(s => mSqliteDB.Execute(string.Format("DROP TABLE {0}", s)));
-            mSqliteDB.Commit();
-            return result;
+            try
+            {
+                var tmpTables = new List<string>();
+                var time      = DateTime.Now.ToString("HH_mm_ss");
+                //store all filters as separate tables
+                transaction.Filters.ForEach(f =>
+                    {
+                        var tmpTableName = string.Format("{0}_{1}_{2}", typeof(T).Name, time, transaction.Filters.IndexOf(f));
+                        tmpTables.Insert(0, tmpTableName);
+                        query = string.Format("CREATE TEMPORARY TABLE \"{0}\" AS {1}", tmpTableName, BuildQueryStatement<T>(f));
+                        mSqliteDB.Execute(query);
+                    });
+                var mainTable     = tmpTables[0];
+                tmpTables.RemoveAt(0);
+                var targetColumns = transaction.TargetAttributes.ConvertAll(expr => GetPropertyName(expr));
+                //result select
+                query = string.Format("SELECT COUNT(*) FROM (SELECT DISTINCT {0}\nFROM {1}{2})", 
+                            string.Join(",\n", targetColumns.ConvertAll(s => string.Format("{0}.{1}", mainTable, s))), 
+                            mainTable,
+                            string.Join("", tmpTables.ConvertAll(s => string.Format("\nINNER JOIN {0} ON {1}", s, 
+                                                                                                           string.Join(" AND ", targetColumns.ConvertAll(c => string.Format("({0}.{1} = {2}.{1})", mainTable, c, s)))))));
+                var result = mSqliteDB.ExecuteIntScalar(query);
+                //drop tables
+                mSqliteDB.Execute(string.Format("DROP TABLE {0}", mainTable));
+                tmpTables.ForEach(s => mSqliteDB.Execute(string.Format("DROP TABLE {0}", s)));
+                mSqliteDB.Commit();
+                return result;
+            }
+            catch
+            {
+                mSqliteDB.Rollback();
+                throw;
+            }
         }
 
         /// <summary>

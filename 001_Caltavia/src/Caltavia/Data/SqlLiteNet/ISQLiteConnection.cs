@@ -36,6 +36,8 @@ namespace Caltavia.Data.SqlLiteNet
 
         void Commit();
 
+        void Rollback();
+
         List<SQLite.SQLiteConnection.ColumnInfo> GetTableInfo(string tableName);
     }
 }
