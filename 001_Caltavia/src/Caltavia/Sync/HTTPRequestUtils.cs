@@ -30,11 +30,15 @@ namespace Caltavia.Sync
             
             stream.Write(separatorData, 0, separatorData.Length);
 
+            var closingData = Encoding.ASCII.GetBytes($"\r\n--{MultiPartBoundary}--\r\n");
+            var index = 0;
+
             foreach (var item in MultiPartItems)
             {
                 var itemData = item.ToByteArray();
                 stream.Write(itemData, 0, itemData.Length);
-                stream.Write(separatorData, 0, separatorData.Length);
+                var trailerData = ++index < MultiPartItems.Count ? separatorData : closingData;
+                stream.Write(trailerData, 0, trailerData.Length);
             }
         }
 
