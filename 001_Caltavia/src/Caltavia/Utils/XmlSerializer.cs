@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Text.RegularExpressions;
@@ -8,7 +9,8 @@ namespace Caltavia.Utils
 {
     public static class XmlSerializer
     {
-        private const string XMLNS_REGEX = "(?<=xmlns=\\\")http.+(?=\\\")";
+        private const string XMLNS_REGEX = "(?<=xmlns=\\\")http[^\\\"]+(?=\\\")";
+        private static readonly Dictionary<string, System.Xml.Serialization.XmlSerializer> serializerCache = new Dictionary<string, System.Xml.Serialization.XmlSerializer>();
         public static T DeserializeFromStream<T>(System.IO.Stream stream, bool needToHandleExc = true)
         {
             try
@@ -43,7 +45,16 @@ namespace Caltavia.Utils
                 root.Namespace = match.Success ? match.Value : "";
                 using (XmlReader reader = XmlReader.Create(new StringReader(xml)))
                 {
-                    System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(T), root);
+                    System.Xml.Serialization.XmlSerializer serializer;
+                    string key = typeof(T).AssemblyQualifiedName + "|" + root.Namespace;
+                    lock (serializerCache)
+                    {
+                        if (!serializerCache.TryGetValue(key, out serializer))
+                        {
+                            serializer = new System.Xml.Serialization.XmlSerializer(typeof(T), root);
+                            serializerCache[key] = serializer;
+                        }
+                    }
                     return (T)serializer.Deserialize(reader);
                 }
             }
