@@ -178,9 +178,9 @@ namespace Caltavia.Cashslips
                     zipFilename = Util.Utils.GetZipFileName(Session);
                     using (var stream = new FileStream(AuditorFormJsonFile.Path, FileMode.Create, FileAccess.Write, FileShare.None))
                     {
-                        // Written as ASCII, so any character outside ASCII in the form is changed
+                        // Written as UTF-8, so characters outside ASCII in the form are kept
                         // in the output.
-                        stream.Write(Encoding.ASCII.GetBytes(json), 0, Encoding.ASCII.GetByteCount(json));
+                        stream.Write(Encoding.UTF8.GetBytes(json), 0, Encoding.UTF8.GetByteCount(json));
                         stream.Close();
                     }
                     outputFiles[count] = AuditorFormJsonFile.Path;
@@ -231,6 +231,9 @@ namespace Caltavia.Cashslips
                 {
                     // Runs after the task ends, even if it threw, so the loading dialog is always
                     // dismissed.
+                    if (task.IsFaulted)
+                        LoggerHandler.InsertLog(LoggerHandler.EXCEPTION_LOG, $"[CSSIapp][CashslipsScreen][ExportButton_Click]: " +
+                            $"{zipFilename} has not been sent. {task.Exception?.GetBaseException().Message} has been caught.");
                     mProgressDialog.Dismiss();
                 });
             }
@@ -259,6 +262,7 @@ namespace Caltavia.Cashslips
             string dst = System.IO.Path.Combine(PhotoPickerService.DestinationFolder, imagesList.FirstOrDefault().FileName);
             // Moves the new capture onto the source file's name, so the retaken image replaces the
             // old file in place.
+            File.Delete(src);
             File.Move(dst, src);
             imagesList.Last().FileName = sourceImage.FileName;
         }

@@ -774,14 +774,14 @@ namespace Caltavia.Cashslips.UI
 
         /// <summary>
         /// For a retake, the new file is moved onto the name of the image it replaces, so the
-        /// stored attachment name stays valid. File.Move throws if outputFile already exists at
-        /// that path.
+        /// stored attachment name stays valid.
         /// </summary>
         public void OnImageRetaken(IList<ImageInfo> imagesList, CollectedFacts collected, ImageInfo sourceImage, IList<double> captureShakeValues)
         {
             var outputFile = System.IO.Path.Combine(PhotoPickerService.DestinationFolder, sourceImage.FileName);
             var tempFile = System.IO.Path.Combine(PhotoPickerService.DestinationFolder, imagesList.FirstOrDefault().FileName);
 
+            System.IO.File.Delete(outputFile);
             System.IO.File.Move(tempFile, outputFile);
 
             // The last list entry is renamed to match the moved file.
