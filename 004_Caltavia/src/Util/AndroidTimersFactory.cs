@@ -53,8 +53,8 @@ namespace Caltavia.Util
             {
                 lock (locker)
                 {
-                    // Release throws if the lock is not held, and OnStopped runs both on Stop and
-                    // after every tick, so the check is needed.
+                    // Release throws if the lock is not held, as on a Stop without a Start, so the
+                    // check is needed.
                     if (wakeLock != null && wakeLock.IsHeld)
                     {
                         wakeLock.Release();

@@ -32,10 +32,10 @@ namespace Caltavia.Util
                 Utils.WeakRefAction<CoreTimer>(thiz, (self) =>
                 {
                     // Elapsed runs before OnStopped, so the wake lock is still held while handlers
-                    // run. After the first tick the lock is dropped even though AutoReset keeps
-                    // the timer firing.
+                    // run. While AutoReset keeps the timer firing, the lock is held until Stop.
                     self.Elapsed?.Invoke(self, new EventArgs());
-                    self.OnStopped();
+                    if (!self.timer.AutoReset)
+                        self.OnStopped();
                 });
             };
         }
