@@ -26,8 +26,8 @@ namespace Caltavia.Database.Attributes
             { typeof(long), (v) => Convert.ToInt64(v).ToString() },
             { typeof(string), (v) => $"\"{v}\"" },
             { typeof(bool), (v) => Convert.ToBoolean(v) ? "1":"0" },
-            { typeof(double), (v) => Convert.ToDouble(v).ToString() },
-            { typeof(float), (v) => Convert.ToSingle(v).ToString() },
+            { typeof(double), (v) => Convert.ToDouble(v).ToString(CultureInfo.InvariantCulture) },
+            { typeof(float), (v) => Convert.ToSingle(v).ToString(CultureInfo.InvariantCulture) },
             { typeof(DateTime), (v) => 
                 {
                     // Strings, dates and GUIDs are wrapped in double quotes; the value itself is
