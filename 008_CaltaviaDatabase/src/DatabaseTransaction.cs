@@ -99,13 +99,14 @@ namespace Caltavia.Database
             try
             {
                 // Releasing a nested savepoint merges its changes into the enclosing one, so a
-                // later outer rollback still undoes them. A failed release is logged and the
-                // transaction is still marked closed.
+                // later outer rollback still undoes them. A failed release is logged, rethrown and
+                // the transaction stays active so it can be rolled back.
                 dbConnection.Execute(false, $"RELEASE SAVEPOINT \"{transactionId}\";");
             }
             catch(Exception ex)
             {
                 DatabaseUtils.LogDBException("Cannot release transaction: " + ex.Message, ex.StackTrace);
+                throw;
             }
             status = Status.Closed;
         }
