@@ -390,12 +390,12 @@ namespace Caltavia.Database
                         WHERE {whereExpression};", updateValues.Concat(uniqueValues).ToArray());
                 }
 
-                // USING joins on every key column by name, so r must supply each one; a key left
-                // out of columns (null or auto-increment) makes the join name a column that r
-                // lacks.
-                var uniqueRestriction = uniqueColumns.Any()
-                    ? $@"USING ({String.Join(", ", uniqueColumns)})"
-                    : string.Empty;
+                // USING joins on the key columns that r supplies; a key left out of columns (null
+                // or auto-increment) cannot match, so with no such column every row is new.
+                var joinColumns = uniqueColumns.Where(columns.Contains).ToList();
+                var uniqueRestriction = joinColumns.Any()
+                    ? $@"USING ({String.Join(", ", joinColumns)})"
+                    : "ON 0";
 
                 // Aliases each parameter with its column name, for example "?1 AS \"Id\", ?2 AS
                 // \"Name\"", so r has named columns for USING.
@@ -410,7 +410,7 @@ namespace Caltavia.Database
                         FROM r
                         LEFT OUTER JOIN ""{dbName}"".""{table.Name}"" tt
                             {uniqueRestriction}
-                        WHERE tt.{uniqueColumns.First()} IS NULL;",
+                        WHERE tt.{(joinColumns.Any() ? joinColumns : uniqueColumns).First()} IS NULL;",
                     values.ToArray());
             }
             else
@@ -739,7 +739,7 @@ namespace Caltavia.Database
                     // Puts the new column at the index it has among the type's properties. This is
                     // only correct when the existing columns come before it in the same order.
                     var columnIndex = currentColumns.FindIndex(column => column.Equals(columnName));
-                    if (columnIndex != -1)
+                    if (columnIndex != -1 && columnIndex <= existingColumns.Count)
                     {
                         existingColumns.Insert(columnIndex, columnName);
                         allColumns = existingColumns;
