@@ -74,7 +74,7 @@ namespace RennoLix.AppUpdate
                     CheckCompleted?.Invoke(appCenterResponse?.ReasonPhrase ?? "no response");
                 }
             }
-            catch (Exception e) when (e is ServerFailureException || e is ServerAuthorizationFailureException)
+            catch (Exception e)
             {
                 CheckCompleted?.Invoke(e.StackTrace);
             }
