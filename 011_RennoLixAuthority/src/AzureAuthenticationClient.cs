@@ -41,6 +41,7 @@ namespace RennoLix.Authority
         private readonly string sasToken;
         private readonly AzureManager.AzureManager azureManager;
         private bool setQuestions;
+        private string setQuestionsUser;
 
         public AzureAuthenticationClient()
         {
@@ -186,6 +187,7 @@ namespace RennoLix.Authority
             if (!string.IsNullOrEmpty(response.PendingSecurityQuestions))
             {
                 this.setQuestions = bool.Parse(response.PendingSecurityQuestions);
+                this.setQuestionsUser = request.UserEmail;
             }
             else
             {
@@ -200,10 +202,14 @@ namespace RennoLix.Authority
             SetSecurityQuestionsResponse response = null;
             var statusCode = StatusCode.Success;
 
-            DynamicTableEntity entity = await this.GetAudirorById(request.UserEmail);
+            DynamicTableEntity entity = request == null ? null : await this.GetAudirorById(request.UserEmail);
             if (request == null)
             {
                 statusCode = StatusCode.DataInputError;
+            }
+            else if (entity == null)
+            {
+                statusCode = StatusCode.VendorIdNotRegistered;
             }
             else if (!string.IsNullOrEmpty(entity[AzureAuthenticationClient.SetSecurityQuestionStatusCodePropertyName]))
             {
@@ -212,7 +218,7 @@ namespace RennoLix.Authority
             else
             {
                 bool correctAnswers = true;
-                if (!this.setQuestions)
+                if (!this.setQuestions || !string.Equals(this.setQuestionsUser, request.UserEmail, StringComparison.Ordinal))
                 {
                     List<SecurityAnswersModel> auditorAnswers = JsonConvert.DeserializeObject<List<SecurityAnswersModel>>(entity[AzureAuthenticationClient.SecurityAnswersPropertyName]);
                     foreach (SecurityAnswersModel answer in auditorAnswers)
