@@ -43,6 +43,7 @@ namespace RennoLix.Authority.Droid
                     // Assumes the current activity is non-null while the app is in the foreground.
                     Activity activity = Platform.CurrentActivity;
                     Intent intent = new Intent(activity, typeof(LockActivity));
+                    intent.AddFlags(ActivityFlags.ReorderToFront);
                     activity.StartActivity(intent);
                 }
             }

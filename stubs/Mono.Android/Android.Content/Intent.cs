@@ -64,6 +64,7 @@ namespace Android.Content
     {
         GrantReadUriPermission = 0x1,
         ClearTask = 0x8000,
+        ReorderToFront = 0x20000,
         ClearTop = 0x4000000,
         SingleTop = 0x20000000,
         NewTask = 0x10000000
