@@ -60,25 +60,25 @@ namespace RennoLix.AzureManager.Clients
             var cloudDetailsKey = string.Join(CacheKeySeparator, GetCloudDetailsParamsList());
 
             // On a miss the struct is default, so Value is null and falls into the fetch branch.
-            CloudDetails.TryGetValue(cloudDetailsKey, out CloudDetailsItem cachedCloudDetails);
+            CloudDetailsItem cachedCloudDetails;
+            lock (CloudDetails) { CloudDetails.TryGetValue(cloudDetailsKey, out cachedCloudDetails); }
 
             // Refetch when missing, older than 24 hours or bypassed; e.g. stored at 09:00, a call
             // at 09:30 next day refetches.
             if (cachedCloudDetails.Value == null || DateTime.Now.Subtract(cachedCloudDetails.Date).TotalHours > ExpiredTimeInHours || ignoreCache)
             {
                 // Removed before fetching so a failed fetch leaves no stale entry behind.
-                CloudDetails.Remove(cloudDetailsKey);
+                lock (CloudDetails) { CloudDetails.Remove(cloudDetailsKey); }
                 var result = await this.GetCloudDetails();
 
                 if (this.CheckResponseMessage(result))
                 {
-                    // Add throws on a duplicate key, so two overlapping fetches for one key can
-                    // make the second throw.
+                    // Overlapping fetches for one key each store their result; the last one wins.
                     lock (CloudDetails)
                     {
                         cachedCloudDetails.Value = result;
                         cachedCloudDetails.Date = DateTime.Now;
-                        CloudDetails.Add(cloudDetailsKey, cachedCloudDetails);
+                        CloudDetails[cloudDetailsKey] = cachedCloudDetails;
                     }
 
                     Logger.Logger.Instance.LogMessage(AzureConstants.ModuleType, GetCloudDetailsEventType, default(LogLevel), (string)null, transaction, (int)CloudDetailsStep.RequestCompleted, null, null, null);
