@@ -71,7 +71,7 @@ public class SyncDownloadTask : AbstractSyncTask
                 {
                     // With size greater than zero this reports at least 100, e.g. 1200 bytes of
                     // 1000 gives 120.
-                    this.progressCallback?.Invoke((int)(fs.Length * 100 / this.size));
+                    this.progressCallback?.Invoke(this.size > 0 ? (int)(fs.Length * 100 / this.size) : 100);
                 }
             }           
         }
