@@ -39,7 +39,7 @@ namespace RennoLix.CWSyncTasks
             var taskIMDBFull = await base.SyncFile(isEstimation, updateProgress, cancellationToken);
             result = taskIMDBFull;
 
-            if(!isEstimation)
+            if(!isEstimation && taskIMDBFull.IsSuccess)
             {
                 result.Message = string.Format(MCOEStringResources.SyncImdbFullFileSuccess, MessageFileName, RennoLix.Utilities.Utilities.GetSizeWSuffix(taskIMDBFull.Size));
             }
@@ -86,6 +86,10 @@ namespace RennoLix.CWSyncTasks
                             }
                             Logger.Logger.Instance.LogMessage("SYNC", "TASK", LogLevel.Information, taskIMDBIncResult.Message, synctask: SyncIMDBIncTask.ImdbIncTaskName, syncprogress: (int)SyncTaskProgressOp.Success);
                             resultList.Add(taskIMDBIncResult);
+                            if (!isEstimation && !taskIMDBIncResult.IsSuccess)
+                            {
+                                break;
+                            }
                         }
                     }
 
