@@ -1298,18 +1298,20 @@ namespace RennoLix.Assignments
 
 			public override object Execute(DatabaseConnection dbConnection)
 			{
-				// The subquery is not limited to auditId. An auditor who has a Merged
-				// MERGE_MISSING row on any audit is left out.
+				// The subquery is limited to auditId. An auditor who has a Merged
+				// MERGE_MISSING row on this audit is left out.
 				var auditors = dbConnection.Select<TransferMerge>(
 					$@"SELECT *
                       FROM TransferMerge
                       WHERE AuditId = ?
                         AND AuditorExtId NOT IN (
                             SELECT AuditorExtId FROM TransferMerge
-                            WHERE Operation = ?
+                            WHERE AuditId = ?
+                                AND Operation = ?
                                 AND MergeType = ?)
                       GROUP BY AuditorExtId;",
 					new LogData(AuditModuleName, "GetPendingMergeAuditorsRequest", auditId.ToString()),
+					auditId,
 					auditId,
 					(int)SharePlanStatus.Merged,
 					(int)AuditMergeType.MERGE_MISSING
