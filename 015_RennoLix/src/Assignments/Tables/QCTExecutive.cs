@@ -78,13 +78,12 @@ namespace RennoLix.Assignments.Tables
                 // Group rows always use the fixed group label, so they all get the same initials
                 // whatever their Name holds.
                 string array1 = IsGroup ? GroupChatName : Name;
-                // A null Name throws here. Splitting on single spaces gives empty parts for
-                // leading or double spaces.
-                string[] nameSplit = array1.Split(' ');
+                // A null Name is treated as empty. Empty parts from leading or double spaces
+                // are dropped.
+                string[] nameSplit = (array1 ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 if (nameSplit.Length >= 2)
                 {
-                    // Takes the first character of the first two parts: "Jane Doe" gives "JD". An
-                    // empty part, such as from a leading space, throws here.
+                    // Takes the first character of the first two parts: "Jane Doe" gives "JD".
                     string first = nameSplit[0][0].ToString();
                     string second = nameSplit[1][0].ToString();
                     user = first + second;
