@@ -115,11 +115,11 @@ namespace RennoLix.QCT
                     var cts = new System.Threading.CancellationTokenSource(RENRITIXGeolocation.LocationTimespan);
                     if (forceFullQuery)
                     {
-                        location = await RENRITIXGeolocation.GetLocationByFullQuery(cts.Token);  
+                        location = await RENRITIXGeolocation.GetLocationByFullQuery(cts.Token) ?? defaultLocation;  
                     }
                     else
                     {
-                        location = await RENRITIXGeolocation.GetLocation(cts.Token);  
+                        location = await RENRITIXGeolocation.GetLocation(cts.Token) ?? defaultLocation;  
                     }
                 
                     QCTManager.NotifyAboutLocationSuccessful();

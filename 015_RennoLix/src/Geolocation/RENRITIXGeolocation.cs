@@ -156,9 +156,9 @@ namespace RennoLix.Geolocation
                 location?.IsFromMockProvider == true ? "mock_provider" : string.Empty,
                 transactionId,
                 2,
-                $"{location.Latitude}, /{location.Longitude}",
-                $"{location.Accuracy}, /{location.VerticalAccuracy}",
-                $"{GetLocationTimestamp()}"
+                location != null ? $"{location.Latitude}, /{location.Longitude}" : "null",
+                location != null ? $"{location.Accuracy}, /{location.VerticalAccuracy}" : "null",
+                location != null ? $"{GetLocationTimestamp()}" : "null"
             );
             // Cleared so the next request is not logged under this transaction.
             transactionId = null;
