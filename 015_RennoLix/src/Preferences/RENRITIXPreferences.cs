@@ -251,12 +251,13 @@ namespace RennoLix.Preferences
         }
 
         /// <summary>
-        /// Example: key "theme" with Platform storage becomes "Platform.theme". Default gets its
-        /// own prefix, so the same key read through Default and through the client it maps to is
-        /// cached twice.
+        /// Example: key "theme" with Platform storage becomes "Platform.theme". Default uses the
+        /// prefix of the client it currently maps to, so both share one cache entry.
         /// </summary>
         static string GetCacheKey(string key, PreferencesStorage storage)
         {
+            if (storage != PreferencesStorage.Database && storage != PreferencesStorage.Platform)
+                storage = defaultClient == platformClient ? PreferencesStorage.Platform : PreferencesStorage.Database;
             return string.Join(".", new[] { storage.ToString(), key });
         }
 
