@@ -28,6 +28,7 @@ namespace RennoLix.SyncController
         /// connectivity call Set to release it.
         /// </summary>
         protected readonly AutoResetEvent autoResetEvent = new AutoResetEvent(false);
+        private volatile bool waitingOffline;
         protected SyncMode syncMode;
         protected CancellationTokenSource tokenSource;
         protected string tempDirectoryPath;
@@ -142,9 +143,11 @@ namespace RennoLix.SyncController
                         // connectivity or a Set and then repeats the same task.
                         if (Connectivity.NetworkAccess != NetworkAccess.Internet)
                         {
+                            waitingOffline = true;
                             UpdateProgressValue(null, null);
                             UpdateProgressMessage(MCOEStringResources.NoConnectionSyncMessage);
                             autoResetEvent.WaitOne();
+                            waitingOffline = false;
                         }
                         else
                         {
@@ -248,7 +251,7 @@ namespace RennoLix.SyncController
 
         private void NetworkConnectivityChanged(object sender, ConnectivityChangedEventArgs args)
         {
-            if (args.NetworkAccess == NetworkAccess.Internet)
+            if (args.NetworkAccess == NetworkAccess.Internet && waitingOffline)
             {
                 autoResetEvent.Set();
             }
