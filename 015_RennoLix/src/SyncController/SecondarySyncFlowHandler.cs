@@ -24,9 +24,20 @@ namespace RennoLix.SyncController
                 this.syncMode = syncMode;
                 transactionId = System.Guid.NewGuid().ToString();
                 exportTimestamp = System.DateTime.UtcNow.ToString("yyyy-MM-dd_HHmmss");
-                InitSyncClient();
-                await SyncClient.StartSync(tasksList);
-                ClearSyncState();
+                try
+                {
+                    InitSyncClient();
+                    await SyncClient.StartSync(tasksList);
+                }
+                catch (System.Exception e)
+                {
+                    // No caller awaits this run, so its error is logged here.
+                    Logger.Logger.Instance.LogException(e.Message, e.StackTrace);
+                }
+                finally
+                {
+                    ClearSyncState();
+                }
             }
 			// Always returns true, whether this call started a run or only queued tasks.
 			return true;
