@@ -107,10 +107,10 @@ namespace RennoLix.SyncController
         public async Task OnSyncFinished(SyncRunningState syncState, List<SyncTaskResult> results)
         {
             TaskCompletionSource<string> tcs = new TaskCompletionSource<string>();
-            // Only the first result is shown; the dialog icon reads IsSuccess from it directly,
-            // while GetResultContentView handles null.
+            // Only the first result is shown; a missing result shows the error icon, and
+            // GetResultContentView handles null.
             SyncTaskResult syncTaskResult = results.FirstOrDefault();
-            syncDialog.SetDialogIcon(syncTaskResult.IsSuccess ?
+            syncDialog.SetDialogIcon(syncTaskResult?.IsSuccess == true ?
                 RENRITIXDialogType.GreenProgress : RENRITIXDialogType.RedError);
             syncDialog.SetContentView(GetResultContentView(syncTaskResult));
             syncDialog.SetAction(new ButtonInfo()
