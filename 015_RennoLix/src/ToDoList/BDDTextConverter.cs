@@ -56,7 +56,7 @@ namespace RennoLix.ToDoList
 					// and Wednesday.
 					FillListWithSpans(fs.Spans, Color.White, color, bddDateTimeLimitLastPoss.GetWeekDay(), bddDateTimeLimit.GetWeekDay());
 				}
-				else if ((today - bdd).TotalDays == 1)
+				else if ((today - bddDateTimeLimit).TotalDays == 1)
 				{
 					//1 day failed
 					fs.Spans.Add(CreateSpan(MCOEStringResources.BDDOneDayFailed, color));
@@ -64,7 +64,7 @@ namespace RennoLix.ToDoList
 				else
 				{
 					//x days failed
-					fs.Spans.Add(CreateSpan(string.Format(MCOEStringResources.BDDFailed, (today - bdd).TotalDays), color));
+					fs.Spans.Add(CreateSpan(string.Format(MCOEStringResources.BDDFailed, (today - bddDateTimeLimit).TotalDays), color));
 				}
 			}
 			return fs;
