@@ -50,8 +50,8 @@ namespace RennoLix.ToDoList
 		{
 			var mergeInfoWithDetails = await MergeAudits(updateProgress, cancellationToken);
 
-			// A null merge result skips storing, but the result below still reads its Details and
-			// MergeType, so null reaches those reads.
+			// A null merge result skips storing; the result below then falls back to empty details
+			// and this task's own merge type.
 			if (mergeInfoWithDetails != null)
 			{
 				var mergeInfo = new List<AuditMergeInfo> { mergeInfoWithDetails };
@@ -70,9 +70,9 @@ namespace RennoLix.ToDoList
 				Message = null,
 				AdditionalInfo = new List<SyncMessageInfo>
 				{
-					new SyncMessageInfo {Title = MCOEStringResources.TotalMergedEntries, Details = mergeInfoWithDetails.Details}
+					new SyncMessageInfo {Title = MCOEStringResources.TotalMergedEntries, Details = mergeInfoWithDetails?.Details ?? new Dictionary<string, string>()}
 				},
-				MergeType = mergeInfoWithDetails.MergeType,
+				MergeType = mergeInfoWithDetails?.MergeType ?? mergeType,
 				IsSuccess = true
 			};
 		}
