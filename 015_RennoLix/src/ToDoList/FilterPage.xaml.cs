@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Input;
@@ -304,28 +305,34 @@ namespace RennoLix.ToDoList
                     // radio has to be checked first to route the value to exactDate rather than
                     // startDate. GetFilterModel always writes DateType first.
                     case FilterNameEnum.StartDate:
-                        if (ShowDueDate)
+                        // The value was saved with the culture current at that time; a value
+                        // that cannot be read leaves the calendar at its default date.
+                        if (ShowDueDate && TryParseSavedDate(filterField.Value, out DateTime startValue))
                         {
                             if (exactDatePeriod.IsChecked)
                             {
-                                // DateTime.Parse reads the value with the current culture, the
-                                // same culture that DateTime.ToString used when saving.
-                                exactDate.Date = DateTime.Parse(filterField.Value);
+                                exactDate.Date = startValue;
                             }
                             else
                             {
-                                startDate.Date = DateTime.Parse(filterField.Value);
+                                startDate.Date = startValue;
                             }
                         }
                         break;
                     case FilterNameEnum.EndDate:
-                        if (ShowDueDate)
+                        if (ShowDueDate && TryParseSavedDate(filterField.Value, out DateTime endValue))
                         {
-                            endDate.Date = DateTime.Parse(filterField.Value);
+                            endDate.Date = endValue;
                         }
                         break;
                 }
             }
+        }
+
+        internal static bool TryParseSavedDate(string value, out DateTime date)
+        {
+            return DateTime.TryParse(value, CultureInfo.CurrentCulture, DateTimeStyles.None, out date)
+                || DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
         }
 
         /// <summary>

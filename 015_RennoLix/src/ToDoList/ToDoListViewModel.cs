@@ -464,10 +464,11 @@ namespace RennoLix.ToDoList
 
                     case FilterNameEnum.DateType:
                         // The two entries right after DateType are read as its start and end dates
-                        // and skipped by the loop. The values are parsed with the current culture,
-                        // matching how GetDatePeriodFilter formats them with ToString().
-                        var startDate = DateTime.Parse(Filter[++i].Value);
-                        var endDate = DateTime.Parse(Filter[++i].Value);
+                        // and skipped by the loop. They are read as the filter page reads them, as a
+                        // saved filter may hold dates written under another culture; a date that
+                        // cannot be read leaves its bound open.
+                        var startDate = FilterPage.TryParseSavedDate(Filter[++i].Value, out var start) ? start : DateTime.MinValue;
+                        var endDate = FilterPage.TryParseSavedDate(Filter[++i].Value, out var end) ? end : DateTime.MaxValue;
 
                         isContainsFilter = isContainsFilter && startDate.Date <= cardViewModel.DueDate?.Date &&
                             cardViewModel.DueDate?.Date <= endDate.Date;
