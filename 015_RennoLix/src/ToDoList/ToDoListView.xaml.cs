@@ -250,13 +250,18 @@ namespace RennoLix.ToDoList
         {
             List<AuditCardViewModel> audits = Audits;
 
-            // Throws if no audit has this id, for example when the list was replaced while the
-            // action ran.
-            AuditCardViewModel currentAudit = audits.First(item => item.AuditId == currentAuditId);
+            // Null if no audit has this id, for example when the list was replaced while the
+            // action ran; no card is expanded then.
+            AuditCardViewModel currentAudit = audits.FirstOrDefault(item => item.AuditId == currentAuditId);
+            if (currentAudit == null)
+            {
+                return;
+            }
+
             AuditCardViewModel expandedAudit = audits.FirstOrDefault(item => item.IsExpanded);
 
-            // Also true when both are null only if currentAudit were null, which First rules out;
-            // so this returns only when the card is already expanded.
+            // Also true when both are null only if currentAudit were null, which the check above
+            // rules out; so this returns only when the card is already expanded.
             if (expandedAudit == currentAudit)
             {
                 return;
