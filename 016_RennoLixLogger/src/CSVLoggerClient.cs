@@ -73,6 +73,9 @@ namespace RennoLix.Logger
         /// <param name="attribute3">Additional specific attribute - additional attribute2.</param>
         public void AddRecord(string module, string eventType, LogLevel level, string transaction = null, int? step = null, string value = null, string attribute1 = null, string attribute2 = null, string attribute3 = null)
         {
+            // Moves to the file of the current UTC day when the date has changed.
+            InitLogFilePath();
+
             // Log_ID is a running counter kept in preferences, so numbering continues across
             // files, days and app restarts; it is not reset when a new file is created.
             int id = Preferences.Get(LogIdKey, 0);
