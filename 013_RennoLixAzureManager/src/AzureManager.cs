@@ -124,12 +124,12 @@ namespace RennoLix.AzureManager
             // The start time is set one hour back so that clock skew between this machine and the
             // service does not make the token not yet valid.
             dateTime = dateTime.AddHours(-1);
-            var ssRange = dateTime.ToString("yyyy-MM-ddTHH:mm:ssZ");
+            var ssRange = dateTime.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture);
 
             dateTime = DateTime.UtcNow;
             // The expiry is six months after now.
             dateTime = dateTime.AddMonths(6);
-            var seRange = dateTime.ToString("yyyy-MM-ddTHH:mm:ssZ");
+            var seRange = dateTime.ToString("yyyy-MM-ddTHH:mm:ssZ", System.Globalization.CultureInfo.InvariantCulture);
 
             // Several operations(i.e.à List Blobs) could be called only with service(ss = s) access, i.e. at the level of account
             // sd = signed resource type given as Service(s), Container(c), Objects(o) action Read - r, Write - w, Delete - d, List - l, file ADd - a, file Create - c, file update - u, Process message - p

@@ -289,7 +289,7 @@ namespace RennoLix.PSROSyncTasks.Clients
         /// </summary>
         private string ConvertToAzureDateTime(DateTime? dateTime)
         {
-            return dateTime?.ToString(AzureDateTimeFormat);
+            return dateTime?.ToString(AzureDateTimeFormat, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         private AzureManager.AzureManager InitAzureManager()
