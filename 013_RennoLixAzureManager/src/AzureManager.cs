@@ -1324,8 +1324,7 @@ namespace RennoLix.AzureManager
             string prefix = "?";
             for (int i = 0; i < parameters.Count; i++)
             {
-                // Keys and values are appended without URL encoding.
-                result.Append(prefix + parameters.AllKeys[i] + "=" + parameters[i]);
+                result.Append(prefix + parameters.AllKeys[i] + "=" + Uri.EscapeDataString(parameters[i] ?? string.Empty));
                 prefix = "&";
             }
             return new Uri(uri?.ToString() + result.ToString());

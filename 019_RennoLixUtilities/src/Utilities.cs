@@ -311,7 +311,7 @@ namespace RennoLix.Utilities
             var separator = "?";
 
             // Only properties with both a getter and a setter are used. Null values are left out,
-            // and other values are written with ToString.
+            // and other values are written with ToString, URL-escaped.
             var allProps = parametersType.GetProperties().Where(prop => prop.CanRead && prop.CanWrite);
             foreach (var prop in allProps)
             {
@@ -331,10 +331,9 @@ namespace RennoLix.Utilities
 
                 if (value != null)
                 {
-                    queryStringParams.Append(separator).Append(paramName).Append("=").Append(value);
+                    queryStringParams.Append(separator).Append(paramName).Append("=").Append(Uri.EscapeDataString(value.ToString()));
+                    separator = "&";
                 }
-
-                separator = "&";
             }
 
             var result = new Uri(uri?.ToString() + queryStringParams.ToString());

@@ -813,9 +813,7 @@ namespace Cashslips.Forms
 
             for (int i = 0; i < parameters.Count; i++)
             {
-                // Keys and values are inserted without URL encoding. A value containing "&", "="
-                // or spaces changes the resulting query.
-                stringBuilder.Append($"{paramsConnector}{parameters.AllKeys[i]}={parameters[i]}");
+                stringBuilder.Append($"{paramsConnector}{parameters.AllKeys[i]}={Uri.EscapeDataString(parameters[i] ?? string.Empty)}");
                 paramsConnector = $"{Ampersand}";
             }
 
