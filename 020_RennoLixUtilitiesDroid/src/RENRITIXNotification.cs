@@ -369,6 +369,7 @@ namespace RennoLix.Utilities.Droid
 
             notificationState = NotificationState.Paused;
             SetActionButtons();
+            Notify(0, false);
         }
 
         public void OnResumeClicked()
