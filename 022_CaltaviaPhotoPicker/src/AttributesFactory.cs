@@ -85,9 +85,9 @@ namespace Caltavia.PhotoPicker
                 case FactType.Text:
                 case FactType.Numeric:
                     {
-                        // Text and numeric facts both start from a signed number input; numeric
+                        // Text facts take free text; numeric facts take a signed number input that
                         // additionally accepts a decimal point.
-                        InputTypes inputType = InputTypes.ClassNumber | InputTypes.NumberFlagSigned;
+                        InputTypes inputType = fact.Type == FactType.Text ? InputTypes.ClassText : InputTypes.ClassNumber | InputTypes.NumberFlagSigned;
                         if (fact.Type == FactType.Numeric)
                         {
                             inputType |= InputTypes.NumberFlagDecimal;
