@@ -83,6 +83,7 @@ namespace Caltavia.PhotoPicker
             if (string.IsNullOrEmpty(filePath))
             {
                 ImageView.ImageAreas.Clear();
+                ImageRectangles?.Clear();
                 ImageView.Recycle();
                 return;
             }
@@ -162,11 +163,25 @@ namespace Caltavia.PhotoPicker
                     }
                     else
                     {
-                        // Only X and Y are scaled here, so a quadrangle's corner points keep their
-                        // old coordinates.
+                        // X and Y are scaled here, and a quadrangle's corner points as well.
                         var values = ConvertSourceCoordinatesToCabinet(new Point { X = (int)area.X, Y = (int)area.Y });
                         area.X = values.X;
                         area.Y = values.Y;
+                        if (area is ImageAreaQuadrangle quad)
+                        {
+                            var topLeft = ConvertSourceCoordinatesToCabinet(new Point((int)quad.TopLeft.X, (int)quad.TopLeft.Y));
+                            var topRight = ConvertSourceCoordinatesToCabinet(new Point((int)quad.TopRight.X, (int)quad.TopRight.Y));
+                            var bottomLeft = ConvertSourceCoordinatesToCabinet(new Point((int)quad.BottomLeft.X, (int)quad.BottomLeft.Y));
+                            var bottomRight = ConvertSourceCoordinatesToCabinet(new Point((int)quad.BottomRight.X, (int)quad.BottomRight.Y));
+                            quad.TopLeft.X = topLeft.X;
+                            quad.TopLeft.Y = topLeft.Y;
+                            quad.TopRight.X = topRight.X;
+                            quad.TopRight.Y = topRight.Y;
+                            quad.BottomLeft.X = bottomLeft.X;
+                            quad.BottomLeft.Y = bottomLeft.Y;
+                            quad.BottomRight.X = bottomRight.X;
+                            quad.BottomRight.Y = bottomRight.Y;
+                        }
                     }
                 });
                 ImageView.Invalidate();
@@ -193,6 +208,7 @@ namespace Caltavia.PhotoPicker
         public void CleanCabinetImageAreasList()
         {
             ImageView.ImageAreas.Clear();
+            ImageRectangles?.Clear();
             ImageView.Invalidate();
         }
 
@@ -396,6 +412,27 @@ namespace Caltavia.PhotoPicker
             if (imageAreaToDelete != null)
             {
                 ImageView.ImageAreas.Remove(imageAreaToDelete);
+                if (imageAreaToDelete is ImageAreaRectangle rect)
+                {
+                    CollectedArea<ImageAreaRectangle> collectedRectangles = ImageRectangles?.FirstOrDefault(collectedArea => collectedArea.Id == rect.FactId);
+                    if (collectedRectangles != null)
+                    {
+                        collectedRectangles.CollectedFacts.Remove(rect);
+                        if (!collectedRectangles.CollectedFacts.Any())
+                        {
+                            ImageRectangles.Remove(collectedRectangles);
+                        }
+                        // As in RemoveEditView, every rectangle's label is rebuilt, since the
+                        // indices of later rectangles and groups have shifted.
+                        ImageView.ImageAreas.Where(area => area is ImageAreaRectangle)
+                        .Select(area => area as ImageAreaRectangle).ToList()
+                        .ForEach(imageAreaRectangle =>
+                        {
+                            collectedRectangles = ImageRectangles.FirstOrDefault(collectedArea => collectedArea.Id == imageAreaRectangle.FactId);
+                            imageAreaRectangle.Message = ElementHandler.GetRectangleMessage(ImageRectangles.IndexOf(collectedRectangles) + 1, collectedRectangles.CollectedFacts.IndexOf(imageAreaRectangle) + 1);
+                        });
+                    }
+                }
                 ImageView.Invalidate();
             }
         }
