@@ -101,6 +101,8 @@ namespace Caltavia.PhotoPicker
 
 			//Paint for touched selection points.
 			touchedPointPaint = new Paint();
+			touchedPointPaint.Color = imageView.Resources.GetColor(Resource.Color.pp_green_primary_color);
+			touchedPointPaint.StrokeWidth = imageView.Resources.GetDimension(Resource.Dimension.pp_cropping_point_thickness);
 			touchedPointPaint.AntiAlias = true;
 
 			//Paint for hilighting areas.
