@@ -34,9 +34,8 @@ namespace Caltavia.PhotoPicker
             }
             set
             {
-                // Clears the old list before replacing it, so anything still holding the old list
-                // sees it emptied.
-                disabledItems.Clear();
+                // Replaces the list without clearing the old one, so anything still holding the old
+                // list keeps its contents.
                 disabledItems = value;
 
                 this.NotifyDataSetChanged();
@@ -88,7 +87,8 @@ namespace Caltavia.PhotoPicker
                 if (withDisabling)
                 {
                     // The handler is attached only once, when the holder is first made, so a
-                    // recycled view keeps the position of the row it was built for.
+                    // recycled view keeps the position of the row it was built for; the click
+                    // therefore finds its item by the toggle tag.
                     holder.ToggleView.Click += (object sender, EventArgs e) => OnToggleViewClick(sender, e, position);
                 }
                 else
@@ -155,7 +155,11 @@ namespace Caltavia.PhotoPicker
                 }
                 else
                 {
-                    Items[position].IsSelected = false;
+                    var toggledItem = Items.FirstOrDefault(i => i.Order == itemId);
+                    if (toggledItem != null)
+                    {
+                        toggledItem.IsSelected = false;
+                    }
                 }
 
                 disabledItems.Add(itemId);
