@@ -161,14 +161,20 @@ namespace Caltavia.PhotoPicker
 
                 Task.Factory.StartNew(() =>
                 {
-                    currentTaskToken.Token.ThrowIfCancellationRequested();
-                    FilterBySearch();
-                    currentTaskToken.Token.ThrowIfCancellationRequested();
+                    token.ThrowIfCancellationRequested();
+                    IList<T> result = new TextMatchSeeker(Filter.SearchLine).Filter(FilterableList, token);
+                    token.ThrowIfCancellationRequested();
+                    return result;
                 },
                 token).ContinueWith((task) =>
                 {
-                    if (!task.IsCanceled)
+                    if (!task.IsCanceled && !token.IsCancellationRequested)
                     {
+                        if (!task.IsFaulted)
+                        {
+                            filteredList = task.Result;
+                        }
+
                         currentTaskToken = null;
                         IsBusy = false;
                         OnFilterFinishedAction();
