@@ -128,6 +128,7 @@ namespace Caltavia.PhotoPicker
                     scrollMode = value;
 
                     List<ImageInfo> items = adapter.ImageItems.ToList();
+                    IncrementAvailableImagesCount(items.Count);
                     ResetGallery();
                     AddItems(items);
                 }
@@ -281,7 +282,10 @@ namespace Caltavia.PhotoPicker
                         group.GroupItems[itemIndex] = newImageInfo;
                         // The group id is rebuilt in the same "pp_" + file name form that
                         // GetGroupPosition uses for images without a GroupId.
-                        group.GroupId = string.Format("pp_{0}", newImageInfo.FileName);
+                        if (string.IsNullOrEmpty(newImageInfo.GroupId))
+                        {
+                            group.GroupId = string.Format("pp_{0}", newImageInfo.FileName);
+                        }
 
                         if (ShowAddImageThumbnail)
                         {
@@ -335,7 +339,10 @@ namespace Caltavia.PhotoPicker
             InitAvailableImagesCount();
 			ResetGallery();
 
-            imageContextMenuHelper = new ImageContextMenuHelper(Context as Activity);
+            if (imageContextMenuHelper == null)
+            {
+                imageContextMenuHelper = new ImageContextMenuHelper(Context as Activity);
+            }
 
             if (items != null)
             {
@@ -371,6 +378,11 @@ namespace Caltavia.PhotoPicker
 
 			// Carries the current enabled state over to the new adapter.
 			adapter.Enabled = Enabled;
+
+			if (imageContextMenuHelper?.ContextMenuItems != null)
+			{
+				adapter.OnImageLongPressAction = OnImageLongPressed;
+			}
 
 			gallery.SetAdapter(adapter);
 
@@ -420,6 +432,7 @@ namespace Caltavia.PhotoPicker
                     addedImagePosition = value;
 
                     List<ImageInfo> items = adapter.ImageItems.ToList();
+                    IncrementAvailableImagesCount(items.Count);
                     ResetGallery();
                     AddItems(items);
                 }
@@ -439,6 +452,7 @@ namespace Caltavia.PhotoPicker
 				{
                     noImageText = value;
 					List<ImageInfo> items = adapter.ImageItems.ToList();
+					IncrementAvailableImagesCount(items.Count);
 					ResetGallery();
 					AddItems(items);
 				}
@@ -693,12 +707,12 @@ namespace Caltavia.PhotoPicker
                     }
 
                     List<GroupInfo> newGroups = Utilities.GetNewGroups(images);
-                    GroupInfo lastNewGroup = newGroups.Last();
+                    GroupInfo lastNewGroup = addedImagePosition == PositionInList.Last ? newGroups.First() : newGroups.Last();
                     GroupInfo adjacentGroup = addedImagePosition == PositionInList.Last ? ImageGroups.LastOrDefault() : ImageGroups.FirstOrDefault();
 
                     if (string.Equals(lastNewGroup.GroupId, adjacentGroup?.GroupId))
                     {
-                        adjacentGroup.GroupItems.InsertRange(0, lastNewGroup.GroupItems);
+                        adjacentGroup.GroupItems.InsertRange(addedImagePosition == PositionInList.Last ? adjacentGroup.GroupItems.Count : 0, lastNewGroup.GroupItems);
                         newGroups.Remove(lastNewGroup);
                     }
 
