@@ -62,6 +62,7 @@ namespace Caltavia.PhotoPicker
             Y = srcArea.Y;
             X = srcArea.X;
             Id = srcArea.Id;
+            FactId = srcArea.FactId;
             IsEdit = srcArea.IsEdit;
             IsTouch = srcArea.IsTouch;
             CanAdd = srcArea.CanAdd;
