@@ -57,15 +57,15 @@ namespace Caltavia.PhotoPicker
             }
 
             int maxGray = 255;
-            while (accumulator[maxGray] >= (histMax - clipHistPercent))
+            while (maxGray > minGray && accumulator[maxGray] >= (histMax - clipHistPercent))
             {
                 maxGray--;
             }
 
             // Example: minGray 20 and maxGray 235 give alpha 255 / 215 ≈ 1.19 and beta ≈ -23.7,
-            // mapping 20 to 0 and 235 to 255.
-            double alpha = 255.0 / (maxGray - minGray);
-            double beta = -minGray * alpha;
+            // mapping 20 to 0 and 235 to 255. A range collapsed to one level leaves the image as it is.
+            double alpha = maxGray > minGray ? 255.0 / (maxGray - minGray) : 1.0;
+            double beta = maxGray > minGray ? -minGray * alpha : 0.0;
             source.ConvertTo(source, -1, alpha, beta);
             var result = new MatOfByte();
             Imgcodecs.Imencode(".jpg", source, result);
