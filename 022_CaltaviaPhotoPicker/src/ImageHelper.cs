@@ -46,8 +46,10 @@ namespace Caltavia.PhotoPicker
         {
             var exif = new Android.Media.ExifInterface(filePath);
             var orientation = exif.GetAttribute(Android.Media.ExifInterface.TagOrientation);
-            // int.Parse throws if the orientation tag is absent or not a number.
-            return GetDegreesByExifRotation(int.Parse(orientation));
+            // An absent or non-numeric orientation tag leaves the rotation at 0.
+            int exifRotation;
+            int.TryParse(orientation, out exifRotation);
+            return GetDegreesByExifRotation(exifRotation);
         }
 
         /// <summary>
