@@ -12,9 +12,9 @@ namespace Caltavia.PhotoPicker
         public int ShiftY { get; set; }
 
         [DefaultValue(1.0f)]
-        public float ScaleX { get; set; }
+        public float ScaleX { get; set; } = 1.0f;
 
         [DefaultValue(1.0f)]
-        public float ScaleY { get; set; }
+        public float ScaleY { get; set; } = 1.0f;
     }
 }
