@@ -72,7 +72,10 @@ namespace Caltavia.PhotoPicker
                     InactivityTimer.Start();
                 }
 
-                objectSet.Add(source);
+                if (source != null)
+                {
+                    objectSet.Add(source);
+                }
             }
         }
         public void StopInactivityTimer(object source = null)
