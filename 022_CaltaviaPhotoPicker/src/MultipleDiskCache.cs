@@ -9,7 +9,7 @@ namespace Caltavia.PhotoPicker
 {
 	/// <summary>
 	/// Image cache over a primary directory and an optional secondary one; writes go to the current
-	/// directory, while lookups, removals and drops check both.
+	/// directory, while lookups, removals, commits and drops check both.
 	/// </summary>
 	public class MultipleDiskCache : IDiskCache
 	{
@@ -191,12 +191,20 @@ namespace Caltavia.PhotoPicker
 
 		public async Task CommitTransaction()
 		{
-			await diskCaches[currentPathType].DiskCache.CommitTransaction();
+			await diskCaches[PathType.Primary].DiskCache.CommitTransaction();
+			if (diskCaches.Count > 1)
+			{
+				await diskCaches[PathType.Secondary].DiskCache.CommitTransaction();
+			}
 		}
 
 		public async Task CommitTransaction(IEnumerable<string> keys)
 		{
-			await diskCaches[currentPathType].DiskCache.CommitTransaction(keys);
+			await diskCaches[PathType.Primary].DiskCache.CommitTransaction(keys);
+			if (diskCaches.Count > 1)
+			{
+				await diskCaches[PathType.Secondary].DiskCache.CommitTransaction(keys);
+			}
 		}
 
 		public async Task DropTransaction()
