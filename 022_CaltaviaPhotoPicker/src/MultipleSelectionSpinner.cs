@@ -200,12 +200,12 @@ namespace Caltavia.PhotoPicker
 		#region Methods
 
 		/// <summary>
-		/// When the selection is empty, the button text is left as it was. One item shows its
+		/// When the selection is empty, the button text shows the placeholder. One item shows its
 		/// title. Several show a count, for example "3 selected" from the format string.
 		/// </summary>
 		protected virtual void OnSelectionChangedAction(List<IId> selectedItems)
 		{
-			if (selectedItems == null)
+			if (selectedItems == null || !selectedItems.Any())
 			{
 				ButtonView.Text = LocalizedStrings.pp_select_item;
 			}
