@@ -176,14 +176,14 @@ namespace Caltavia.PhotoPicker
             {
                 if (promotionsSpinnerAdapter != null)
                 {
-                    // && binds tighter than ||, so any instructed fact with a null EditMode keeps
-                    // the spinner visible, whatever its type.
+                    // A promotion fact counts when its EditMode is unset or anything other than
+                    // Invisible.
                     promotionSpinner.Visibility = isImageAreaAttributesLoading
                                                   || !isImageAvailable
                                                   || Facts.Instructed == null
                                                   || !Facts.Instructed.Any(f =>
-                                                      Utilities.IsPromotionFact(f.Type) && f.EditMode is { } editMode && editMode != EditModes.Invisible
-                                                      || f.EditMode == null)
+                                                      Utilities.IsPromotionFact(f.Type) && (f.EditMode is { } editMode && editMode != EditModes.Invisible
+                                                      || f.EditMode == null))
                         ? ViewStates.Gone
                         : ViewStates.Visible;
                     promotionSpinner.FactsSpinnerAdapter = promotionsSpinnerAdapter;
