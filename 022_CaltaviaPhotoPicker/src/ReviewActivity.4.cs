@@ -85,7 +85,7 @@ namespace Caltavia.PhotoPicker
                     // Each collected fact is matched to its instructed fact by Id; the fact's Type
                     // picks which area shape its Value is read as, and its EditMode, CanAdd and
                     // IsClickable are copied onto every area built from it.
-                    var fact = instructedFacts?.First(fact => fact.Id == area.Id);
+                    var fact = instructedFacts?.FirstOrDefault(fact => fact.Id == area.Id);
 
                     if (fact?.Type == FactType.Product)
                     {

@@ -324,10 +324,10 @@ namespace Caltavia.PhotoPicker
                 }
                 else if (imageArea is ImageAreaCollection pointArea)
                 {
-                    // First, not FirstOrDefault: if the fact list is set but has no matching
-                    // collection fact, this throws rather than yielding null.
+                    // FirstOrDefault: if the fact list is set but has no matching
+                    // collection fact, this yields null.
                     var collectionFact = this.Facts.Instructed
-                        ?.First(f => f.Type == FactType.Collection && pointArea.FactId == f.Id);
+                        ?.FirstOrDefault(f => f.Type == FactType.Collection && pointArea.FactId == f.Id);
                     // A locked fact only offers removal, and only when its edit mode allows
                     // deletion; either way the long click is consumed.
                     if (collectionFact != null && !collectionFact.EditMode.CanEdit())
@@ -339,16 +339,15 @@ namespace Caltavia.PhotoPicker
                         return true;
                     }
 
-                    // When Instructed is null, collectionFact is null here and reading Title
-                    // throws.
-                    factInfoText = collectionFact.Title;
+                    // With no matching instructed fact, no title is shown.
+                    factInfoText = collectionFact?.Title;
                     StartImageAreaEditing(imageArea);
                     return true;
                 }
                 else if (imageArea is ImageAreaRectangle rectangleArea)
                 {
                     var rectangleFact = this.Facts.Instructed
-                        ?.First(f => f.Type == FactType.Rectangle && rectangleArea.FactId == f.Id);
+                        ?.FirstOrDefault(f => f.Type == FactType.Rectangle && rectangleArea.FactId == f.Id);
                     if (rectangleFact != null && !rectangleFact.EditMode.CanEdit())
                     {
                         if (rectangleFact.EditMode.CanDelete())
@@ -358,14 +357,14 @@ namespace Caltavia.PhotoPicker
                         return true;
                     }
 
-                    factInfoText = rectangleFact.Title;
+                    factInfoText = rectangleFact?.Title;
                     StartImageAreaEditing(imageArea);
                     return true;
                 }
                 else if (imageArea is ImageAreaQuadrangle quadrangleArea)
                 {
                     var quadrangleFact = this.Facts.Instructed
-                        ?.First(f => f.Type == FactType.Quadrangle && quadrangleArea.FactId == f.Id);
+                        ?.FirstOrDefault(f => f.Type == FactType.Quadrangle && quadrangleArea.FactId == f.Id);
                     if (quadrangleFact != null && !quadrangleFact.EditMode.CanEdit())
                     {
                         if (quadrangleFact.EditMode.CanDelete())
@@ -375,7 +374,7 @@ namespace Caltavia.PhotoPicker
                         return true;
                     }
 
-                    factInfoText = quadrangleFact.Title;
+                    factInfoText = quadrangleFact?.Title;
                     StartImageAreaEditing(imageArea);
                     return true;
                 }
