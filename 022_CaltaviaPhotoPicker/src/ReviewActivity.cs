@@ -327,8 +327,8 @@ namespace Caltavia.PhotoPicker
             // read extra params if activity is initializing
             if (savedInstanceState == null)
             {
-                // If the caller passes no index, the second image (index 1) is shown.
-                currentImageIndex = Intent.GetIntExtra(ExtraDisplayedIndex, 1);
+                // If the caller passes no index, the first image (index 0) is shown.
+                currentImageIndex = Intent.GetIntExtra(ExtraDisplayedIndex, 0);
                 // The list arrives as JSON. If the extra is missing, imagesList is not populated,
                 // and CurrentImageInfo below throws.
                 imagesList = JsonConvert.DeserializeObject<List<ImageInfo>>(Intent.GetStringExtra(ExtraListFileName));
