@@ -101,7 +101,7 @@ namespace Caltavia.PhotoPicker
                             isN = SensorManager.RemapCoordinateSystem(rotationMatrix, Axis.MinusZ, Axis.X, rotationMatrix2);
                             break;
                         case SurfaceOrientation.Rotation90: 
-                            isN = SensorManager.RemapCoordinateSystem(rotationMatrix, Axis.X, Axis.X, rotationMatrix2);
+                            isN = SensorManager.RemapCoordinateSystem(rotationMatrix, Axis.X, Axis.Z, rotationMatrix2);
                             break;
                     }
 
@@ -657,7 +657,6 @@ namespace Caltavia.PhotoPicker
                             orientationPitchAngle = (float)Math.Round(zyAngle);
                         }
                     }
-                    else
                     {
 						// Divides by standard gravity to give values in g units. Only the ratios
 						// matter to the atan calls.
