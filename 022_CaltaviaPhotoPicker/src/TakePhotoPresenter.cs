@@ -134,15 +134,19 @@ namespace Caltavia.PhotoPicker
 			// recreate a file after removal.
 			if (stitchingProcessingTasks.Any())
 			{
+				var pendingTasks = stitchingProcessingTasks.ToArray();
 				Task
 					.Factory.StartNew(() => 
 					{
-						Task.WaitAll(stitchingProcessingTasks.ToArray());
-						RemoveStitchingFrames();
-						captureShakeValues.Clear();
+						Task.WaitAll(pendingTasks);
 					})
 					.ContinueWith(
-						t => { continuationAction.Invoke(); },
+						t =>
+						{
+							RemoveStitchingFrames();
+							captureShakeValues.Clear();
+							continuationAction.Invoke();
+						},
 						System.Threading.CancellationToken.None,
 						TaskContinuationOptions.None,
 						TaskScheduler.FromCurrentSynchronizationContext());
@@ -416,15 +420,15 @@ namespace Caltavia.PhotoPicker
 		}
 
 		/// <summary>
-		/// async void: callers cannot await it, so the lists are cleared only after removals
-		/// finish, some time after the call returns.
+		/// async void: callers cannot await it; the lists are cleared at once and the file
+		/// removals finish some time after the call returns.
 		/// </summary>
 		async void RemoveStitchingFrames()
 		{
 			var removalTasks = takenFramesFileInfo.Select(f => PhotoPickerService.DiskCache.RemoveAsync(f.FileName, false)).ToArray();
-			await Task.WhenAll(removalTasks);
 			takenFramesFileInfo.Clear();
 			stitchingProcessingTasks.Clear();
+			await Task.WhenAll(removalTasks);
 		}
 
 		void NotifyHostAboutNewImage(ImageInfo imageInfo, double captureShakeValue)
