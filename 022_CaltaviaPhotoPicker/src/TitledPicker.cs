@@ -351,6 +351,7 @@ namespace Caltavia.PhotoPicker
 				if (IsVertical)
 				{
 					// Vertical layout puts one full-width button pair on each row.
+					pickerLinearLayout.RemoveAllViews();
 					WeakReference wr = new WeakReference(this);
 					foreach (ViewOption option in itemList)
 					{
@@ -401,8 +402,7 @@ namespace Caltavia.PhotoPicker
 					}
 					int verticalMargin = Resources.GetDimensionPixelSize(Resource.Dimension.pp_margin_form_small);
 					float usedWidth = 2 * maxPadding;
-					// Only the horizontal path clears existing children. The vertical path appends
-					// to whatever rows are already there.
+					// Existing children are cleared before the rows are rebuilt.
 					pickerLinearLayout.RemoveAllViews();
 					LinearLayout linearLayout = new LinearLayout(Context) { Orientation = Orientation.Horizontal };
 					LinearLayout.LayoutParams linearLayoutParams = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, 0, 1) { Gravity = GravityFlags.CenterVertical };
