@@ -171,12 +171,17 @@ namespace Caltavia.PhotoPicker
         {
             if (transactional)
             {
-                // If the key was only added in this transaction, removing the pending file is
-                // enough and nothing is kept for rollback.
+                // A pending file added in this transaction is removed outright and nothing is kept
+                // for it; a committed copy under the same key is still moved aside for rollback.
                 var newFileName = await TransactionNewFilesCache.GetFilePathAsync(key).ConfigureAwait(false);
                 if (newFileName != null && File.Exists(newFileName))
                 {
                     await TransactionNewFilesCache.RemoveAsync(key).ConfigureAwait(false);
+                    var originalFileName = await OriginalCache.GetFilePathAsync(key).ConfigureAwait(false);
+                    if (originalFileName != null && File.Exists(originalFileName))
+                    {
+                        await TransactionDeletedFilesCache.MoveAsync(key, originalFileName).ConfigureAwait(false);
+                    }
                 }
                 else
                 {
