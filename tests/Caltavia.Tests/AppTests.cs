@@ -256,7 +256,7 @@ namespace Caltavia.Tests
             await AuthorityTests.SetPin(navigation, "2468");
             var home = Assert.IsType<HomeScreen>(Xamarin.Essentials.Platform.CurrentActivity);
 
-            var screen = StartSession(home, "Lidora", "S-17", "Via Roma 1", "Milano");
+            var screen = StartSession(home, "Lidora", "S-17", "Via Roma 1", "Forlì");
             var session = BaseScreen.Session;
             screen.FindViewById<Android.Widget.Button>(AppResource.Id.inc_missed_shopper).PerformClick();
             screen.FindViewById<Android.Widget.Button>(AppResource.Id.inc_refusals).PerformClick();
@@ -299,7 +299,11 @@ namespace Caltavia.Tests
             cashslips.FindViewById<Android.Widget.Button>(AppResource.Id.buttonExport).PerformClick();
             Assert.NotNull(await CashslipsTests.LogWith("is ready to be sent", firstLog));
             using (var zip = ZipFile.OpenRead(Directory.GetFiles(Path.Combine(cashslips.GetExternalFilesDir(null).AbsolutePath, "zips")).Single()))
+            using (var zippedForm = new StreamReader(zip.Entries.Single(entry => entry.Name.EndsWith(".json")).Open()))
+            {
                 Assert.Equal(3, zip.Entries.Count); // the two photos and the form
+                Assert.Equal("Forlì", (string)JObject.Parse(zippedForm.ReadToEnd())["storeCity"]);
+            }
             cashslips.OnBackPressed();
 
             // Stop Auditing: back on the home screen, the session waits to sync, then is synced.
@@ -324,7 +328,7 @@ namespace Caltavia.Tests
             var second = BaseScreen.Session;
             Assert.Equal(("0", "To resume"), NewestRow(home, out var secondRow));
             var list = home.FindViewById<Android.Widget.ListView>(AppResource.Id.sessions_list);
-            Assert.Equal(new[] { "Via Roma 1 Milano", "Corso Italia 5 Torino" }, new[] { 2, 1 }.Select(back =>
+            Assert.Equal(new[] { "Via Roma 1 Forlì", "Corso Italia 5 Torino" }, new[] { 2, 1 }.Select(back =>
                 list.Adapter.GetView(list.Adapter.Count - back, null, list).FindViewById<Android.Widget.TextView>(AppResource.Id.storeAddressTextView).Text));
             secondRow.FindViewById<Android.Widget.Button>(AppResource.Id.deleteSessionButton).PerformClick();
             ((AlertDialog)((CustomDialogFragment)home.FragmentManager.FindFragmentByTag("dialog")).Dialog).GetButton(DialogInterface.ButtonPositive).PerformClick();
