@@ -151,8 +151,9 @@ namespace Caltavia.Tests
         [Fact]
         public void TeamStoreMergeClearsThePendingAuditor()
         {
-            AuditManager.SetAssignments("lead", new List<AuditInfo> { Assignment(601, "Market Hall", RoleEnum.Primary, "second, third") });
-            AuditManager.TransferData(new List<AuditRoleInfo> { new AuditRoleInfo { AuditId = 601, Role = RoleEnum.Primary, ExtraAuditors = "second, third" } });
+            AuditManager.SetAssignments("lead", new List<AuditInfo> { Assignment(601, "Market Hall", RoleEnum.Primary, "second, third"), Assignment(602, "Corner Shop", RoleEnum.Primary, "second") });
+            AuditManager.TransferData(new List<AuditRoleInfo> { new AuditRoleInfo { AuditId = 601, Role = RoleEnum.Primary, ExtraAuditors = "second, third" },
+                new AuditRoleInfo { AuditId = 602, Role = RoleEnum.Primary, ExtraAuditors = "second" } });
             Assert.Equal(new[] { "second", "third" }, AuditManager.GetPendingMergeUsers(601).OrderBy(id => id));
 
             AuditManager.MergeData("lead", new List<AuditMergeInfo> { new AuditMergeInfo { AuditId = 601, AuditorId = "second", MergeType = MergeType.Complete } });
@@ -160,6 +161,8 @@ namespace Caltavia.Tests
 
             // A partial merge leaves the auditor pending; the counter shows both transfers and the complete merge.
             Assert.Equal(new[] { "third" }, AuditManager.GetPendingMergeUsers(601));
+            // The complete merge on 601 leaves "second" pending on 602.
+            Assert.Equal(new[] { "second" }, AuditManager.GetPendingMergeUsers(602));
             var counter = TeamStoreCounter.Create(FoundationDBHelper.GetDatabase().GetAuditsInfo("lead", 601).Single());
             Assert.Equal((2, 1), (counter.Transferred, counter.Merged));
         }
