@@ -192,6 +192,7 @@ namespace Caltavia.Tests
             Assert.Equal(new[] { MCOEStringResources.Pause, MCOEStringResources.Cancel }, Buttons());
 
             Press(MCOEStringResources.Pause);
+            Assert.Equal(new[] { MCOEStringResources.Resume, MCOEStringResources.Cancel }, Buttons());
             notification.UpdateMessage(MCOEStringResources.Paused);
             Assert.Equal(new[] { MCOEStringResources.Resume, MCOEStringResources.Cancel }, Buttons());
             Press(MCOEStringResources.Cancel);
