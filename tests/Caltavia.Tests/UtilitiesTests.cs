@@ -23,6 +23,14 @@ namespace Caltavia.Tests
         }
 
         [Fact]
+        public void QueryParametersAreEscapedAndNullsLeftOut()
+        {
+            var uri = Utilities.AttachParameters(new Uri("http://127.0.0.1/mobile-api-service/cloudDetails"),
+                new RennoLix.AzureManager.RENRITIXCloudDetailParams { AppId = "10005", UserName = "anna+fte@example.test" });
+            Assert.Equal("?AppId=10005&UserName=anna%2Bfte%40example.test", uri.Query);
+        }
+
+        [Fact]
         public void CompressedTextDecompressesToTheSameText()
         {
             var text = new string('a', 5000);
