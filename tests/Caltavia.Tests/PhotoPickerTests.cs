@@ -44,11 +44,15 @@ namespace Caltavia.Tests
         public async Task DiskCacheCommitsATransaction()
         {
             var cache = PhotoPickerService.DiskCache;
-            string added = Guid.NewGuid() + ".jpg", removed = Guid.NewGuid() + ".jpg";
+            string added = Guid.NewGuid() + ".jpg", removed = Guid.NewGuid() + ".jpg", overwritten = Guid.NewGuid() + ".jpg";
             var committedPath = await cache.AddAsync(removed, new byte[] { 1 });
+            await cache.AddAsync(overwritten, new byte[] { 4 });
 
             var pendingPath = await cache.AddAsync(added, new byte[] { 2, 3 }, transactional: true);
             await cache.RemoveAsync(removed, transactional: true);
+            // A committed key overwritten and then removed in the transaction is gone after the commit.
+            await cache.AddAsync(overwritten, new byte[] { 5 }, transactional: true);
+            await cache.RemoveAsync(overwritten, transactional: true);
             Assert.Contains(".commit", pendingPath);
             Assert.True(await cache.ExistsAsync(added));
             Assert.False(await cache.ExistsAsync(removed));
@@ -58,6 +62,7 @@ namespace Caltavia.Tests
             Assert.Equal(Path.GetDirectoryName(committedPath), Path.GetDirectoryName(path));
             Assert.Equal(new byte[] { 2, 3 }, File.ReadAllBytes(path));
             Assert.False(await cache.ExistsAsync(removed));
+            Assert.False(await cache.ExistsAsync(overwritten));
         }
 
         [Fact]
