@@ -390,6 +390,26 @@ namespace Caltavia.Tests
             Assert.Null(client.AppReleaseDetails);
         }
 
+        // With the feed out of reach (nothing listens on its port) the check ends as with no release.
+        [Fact]
+        public async Task CheckThatCannotReachTheFeedEndsWithNoUpdate()
+        {
+            var home = Home();
+            var backend = System.Environment.GetEnvironmentVariable("BACKEND_BASE_URL");
+            System.Environment.SetEnvironmentVariable("BACKEND_BASE_URL", "http://127.0.0.1:1/");
+            try
+            {
+                AppUpdate.InitializeClient(new AppCenterSDKClient("android-secret-17", null, "testers", null));
+                AppUpdate.CheckForUpdate(true);
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("BACKEND_BASE_URL", backend);
+            }
+
+            Assert.Equal(MCOEStringResources.AppUpdateUnavailable, (await AuthorityTests.DialogShown(home)).Title);
+        }
+
         [Fact]
         public async Task NewerReleaseIsFoundOnTheFeedAndDownloaded()
         {
