@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RennoLix.Alerts;
 using RennoLix.Assignments;
@@ -133,6 +135,20 @@ namespace Caltavia.Tests
             release.SetResult(true);
             await Until(() => !RENRITIXSyncController.Instance.IsTaskInQueue<StepTask>(checkBackgroundFlow: true));
             Assert.Equal(new[] { "events", "locations" }, done);
+
+            // A run that breaks off still ends, so the next one runs.
+            Assert.True(await RENRITIXSyncController.Instance.StartAsync(SyncMode.Silent, new FailingTask(done)));
+            await Until(() => !RENRITIXSyncController.Instance.IsTaskInQueue<FailingTask>(checkBackgroundFlow: true));
+            Assert.True(await RENRITIXSyncController.Instance.StartAsync(SyncMode.Silent, new StepTask(done, "photos")));
+            await Until(() => done.Contains("photos"));
+        }
+
+        // A task whose handling of its own failure fails as well.
+        class FailingTask : StepTask
+        {
+            public FailingTask(List<string> done) : base(done, "broken", () => throw new InvalidOperationException("no file")) { }
+
+            public override void OnTaskFailed(Exception e) => throw new IOException("no folder");
         }
 
         [Fact]
@@ -255,6 +271,32 @@ namespace Caltavia.Tests
             Assert.Equal((int)ActivityStatus.Working, AuditManager.GetAudits().Single().ActivityStatus);
         }
 
+        // A team member's merge task that finds nothing to merge.
+        class NothingToMerge : BaseMergeSecondarySyncTask
+        {
+            public NothingToMerge() : base("second", MergeType.Partial, "Team Store") { }
+
+            protected override Task<Dictionary<string, string>> GetEntriesToMergeInfo() => Task.FromResult(new Dictionary<string, string>());
+
+            protected override Task<AuditMergeInfoWithDetails> MergeAudits(Action<string> updateProgress, CancellationToken cancellationToken) =>
+                Task.FromResult<AuditMergeInfoWithDetails>(null);
+        }
+
+        [Fact]
+        public async Task SecondaryMergeWithNothingToMergeEndsSuccessfully()
+        {
+            var page = new ContentPage();
+            Application.Current = new Application { MainPage = page };
+            var running = RENRITIXSyncController.Instance.StartAsync(SyncMode.Merge, new NothingToMerge());
+
+            await Until(() => Buttons(page).Any(button => button.Text == MCOEStringResources.Confirm));
+            Tap(page, MCOEStringResources.Confirm);
+            await Until(() => Buttons(page).Any(button => button.Text == MCOEStringResources.OK));
+            Tap(page, MCOEStringResources.OK);
+            Assert.True(await running);
+            Assert.Equal(SyncFinalState.Successful, RENRITIXSyncController.Instance.LastResult);
+        }
+
         [Fact]
         public async Task ToDoListShowsTheStoredAuditsAsCardsAndSyncsThroughTheObserver()
         {
@@ -330,6 +372,37 @@ namespace Caltavia.Tests
             view.OnSortValuedUpdatedCommand.Execute(MCOEStringResources.Status);
             Assert.Equal(new[] { "Alpha", "Delta", "Beta", "Epsilon" }, view.Audits.Select(card => card.StoreName));
             view.OnSortValuedUpdatedCommand.Execute(view.SortItems.First().Title);
+        }
+
+        [Fact]
+        public async Task ADateFilterSavedUnderAnotherCultureStillFiltersAndReopens()
+        {
+            AuditManager.SetAssignments("a-5", new List<AuditInfo> { Assignment(1101, "Dock Store") });
+            var saved = new DateTime(2026, 12, 20).ToString(new CultureInfo("en-US"));
+            var filter = new List<FilterField>
+            {
+                new FilterField { Name = FilterNameEnum.DateType, Value = DateTypeEnum.ExactDate.ToString() },
+                new FilterField { Name = FilterNameEnum.StartDate, Value = saved },
+                new FilterField { Name = FilterNameEnum.EndDate, Value = saved },
+            };
+            RENRITIXPreferences.Set(FilterPage.FilterKey, JsonConvert.SerializeObject(filter, FilterPage.JsonSettings));
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-GB");
+            try
+            {
+                var view = new ToDoListView();
+                AuditManager.InitToDoList("a-5", view, new SyncObserver());
+                await Until(() => view.StartSyncCommand != null);
+                Assert.Equal(new[] { 1101 }, view.Audits.Select(card => card.AuditId));
+
+                var page = new FilterPage(new FilterPageFields.FilterPageFieldsBuilder().ShowDueDate(DateTypeEnum.ExactDate).Build());
+                Assert.Equal(new DateTime(2026, 12, 20), page.FindByName<DatePicker>("exactDate").Date);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+                RENRITIXPreferences.Remove(FilterPage.FilterKey);
+            }
         }
 
         [Fact]
