@@ -1,6 +1,6 @@
 using System;
 using Android.Runtime;
-using TagInfo_1 = Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo;
+using TagInfo = Org.Apache.Sanselan.Formats.Tiff.Constants.TagInfo;
 
 namespace Org.Apache.Sanselan.Formats.Tiff
 {
@@ -14,7 +14,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
             /// renaming the C# property is fine, changing this string is not.
             /// </summary>
             [Register("EXIF_TAG_COMPRESSION")]
-            public static TagInfo_1 ExifTagCompression
+            public static TagInfo ExifTagCompression
             {
                 // Each read goes to the Java side again for the current field value; only the
                 // field ID is cached, never the returned object, so callers that read in a loop
@@ -36,7 +36,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     // to the wrapper, which becomes responsible for releasing it; passing
                     // DoNotTransfer here would leave one local reference behind per read, and
                     // local reference tables are limited in size.
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_COMPRESSION_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_COMPRESSION_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -45,7 +45,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
             /// equal; they are two copies of the same Java identifier.
             /// </summary>
             [Register("EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES")]
-            public static TagInfo_1 ExifTagConsecutiveBadFaxLines
+            public static TagInfo ExifTagConsecutiveBadFaxLines
             {
                 get
                 {
@@ -57,7 +57,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     }
                     // Same ownership rule as every getter here: the local reference is transferred
                     // to the returned wrapper, so no explicit release follows this call.
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CONSECUTIVE_BAD_FAX_LINES_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -66,7 +66,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
             /// one ending in 2.
             /// </summary>
             [Register("EXIF_TAG_CONTRAST_1")]
-            public static TagInfo_1 ExifTagContrast1
+            public static TagInfo ExifTagContrast1
             {
                 get
                 {
@@ -76,7 +76,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     {
                         EXIF_TAG_CONTRAST_1_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_CONTRAST_1", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CONTRAST_1_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CONTRAST_1_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -85,7 +85,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
             /// only in the final digit, so copy-paste edits must update both places.
             /// </summary>
             [Register("EXIF_TAG_CONTRAST_2")]
-            public static TagInfo_1 ExifTagContrast2
+            public static TagInfo ExifTagContrast2
             {
                 get
                 {
@@ -95,12 +95,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // error on the first read of this property, not when the class loads.
                         EXIF_TAG_CONTRAST_2_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_CONTRAST_2", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CONTRAST_2_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CONTRAST_2_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_CONVERTER")]
-            public static TagInfo_1 ExifTagConverter
+            public static TagInfo ExifTagConverter
             {
                 get
                 {
@@ -108,14 +108,14 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     {
                         EXIF_TAG_CONVERTER_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_CONVERTER", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    // The returned object is typed as TagInfo_1, the alias for the constants
+                    // The returned object is typed as TagInfo, the alias for the constants
                     // TagInfo class, which matches the type named in the JNI signature above.
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CONVERTER_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CONVERTER_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_COPYRIGHT")]
-            public static TagInfo_1 ExifTagCopyright
+            public static TagInfo ExifTagCopyright
             {
                 get
                 {
@@ -126,12 +126,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     // Reading this property twice can return two wrapper instances for the same
                     // Java object, so compare tags by their contents or by Java equality rather
                     // than by C# reference.
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_COPYRIGHT_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_COPYRIGHT_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_CREATE_DATE")]
-            public static TagInfo_1 ExifTagCreateDate
+            public static TagInfo ExifTagCreateDate
             {
                 get
                 {
@@ -141,12 +141,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // makes caching it in a static slot valid.
                         EXIF_TAG_CREATE_DATE_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_CREATE_DATE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CREATE_DATE_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CREATE_DATE_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_CURRENT_ICCPROFILE")]
-            public static TagInfo_1 ExifTagCurrentIccprofile
+            public static TagInfo ExifTagCurrentIccprofile
             {
                 get
                 {
@@ -157,12 +157,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // match Java.
                         EXIF_TAG_CURRENT_ICCPROFILE_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_CURRENT_ICCPROFILE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CURRENT_ICCPROFILE_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CURRENT_ICCPROFILE_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX")]
-            public static TagInfo_1 ExifTagCurrentPreProfileMatrix
+            public static TagInfo ExifTagCurrentPreProfileMatrix
             {
                 get
                 {
@@ -172,12 +172,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // descriptor.
                         EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CURRENT_PRE_PROFILE_MATRIX_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_CUSTOM_RENDERED")]
-            public static TagInfo_1 ExifTagCustomRendered
+            public static TagInfo ExifTagCustomRendered
             {
                 get
                 {
@@ -185,12 +185,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     {
                         EXIF_TAG_CUSTOM_RENDERED_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_CUSTOM_RENDERED", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CUSTOM_RENDERED_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_CUSTOM_RENDERED_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DATA_TYPE")]
-            public static TagInfo_1 ExifTagDataType
+            public static TagInfo ExifTagDataType
             {
                 get
                 {
@@ -198,12 +198,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     {
                         EXIF_TAG_DATA_TYPE_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DATA_TYPE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DATA_TYPE_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DATA_TYPE_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DATE_TIME_ORIGINAL")]
-            public static TagInfo_1 ExifTagDateTimeOriginal
+            public static TagInfo ExifTagDateTimeOriginal
             {
                 get
                 {
@@ -213,12 +213,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // identifier passed here keeps them as they are.
                         EXIF_TAG_DATE_TIME_ORIGINAL_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DATE_TIME_ORIGINAL", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DATE_TIME_ORIGINAL_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DATE_TIME_ORIGINAL_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DECODE")]
-            public static TagInfo_1 ExifTagDecode
+            public static TagInfo ExifTagDecode
             {
                 get
                 {
@@ -226,12 +226,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     {
                         EXIF_TAG_DECODE_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DECODE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DECODE_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DECODE_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DEFAULT_CROP_ORIGIN")]
-            public static TagInfo_1 ExifTagDefaultCropOrigin
+            public static TagInfo ExifTagDefaultCropOrigin
             {
                 get
                 {
@@ -241,12 +241,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // each has its own cached ID.
                         EXIF_TAG_DEFAULT_CROP_ORIGIN_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DEFAULT_CROP_ORIGIN", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DEFAULT_CROP_ORIGIN_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DEFAULT_CROP_ORIGIN_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DEFAULT_CROP_SIZE")]
-            public static TagInfo_1 ExifTagDefaultCropSize
+            public static TagInfo ExifTagDefaultCropSize
             {
                 get
                 {
@@ -254,12 +254,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     {
                         EXIF_TAG_DEFAULT_CROP_SIZE_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DEFAULT_CROP_SIZE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DEFAULT_CROP_SIZE_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DEFAULT_CROP_SIZE_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DEFAULT_IMAGE_COLOR")]
-            public static TagInfo_1 ExifTagDefaultImageColor
+            public static TagInfo ExifTagDefaultImageColor
             {
                 get
                 {
@@ -267,12 +267,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     {
                         EXIF_TAG_DEFAULT_IMAGE_COLOR_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DEFAULT_IMAGE_COLOR", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DEFAULT_IMAGE_COLOR_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DEFAULT_IMAGE_COLOR_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DEFAULT_SCALE")]
-            public static TagInfo_1 ExifTagDefaultScale
+            public static TagInfo ExifTagDefaultScale
             {
                 get
                 {
@@ -283,12 +283,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // zero and the next read tries again.
                         EXIF_TAG_DEFAULT_SCALE_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DEFAULT_SCALE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DEFAULT_SCALE_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DEFAULT_SCALE_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DEVICE_SETTING_DESCRIPTION")]
-            public static TagInfo_1 ExifTagDeviceSettingDescription
+            public static TagInfo ExifTagDeviceSettingDescription
             {
                 get
                 {
@@ -296,12 +296,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     {
                         EXIF_TAG_DEVICE_SETTING_DESCRIPTION_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DEVICE_SETTING_DESCRIPTION", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DEVICE_SETTING_DESCRIPTION_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DEVICE_SETTING_DESCRIPTION_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DIGITAL_ZOOM_RATIO")]
-            public static TagInfo_1 ExifTagDigitalZoomRatio
+            public static TagInfo ExifTagDigitalZoomRatio
             {
                 get
                 {
@@ -311,12 +311,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // branch is skipped.
                         EXIF_TAG_DIGITAL_ZOOM_RATIO_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DIGITAL_ZOOM_RATIO", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DIGITAL_ZOOM_RATIO_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DIGITAL_ZOOM_RATIO_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DNG_ADOBE_DATA")]
-            public static TagInfo_1 ExifTagDngAdobeData
+            public static TagInfo ExifTagDngAdobeData
             {
                 get
                 {
@@ -326,12 +326,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // touch raw-camera tags never pay for these lookups.
                         EXIF_TAG_DNG_ADOBE_DATA_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DNG_ADOBE_DATA", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DNG_ADOBE_DATA_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DNG_ADOBE_DATA_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DNG_BACKWARD_VERSION")]
-            public static TagInfo_1 ExifTagDngBackwardVersion
+            public static TagInfo ExifTagDngBackwardVersion
             {
                 get
                 {
@@ -339,12 +339,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     {
                         EXIF_TAG_DNG_BACKWARD_VERSION_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DNG_BACKWARD_VERSION", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DNG_BACKWARD_VERSION_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DNG_BACKWARD_VERSION_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DNG_LENS_INFO")]
-            public static TagInfo_1 ExifTagDngLensInfo
+            public static TagInfo ExifTagDngLensInfo
             {
                 get
                 {
@@ -352,12 +352,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     {
                         EXIF_TAG_DNG_LENS_INFO_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DNG_LENS_INFO", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DNG_LENS_INFO_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DNG_LENS_INFO_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DNG_PENTAX_DATA")]
-            public static TagInfo_1 ExifTagDngPentaxData
+            public static TagInfo ExifTagDngPentaxData
             {
                 get
                 {
@@ -367,12 +367,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // the lookup.
                         EXIF_TAG_DNG_PENTAX_DATA_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DNG_PENTAX_DATA", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DNG_PENTAX_DATA_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DNG_PENTAX_DATA_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DNG_PRIVATE_DATA")]
-            public static TagInfo_1 ExifTagDngPrivateData
+            public static TagInfo ExifTagDngPrivateData
             {
                 get
                 {
@@ -380,12 +380,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     {
                         EXIF_TAG_DNG_PRIVATE_DATA_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DNG_PRIVATE_DATA", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DNG_PRIVATE_DATA_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DNG_PRIVATE_DATA_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DNG_VERSION")]
-            public static TagInfo_1 ExifTagDngVersion
+            public static TagInfo ExifTagDngVersion
             {
                 get
                 {
@@ -395,12 +395,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // separate cached IDs.
                         EXIF_TAG_DNG_VERSION_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DNG_VERSION", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DNG_VERSION_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DNG_VERSION_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DOCUMENT_NAME")]
-            public static TagInfo_1 ExifTagDocumentName
+            public static TagInfo ExifTagDocumentName
             {
                 get
                 {
@@ -408,12 +408,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     {
                         EXIF_TAG_DOCUMENT_NAME_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DOCUMENT_NAME", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DOCUMENT_NAME_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DOCUMENT_NAME_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_DOT_RANGE")]
-            public static TagInfo_1 ExifTagDotRange
+            public static TagInfo ExifTagDotRange
             {
                 get
                 {
@@ -421,12 +421,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                     {
                         EXIF_TAG_DOT_RANGE_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_DOT_RANGE", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DOT_RANGE_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_DOT_RANGE_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_EXIF_IMAGE_LENGTH")]
-            public static TagInfo_1 ExifTagExifImageLength
+            public static TagInfo ExifTagExifImageLength
             {
                 get
                 {
@@ -437,12 +437,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // this getter.
                         EXIF_TAG_EXIF_IMAGE_LENGTH_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_EXIF_IMAGE_LENGTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_EXIF_IMAGE_LENGTH_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_EXIF_IMAGE_LENGTH_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_EXIF_IMAGE_WIDTH")]
-            public static TagInfo_1 ExifTagExifImageWidth
+            public static TagInfo ExifTagExifImageWidth
             {
                 get
                 {
@@ -451,12 +451,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // Width and length are looked up as two separate fields.
                         EXIF_TAG_EXIF_IMAGE_WIDTH_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_EXIF_IMAGE_WIDTH", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_EXIF_IMAGE_WIDTH_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_EXIF_IMAGE_WIDTH_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_EXIF_OFFSET")]
-            public static TagInfo_1 ExifTagExifOffset
+            public static TagInfo ExifTagExifOffset
             {
                 get
                 {
@@ -466,12 +466,12 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // Java field, not any offset value read from an image.
                         EXIF_TAG_EXIF_OFFSET_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_EXIF_OFFSET", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_EXIF_OFFSET_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_EXIF_OFFSET_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
 
             [Register("EXIF_TAG_EXIF_VERSION")]
-            public static TagInfo_1 ExifTagExifVersion
+            public static TagInfo ExifTagExifVersion
             {
                 get
                 {
@@ -482,7 +482,7 @@ namespace Org.Apache.Sanselan.Formats.Tiff
                         // descriptor.
                         EXIF_TAG_EXIF_VERSION_jfieldId = JNIEnv.GetStaticFieldID(TiffImageParser.class_ref, "EXIF_TAG_EXIF_VERSION", "Lorg/apache/sanselan/formats/tiff/constants/TagInfo;");
                     }
-                    return Java.Lang.Object.GetObject<TagInfo_1>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_EXIF_VERSION_jfieldId), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<TagInfo>(JNIEnv.GetStaticObjectField(TiffImageParser.class_ref, EXIF_TAG_EXIF_VERSION_jfieldId), JniHandleOwnership.TransferLocalRef);
                 }
             }
         }
