@@ -130,7 +130,7 @@ namespace Org.Apache.Sanselan.Formats.Jpeg
             static IntPtr TIFF_TAG_YRESOLUTION_jfieldId;
             static IntPtr icc_profile_label_jfieldId;
 
-            // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.jpeg']/class[@name='JpegImageParser']/field[@name='ICC_PROFILE_LABEL']"
+            // Metadata.xml XPath field reference: path="/api/package[@name='org.apache.sanselan.formats.jpeg']/class[@name='JpegImageParser']/field[@name='icc_profile_label']"
             [Register ("icc_profile_label")]
             public static IList<byte> IccProfileLabel {
                 // Each read crosses JNI and fetches the static field again. Nothing is cached on
