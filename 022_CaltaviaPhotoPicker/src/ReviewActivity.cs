@@ -170,11 +170,11 @@ namespace Caltavia.PhotoPicker
                 {
                     persistentSettings = new PersistentSettings(this);
                 }
-                string @string = persistentSettings.GetString("com.caltavia.photopicker.SavePhotoHelper.EXTRA_SOURCE_IMAGE_PARENT");
+                string sourceImageParent = persistentSettings.GetString("com.caltavia.photopicker.SavePhotoHelper.EXTRA_SOURCE_IMAGE_PARENT");
                 // The source image counts only if its file exists and the persisted parent name
                 // matches the current image's file name. A leftover source file from another image
                 // is ignored.
-                return File.Exists(sourceImageFilePath) && string.Equals(CurrentImageInfo.FileName, @string);
+                return File.Exists(sourceImageFilePath) && string.Equals(CurrentImageInfo.FileName, sourceImageParent);
             }
         }
 
