@@ -707,13 +707,13 @@ namespace Caltavia.PhotoPicker
                     }
 
                     List<GroupInfo> newGroups = Utilities.GetNewGroups(images);
-                    GroupInfo lastNewGroup = addedImagePosition == PositionInList.Last ? newGroups.First() : newGroups.Last();
+                    GroupInfo adjacentNewGroup = addedImagePosition == PositionInList.Last ? newGroups.First() : newGroups.Last();
                     GroupInfo adjacentGroup = addedImagePosition == PositionInList.Last ? ImageGroups.LastOrDefault() : ImageGroups.FirstOrDefault();
 
-                    if (string.Equals(lastNewGroup.GroupId, adjacentGroup?.GroupId))
+                    if (string.Equals(adjacentNewGroup.GroupId, adjacentGroup?.GroupId))
                     {
-                        adjacentGroup.GroupItems.InsertRange(addedImagePosition == PositionInList.Last ? adjacentGroup.GroupItems.Count : 0, lastNewGroup.GroupItems);
-                        newGroups.Remove(lastNewGroup);
+                        adjacentGroup.GroupItems.InsertRange(addedImagePosition == PositionInList.Last ? adjacentGroup.GroupItems.Count : 0, adjacentNewGroup.GroupItems);
+                        newGroups.Remove(adjacentNewGroup);
                     }
 
                     if (addedImagePosition == PositionInList.Last)
