@@ -66,9 +66,9 @@ namespace Caltavia.PhotoPicker
         Pitch = 0f;
         Roll = 0f;
         // Radians to degrees: 57.29578 ≈ 180/π, so 0.5 rad becomes about 28.6°.
-        azimuthingAngle = mAccMagOrientation[0] * 57.29578f;
-        tiltY = mAccMagOrientation[1] * 57.29578f;
-        tiltX = -mAccMagOrientation[2] * 57.29578f;
+        azimuthingAngle = mAccMagOrientation[0] * Constants.OneEightyOverPi;
+        tiltY = mAccMagOrientation[1] * Constants.OneEightyOverPi;
+        tiltX = -mAccMagOrientation[2] * Constants.OneEightyOverPi;
       }
 
       var isUpdated = controlPanel.UpdateAccelerometerData(tiltX, tiltY, azimuthingAngle, cameraRotation);
@@ -144,9 +144,9 @@ namespace Caltavia.PhotoPicker
 
         SensorManager.GetOrientation(outR, values);
 
-        Yaw = values[0] * 57.29578f;
-        Pitch = values[1] * 57.29578f;
-        Roll = values[2] * 57.29578f;
+        Yaw = values[0] * Constants.OneEightyOverPi;
+        Pitch = values[1] * Constants.OneEightyOverPi;
+        Roll = values[2] * Constants.OneEightyOverPi;
 
         int rotation = GetRotation(null);
         // Near vertical pitch the roll angle becomes unstable, so the tilt is taken from the raw
