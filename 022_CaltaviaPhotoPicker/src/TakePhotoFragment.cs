@@ -848,7 +848,7 @@ namespace Caltavia.PhotoPicker
         private void SetThumbnail(string filename)
         {
             var path = PhotoPickerService.DiskCache.GetFilePathAsync(filename).Result;
-            MemoryCacheManager.PutThumbnail(viewFinder.Thumbnail, path, 150, 150, false);
+            MemoryCacheManager.PutThumbnail(viewFinder.Thumbnail, path, Constants.ThumbnailSize, Constants.ThumbnailSize, false);
         }
 
         private void RestartImageTakingProcess()
@@ -860,7 +860,7 @@ namespace Caltavia.PhotoPicker
             new Handler().PostDelayed(() =>
             {
                 Process = PhotoProcess.StartTakingPhoto;
-            }, 500);
+            }, AutoFocusDelay);
         }
 
         private bool IsShakeDetectionCountExceeded()
@@ -1271,7 +1271,7 @@ namespace Caltavia.PhotoPicker
 
                     // A preview size counts as matching the picture ratio within 0.1. Example: 4:3
                     // is 1.333 and 16:9 is 1.778, so they do not match.
-                    if (Math.Abs(availableSizeRatio - targetRatio) <= 0.1f)
+                    if (Math.Abs(availableSizeRatio - targetRatio) <= Constants.RatioDiff)
                     {
                         availableSizesWithCurrentRatio.Add(availableSize);
                     }
@@ -1611,7 +1611,7 @@ namespace Caltavia.PhotoPicker
             }
 
             LockNavigationDrawer?.Invoke(true);
-            Utilities.Vibrate(activity, (long)70);
+            Utilities.Vibrate(activity, Constants.ShortVibrationDuration);
             PhotoButtonWasPressed = false;
 
             Process = PhotoProcess.SaveCurrentPhoto;
