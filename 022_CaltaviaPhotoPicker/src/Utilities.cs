@@ -55,7 +55,7 @@ namespace Caltavia.PhotoPicker
         /// </summary>
         /// <param name="context"></param>
         /// <param name="vibrationTime"></param>
-        public static void Vibrate(Context context, long vibrationTime = 70)
+        public static void Vibrate(Context context, long vibrationTime = Constants.ShortVibrationDuration)
         {
             // Vibration is skipped when the system haptic feedback setting is off; the setting
             // must exist or GetInt throws.
@@ -73,10 +73,10 @@ namespace Caltavia.PhotoPicker
         /// <param name="context"></param>
         public static void VibrateWithSoundEffect(Context context)
         {
-            Vibrate(context, vibrationTime: 15);
+            Vibrate(context, vibrationTime: Constants.DefaultVibrationDuration);
 
             Android.Media.AudioManager audioManager = Android.Media.AudioManager.FromContext(context);
-            audioManager.PlaySoundEffect(Android.Media.SoundEffect.Click, 0.5f);
+            audioManager.PlaySoundEffect(Android.Media.SoundEffect.Click, Constants.DefaultVolume);
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace Caltavia.PhotoPicker
                 {
                     // Retries every 100 ms with no limit until ShowSoftInput succeeds or the field
                     // loses focus.
-                    new Handler().PostDelayed(() => OpenKeyboard(context, editTextView), 100);
+                    new Handler().PostDelayed(() => OpenKeyboard(context, editTextView), Constants.OpenKeyboardDelay);
                 }
             }
         }
