@@ -293,7 +293,7 @@ namespace Caltavia.PhotoPicker
 			updateProcessData?.Invoke();
 			TimeManager.StartOperation(TimeManager.OperationType.Stitch);
 			// A single frame is not stitched; that frame itself becomes the result below.
-			await Task.Run(() => { stitchedImage = takenFramesFileInfo.Count == 1 ? null : model.Stitch(1.024F); });
+			await Task.Run(() => { stitchedImage = takenFramesFileInfo.Count == 1 ? null : model.Stitch(Constants.StitchingTargetResolution); });
 			TimeManager.FinishOperation(TimeManager.OperationType.Stitch);
 
 			// If the screen closed during stitching, frame files are removed and nothing is
