@@ -23,7 +23,7 @@ namespace Caltavia.PhotoPicker
 
         private static string destinationFolder = "Images";
 
-        private static int reservedInternalStorage = 104857600;
+        private static int reservedInternalStorage = Constants.DefaultReservedInternalStorage;
 
         private static ImageStorages imageStorage = ImageStorages.SDCARDSecondary;
 
@@ -78,7 +78,7 @@ namespace Caltavia.PhotoPicker
             {
                 // The value is limited to the range 0 to 524288000 bytes (500 MiB). The default of
                 // 104857600 is 100 MiB.
-                reservedInternalStorage = CoreUtilities.CheckIsAllowedValue(value, 0, 524288000).Value;
+                reservedInternalStorage = CoreUtilities.CheckIsAllowedValue(value, Constants.MinReservedInternalStorage, Constants.MaxReservedInternalStorage).Value;
 
                 discCacheInitialized = false;
             }
