@@ -455,7 +455,7 @@ namespace Caltavia.PhotoPicker
                 ExifInterface exif = new ExifInterface(imageFilePath);
                 // The exif orientation value 8 is written to the file before its bytes are read,
                 // so ProcessImage rotates the pixels according to that value.
-                exif.SetAttribute(ExifInterface.TagOrientation, "8");
+                exif.SetAttribute(ExifInterface.TagOrientation, RotationDirection270);
                 exif.SaveAttributes();
                 imageByteArray = File.ReadAllBytes(imageFilePath);
                 imageByteArray = ImageHelper.ProcessImage(imageByteArray, PhotoQuality);
