@@ -314,7 +314,7 @@ namespace Caltavia.PhotoPicker
             {
                 FactId = fact.Id,
                 PaintColor = fillcolor,
-                Id = (int)identifier + 1,
+                Id = identifier + 1,
                 NewArea = true,
                 CanAdd = fact.CanAdd,
                 EditMode = fact.EditMode,
@@ -352,7 +352,7 @@ namespace Caltavia.PhotoPicker
             if (AddImageAreaAvailable(rectangleArea))
             {
                 var identifier = cabinetView.ImageView.ImageAreas.Any(ia => ia is ImageAreaRectangle) ? cabinetView.ImageView.ImageAreas.Where(ia => ia is ImageAreaRectangle).Max(area => area.Id) : 0;
-                rectangleArea.Id = (int)identifier + 1;
+                rectangleArea.Id = identifier + 1;
 
                 collectedPoints.TryGetValue(fact.Id, out int pointsCount);
                 collectedPoints[fact.Id] = pointsCount + 1;
@@ -392,7 +392,7 @@ namespace Caltavia.PhotoPicker
             if (quadrangleArea.HasEnoughSpace())
             {
                 var identifier = cabinetView.ImageView.ImageAreas.Any(ia => ia is ImageAreaQuadrangle) ? cabinetView.ImageView.ImageAreas.Where(ia => ia is ImageAreaQuadrangle).Max(area => area.Id) : 0;
-                quadrangleArea.Id = (int)identifier + 1;
+                quadrangleArea.Id = identifier + 1;
                 collectedPoints.TryGetValue(fact.Id, out int pointsCount);
                 collectedPoints[fact.Id] = pointsCount + 1;
 
