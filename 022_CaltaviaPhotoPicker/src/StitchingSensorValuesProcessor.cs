@@ -117,7 +117,7 @@ namespace Caltavia.PhotoPicker
                 switch (deviceOrientation)
                 {
                     case SurfaceOrientation.Rotation0:
-                        orientationVals[2] = (float)(-(float)Math.Atan2(fGravity[1], -fGravity[0]));
+                        orientationVals[2] = -(float)Math.Atan2(fGravity[1], -fGravity[0]);
                         break;
                     case SurfaceOrientation.Rotation90:
                         orientationVals[2] = (float)(System.Math.PI / 2 - (float)Math.Atan2(fGravity[1], -fGravity[0]));
