@@ -304,8 +304,8 @@ namespace Caltavia.PhotoPicker
 		{
 			var cabinetPoint = new PointF
 			{
-				X = (float)(int)Math.Round(point.X * imageView.MinScale),
-				Y = (float)(int)Math.Round(point.Y * imageView.MinScale)
+				X = (int)Math.Round(point.X * imageView.MinScale),
+				Y = (int)Math.Round(point.Y * imageView.MinScale)
 			};
 
 			return cabinetPoint;
