@@ -207,7 +207,7 @@ namespace Caltavia.PhotoPicker
             // hidden inside it.
             if(hasStart)
             {
-                ((View)this.landscapeView.FindViewById(Resource.Id.start_button_layout)).Visibility = ViewStates.Visible;
+                this.landscapeView.FindViewById(Resource.Id.start_button_layout).Visibility = ViewStates.Visible;
                 startButton.Visibility = ViewStates.Visible;
                 landscapeStartButton.Visibility = ViewStates.Visible;
             }
