@@ -51,7 +51,7 @@ namespace Caltavia.PhotoPicker
 				selectionChangedAction?.Invoke(null);
 			}
 
-			((BaseAdapter)SortableAdapter).NotifyDataSetChanged();
+			SortableAdapter.NotifyDataSetChanged();
 		}
 
 		/// <summary>
