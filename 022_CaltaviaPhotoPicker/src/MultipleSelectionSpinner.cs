@@ -209,7 +209,7 @@ namespace Caltavia.PhotoPicker
 			{
 				ButtonView.Text = LocalizedStrings.pp_select_item;
 			}
-			else if (selectedItems.Any())
+			else
 			{
 				// Throws if the single selected id is not in Items.
 				ButtonView.Text = selectedItems.Count == 1 ? Items.First(i => i.Id == selectedItems.First().Id).Title
