@@ -657,17 +657,15 @@ namespace Caltavia.PhotoPicker
                             orientationPitchAngle = (float)Math.Round(zyAngle);
                         }
                     }
-                    {
-						// Divides by standard gravity to give values in g units. Only the ratios
-						// matter to the atan calls.
-						double az = accels[0] / 9.81f;
-						double elevation = accels[1] / 9.81f;
-						double roll = accels[2] / 9.81f;
+					// Divides by standard gravity to give values in g units. Only the ratios
+					// matter to the atan calls.
+					double az = accels[0] / 9.81f;
+					double elevation = accels[1] / 9.81f;
+					double roll = accels[2] / 9.81f;
 
-						mAccMagOrientation[1] = (float)-Math.Atan(elevation / Math.Sqrt(az * az + roll * roll));
-						mAccMagOrientation[2] = (float)-Math.Atan(az / Math.Sqrt(elevation * elevation + roll * roll));
-						mAccMagOrientation[0] = 0;
-                    }
+					mAccMagOrientation[1] = (float)-Math.Atan(elevation / Math.Sqrt(az * az + roll * roll));
+					mAccMagOrientation[2] = (float)-Math.Atan(az / Math.Sqrt(elevation * elevation + roll * roll));
+					mAccMagOrientation[0] = 0;
                     #endregion
 
                     #region smooth
