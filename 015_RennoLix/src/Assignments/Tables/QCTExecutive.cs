@@ -74,30 +74,30 @@ namespace RennoLix.Assignments.Tables
             get
             {
                 string GroupChatName = "Group Chat";
-                string user = string.Empty;
+                string initials = string.Empty;
                 // Group rows always use the fixed group label, so they all get the same initials
                 // whatever their Name holds.
-                string array1 = IsGroup ? GroupChatName : Name;
+                string displayName = IsGroup ? GroupChatName : Name;
                 // A null Name is treated as empty. Empty parts from leading or double spaces
                 // are dropped.
-                string[] nameSplit = (array1 ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                string[] nameSplit = (displayName ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 if (nameSplit.Length >= 2)
                 {
                     // Takes the first character of the first two parts: "Jane Doe" gives "JD".
                     string first = nameSplit[0][0].ToString();
                     string second = nameSplit[1][0].ToString();
-                    user = first + second;
+                    initials = first + second;
                 }
                 else if(nameSplit.Length == 1)
                 {
                     // A single word gives up to two characters: "Ann" gives "An"; an empty name
                     // gives "".
-                    user = nameSplit[0].Substring(0, Math.Min(2, nameSplit[0].Length));
+                    initials = nameSplit[0].Substring(0, Math.Min(2, nameSplit[0].Length));
                 }
                 // Colons are stripped after the initials are picked, so "A: B" yields "A" and not
                 // two letters.
-                user = user.Replace(":", string.Empty);
-                return user;
+                initials = initials.Replace(":", string.Empty);
+                return initials;
             }
         }
     }
