@@ -959,15 +959,15 @@ namespace Cashslips.Forms
             foreach (Tuple<string, IEnumerable<string>> header in headers)
             {
                 StringBuilder builder = new StringBuilder(header.Item1);
-                char ch = ':';
-                foreach (string str in header.Item2)
+                char separator = ':';
+                foreach (string headerValue in header.Item2)
                 {
                     // Multiple values for one header are joined with commas after "name:", leading
                     // whitespace and CRLFs are removed, and each header line ends in "\n". For
                     // example, "x-ms-version:2017-04-17\n".
-                    string str2 = str.TrimStart().Replace("\r\n", string.Empty);
-                    builder.Append(ch).Append(str2);
-                    ch = ',';
+                    string trimmedValue = headerValue.TrimStart().Replace("\r\n", string.Empty);
+                    builder.Append(separator).Append(trimmedValue);
+                    separator = ',';
                 }
 
                 headersBuilder.Append(builder.ToString()).Append("\n");
