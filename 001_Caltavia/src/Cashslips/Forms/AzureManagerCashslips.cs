@@ -42,7 +42,7 @@ namespace Cashslips.Forms
         // General values
         private const string AzureVersion = "2017-04-17";
         private const string BlobType = "BlockBlob";
-        private const string BoomEncoding = "ï»¿";
+        private const string Utf8ByteOrderMark = "ï»¿";
         private const string MaxDataServiceVersion = "3.0;NetFx";
         private const string DataServiceVersion = "3.0;NetFx";
         private const string SigString = "sig=";
@@ -408,9 +408,9 @@ namespace Cashslips.Forms
                     string fileListString = await httpResponseMessage.Content.ReadAsStringAsync();
                     // The body can begin with a UTF-8 byte-order mark decoded as text.
                     // XElement.Parse fails on it, so it is stripped before parsing.
-                    if (fileListString.StartsWith(BoomEncoding))
+                    if (fileListString.StartsWith(Utf8ByteOrderMark))
                     {
-                        fileListString = fileListString.Replace(BoomEncoding, "");
+                        fileListString = fileListString.Replace(Utf8ByteOrderMark, "");
                     }
                     XElement parseObject = XElement.Parse(fileListString);
 
@@ -892,9 +892,9 @@ namespace Cashslips.Forms
             Dictionary<string, object> value = new Dictionary<string, object>();
 
             string storageError = await httpResponseMessage.Content.ReadAsStringAsync();
-            if (storageError.StartsWith(BoomEncoding))
+            if (storageError.StartsWith(Utf8ByteOrderMark))
             {
-                storageError = storageError.Replace(BoomEncoding, "");
+                storageError = storageError.Replace(Utf8ByteOrderMark, "");
             }
             // A body that is not XML, such as an empty body or JSON, makes Parse throw, and that
             // exception reaches the caller.
