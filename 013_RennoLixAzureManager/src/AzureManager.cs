@@ -43,7 +43,7 @@ namespace RennoLix.AzureManager
 
         private const string AzureVersion = "2017-04-17";
         private const string BlobType = "BlockBlob";
-        private const string BoomEncoding = "ï»¿";
+        private const string Utf8ByteOrderMark = "ï»¿";
         private const string MaxDataServiceVersion = "3.0;NetFx";
         private const string DataServiceVersion = "3.0;NetFx";
 
@@ -492,9 +492,9 @@ namespace RennoLix.AzureManager
                     // The service response can start with a UTF-8 byte order mark that has been
                     // read as Latin-1 characters. XElement.Parse rejects that leading text, so it
                     // is removed first.
-                    if (xmlString.StartsWith(BoomEncoding))
+                    if (xmlString.StartsWith(Utf8ByteOrderMark))
                     {
-                        xmlString = xmlString.Replace(BoomEncoding, "");
+                        xmlString = xmlString.Replace(Utf8ByteOrderMark, "");
                     }
 
                     XElement document = XElement.Parse(xmlString);
@@ -571,9 +571,9 @@ namespace RennoLix.AzureManager
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
                     string xmlString = await response.Content.ReadAsStringAsync();
-                    if (xmlString.StartsWith(BoomEncoding))
+                    if (xmlString.StartsWith(Utf8ByteOrderMark))
                     {
-                        xmlString = xmlString.Replace(BoomEncoding, string.Empty);
+                        xmlString = xmlString.Replace(Utf8ByteOrderMark, string.Empty);
                     }
 
                     XElement document = XElement.Parse(xmlString);
@@ -1450,9 +1450,9 @@ namespace RennoLix.AzureManager
         {
             var resultResult = new Dictionary<string, dynamic>();
             string xmlString = await httpResponseMessage.Content.ReadAsStringAsync();
-            if (xmlString.StartsWith(BoomEncoding))
+            if (xmlString.StartsWith(Utf8ByteOrderMark))
             {
-                xmlString = xmlString.Replace(BoomEncoding, "");
+                xmlString = xmlString.Replace(Utf8ByteOrderMark, "");
             }
 
             using (var stringReader = new StringReader(xmlString))
