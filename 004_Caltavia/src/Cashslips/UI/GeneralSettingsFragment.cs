@@ -197,9 +197,9 @@ namespace Caltavia.Cashslips.UI
             // string resources need an attached fragment.
             if (IsAdded)
             {
-                var val = (Preference)FindPreference(GetString(Resource.String.generalsettings_shownetworkstatus_prefkey));
-                val.Summary = Caltavia.Util.Utils.IsNetworkAvailable(Application.Context) ? "Online" : "Offline";
-                LoggerHandler.InsertLog(LoggerHandler.INFORMAL_LOG, "[CSSIapp][GeneralSettingsFragment][UpdateNetworkStatus]: Network status changed to " + val.Summary);
+                var networkStatusPreference = (Preference)FindPreference(GetString(Resource.String.generalsettings_shownetworkstatus_prefkey));
+                networkStatusPreference.Summary = Caltavia.Util.Utils.IsNetworkAvailable(Application.Context) ? "Online" : "Offline";
+                LoggerHandler.InsertLog(LoggerHandler.INFORMAL_LOG, "[CSSIapp][GeneralSettingsFragment][UpdateNetworkStatus]: Network status changed to " + networkStatusPreference.Summary);
             }
         }
     }
