@@ -71,7 +71,7 @@ namespace Caltavia.Cashslips.UI
             SupportActionBar.SetDisplayShowCustomEnabled(true);
             SupportActionBar.SetHomeAsUpIndicator(Resource.Drawable.back_arrow);
 
-            TextView toolbarTitle = (TextView)(SupportActionBar?.CustomView?.FindViewById<TextView>(Resource.Id.toolbarTitle));
+            TextView toolbarTitle = SupportActionBar?.CustomView?.FindViewById<TextView>(Resource.Id.toolbarTitle);
 
             if (toolbarTitle != null)
             {

@@ -33,7 +33,7 @@ namespace Caltavia.Cashslips.UI
 
             AddPreferencesFromResource(Resource.Xml.GeneralSettingsPreferences);
 
-            var version = (Preference)FindPreference(GetString(Resource.String.generalsettings_version_prefkey));
+            var version = FindPreference(GetString(Resource.String.generalsettings_version_prefkey));
             version.Summary = ("ver. #" + Caltavia.Util.Utils.GetVersionName(Application.Context));
 
             // Registers this fragment with the connectivity receiver, which holds a static
@@ -197,7 +197,7 @@ namespace Caltavia.Cashslips.UI
             // string resources need an attached fragment.
             if (IsAdded)
             {
-                var networkStatusPreference = (Preference)FindPreference(GetString(Resource.String.generalsettings_shownetworkstatus_prefkey));
+                var networkStatusPreference = FindPreference(GetString(Resource.String.generalsettings_shownetworkstatus_prefkey));
                 networkStatusPreference.Summary = Caltavia.Util.Utils.IsNetworkAvailable(Application.Context) ? "Online" : "Offline";
                 LoggerHandler.InsertLog(LoggerHandler.INFORMAL_LOG, "[CSSIapp][GeneralSettingsFragment][UpdateNetworkStatus]: Network status changed to " + networkStatusPreference.Summary);
             }
