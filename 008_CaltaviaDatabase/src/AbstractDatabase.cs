@@ -700,7 +700,7 @@ namespace Caltavia.Database
                         // ReSharper disable once ConvertIfStatementToNullCoalescingExpression
                         if (DatabaseCorrupted != null)
                         {
-                            DatabaseCorrupted(new DatabaseException(e.Message, e) as Exception);
+                            DatabaseCorrupted(new DatabaseException(e.Message, e));
                         }
                         else
                         {
