@@ -76,7 +76,7 @@ namespace Cashslips.Core
                     result = null;
                 }
             });
-            return result as List<ReceiptInfo>;
+            return result;
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace Cashslips.Forms
         /// </summary>
         public static AzureStorageConfiguration GetCloudDetais()
         {
-            AuthParameters authParameters = AuthorityController.AuthParameters as AuthParameters;
+            AuthParameters authParameters = AuthorityController.AuthParameters;
             // DEV uses country id 99, every other environment an empty string (the environments have
             // no PROV2); the shared AuthParameters object is changed in place.
             authParameters.CountryId = AuthDataProvider.Environment == RennoLix.Utilities.Environment.DEV ? "99" : "";
