@@ -128,7 +128,7 @@ namespace RennoLix.Authority
                 {
                     AuditorEmail = request.UserEmail,
                     ExistsNewAppVersion = "false",
-                    SecurityQuestions = GetSecurityQuestions(((List<object>)azureResponse.result).OfType<DynamicTableEntity>().ToList()),
+                    SecurityQuestions = GetSecurityQuestions(azureResponse.result.OfType<DynamicTableEntity>().ToList()),
                     StatusCode = (int)StatusCode.Success,
                 };
 
@@ -404,10 +404,10 @@ namespace RennoLix.Authority
             string escapedId = auditorId?.Replace("'", "''");
             AzureResponse azureResponse = await this.azureManager.ExecuteQuery<DynamicTableEntity>(propId + " eq '" + escapedId + "'");
             DynamicTableEntity dynamicTableEntity = null;
-            if (((List<Object>)azureResponse.result).Any())
+            if (azureResponse.result.Any())
             {
                 dynamicTableEntity =
-                    ((List<Object>)azureResponse.result).FirstOrDefault() as DynamicTableEntity;
+                    azureResponse.result.FirstOrDefault() as DynamicTableEntity;
             }
 
             return dynamicTableEntity;
