@@ -167,7 +167,7 @@ namespace RennoLix.Authority
                 AuthorityController.UpdateUserID(loginResponse.AuditorEmail);
                 AuthorityController.CountryId = loginResponse.CountryID;                
                 AuthorityController.Token = loginResponse.Token;
-                AuthorityController.ResourceType = ((String)loginResponse.UserType).Parse().Value;
+                AuthorityController.ResourceType = loginResponse.UserType.Parse().Value;
                 // The user type key is written twice; the later write from
                 // AuthorityController.ResourceType is the value that stays.
                 Preferences.RENRITIXPreferences.Set("com.rennolix.authority.EnvironmentKey", AuthDataProvider.Environment.ToString());

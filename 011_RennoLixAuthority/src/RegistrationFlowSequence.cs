@@ -182,7 +182,7 @@ namespace RennoLix.Authority
                 AuthDataProvider.Environments = new List<Utilities.Environment> { AuthDataProvider.Environment };
                 AuthorityController.UserName = registerAuditorResponse.AuditorName;
                 AuthorityController.UserId = registerAuditorResponse.AuditorId;
-                AuthorityController.ResourceType = ((String)registerAuditorResponse.UserType).Parse().Value;
+                AuthorityController.ResourceType = registerAuditorResponse.UserType.Parse().Value;
                 Preferences.RENRITIXPreferences.Set("com.rennolix.authority.UserNameKey", registerAuditorResponse.AuditorName); 
                 Preferences.RENRITIXPreferences.Set("com.rennolix.authority.UserEmailKey", registerAuditorResponse.AuditorEmail);
                 Preferences.RENRITIXPreferences.Set("com.rennolix.authority.UserIdKey", registerAuditorResponse.AuditorId);
@@ -197,7 +197,7 @@ namespace RennoLix.Authority
                 AuthorityController.UpdateUserEmail(loginResponse.AuditorEmail);
                 AuthorityController.CountryId = loginResponse.CountryID;
                 AuthorityController.Token = loginResponse.Token;
-                AuthorityController.ResourceType = ((String)loginResponse.UserType).Parse().Value;
+                AuthorityController.ResourceType = loginResponse.UserType.Parse().Value;
                 Preferences.RENRITIXPreferences.Set("com.rennolix.authority.CountryIdKey", AuthorityController.CountryId);
                 // The token goes to a separate storage area from the other preferences.
                 Preferences.RENRITIXPreferences.Set("com.rennolix.authority.TokenKey", AuthorityController.Token, Preferences.PreferencesStorage.Secure);
