@@ -106,13 +106,12 @@ namespace RennoLix.PSROSyncTasks.Clients
                 throw new RennoLix.Utilities.ServerFailureException();
 
             var resultList = new List<AuditInfo>();
-            // The result is cast to List<object>, so any other result type throws here, outside
-            // the try block.
-            if (response != null && ((List<object>)response.result).Any())
+            // A null result throws here, outside the try block.
+            if (response != null && response.result.Any())
             {
                 try
                 {
-                    var entities = ((List<object>)response.result).OfType<ToDoListTableEntity>().ToList();
+                    var entities = response.result.OfType<ToDoListTableEntity>().ToList();
 
                     var serializerSettings = new JsonSerializerSettings { MissingMemberHandling = MissingMemberHandling.Ignore };
                     var currentDate = DateTime.UtcNow;
@@ -315,7 +314,7 @@ namespace RennoLix.PSROSyncTasks.Clients
             var query = $@"PartitionKey eq '{EscapeFilterValue(auditorId)}' {auditsForUpdateRowKeysCondition} and
                 (PlanStatus eq '{(int)PlanStatus.Open}' or PlanStatus eq '{(int)PlanStatus.Working}' or PlanStatus eq '{(int)PlanStatus.FailedResolved}') and CountryID eq '{EscapeFilterValue(countryId)}'";
             var response = await azureManager.ExecuteQuery<ToDoListTableEntity>(query);
-            return response == null ? null : ((List<object>)response.result).OfType<ToDoListTableEntity>().ToList();
+            return response == null ? null : response.result.OfType<ToDoListTableEntity>().ToList();
         }
 
         /// <summary>
