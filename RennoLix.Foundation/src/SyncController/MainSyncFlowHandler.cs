@@ -88,31 +88,37 @@ namespace RennoLix.SyncController
 
 			// The state is claimed before any other setup so that an overlapping call sees IsBusy.
 			State = SyncRunningState.InProgress;
-			AddTasks(tasks);
-            this.syncMode = syncMode;
-			transactionId = Guid.NewGuid().ToString();
-			exportTimestamp = DateTime.UtcNow.ToString("yyyy-MM-dd_HHmmss");
-            LogSyncEvent(SyncStep.Started, transactionId, syncMode, exportTimestamp, tasksList);
-			// Needs syncMode and transactionId, which are set above.
-			InitSyncClient();
-
-			bool startedAndCompleted = false;
-			if (Connectivity.NetworkAccess == NetworkAccess.Internet)
+			try
 			{
-				startedAndCompleted = await SyncClient.StartSync(tasksList);
-			}
-			else
-			{
-				// Offline at start means no task runs and false is returned. LastResult is reset
-				// to NotStarted.
-				CancelTasksByInternetConnection();
-			}
+				AddTasks(tasks);
+                this.syncMode = syncMode;
+				transactionId = Guid.NewGuid().ToString();
+				exportTimestamp = DateTime.UtcNow.ToString("yyyy-MM-dd_HHmmss");
+                LogSyncEvent(SyncStep.Started, transactionId, syncMode, exportTimestamp, tasksList);
+				// Needs syncMode and transactionId, which are set above.
+				InitSyncClient();
 
-			SyncClient.ClearSyncData();
-            LogSyncEvent(State == SyncRunningState.Cancelling ? SyncStep.Canceled : SyncStep.Finished, transactionId);
-            // Always resets to NotStarted, so the next StartAsync is accepted.
-            ClearSyncState();
-			return startedAndCompleted;
+				bool startedAndCompleted = false;
+				if (Connectivity.NetworkAccess == NetworkAccess.Internet)
+				{
+					startedAndCompleted = await SyncClient.StartSync(tasksList);
+				}
+				else
+				{
+					// Offline at start means no task runs and false is returned. LastResult is reset
+					// to NotStarted.
+					CancelTasksByInternetConnection();
+				}
+
+				SyncClient.ClearSyncData();
+                LogSyncEvent(State == SyncRunningState.Cancelling ? SyncStep.Canceled : SyncStep.Finished, transactionId);
+				return startedAndCompleted;
+			}
+			finally
+			{
+				// Always resets to NotStarted, so the next StartAsync is accepted, also after a throw.
+				ClearSyncState();
+			}
 		}
 
 		private void LogSyncEvent(SyncStep step, string transactionId, SyncMode? syncMode = null, string exportTimestamp = null, List<AbstractSyncTask> syncTasksList = null)
