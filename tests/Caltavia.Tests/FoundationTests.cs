@@ -121,6 +121,9 @@ namespace Caltavia.Tests
             Assert.True(await running);
             Assert.Equal(new[] { "slow" }, done);
             Assert.Equal(SyncFinalState.Successful, RENRITIXSyncController.Instance.LastResult);
+            // A run that throws still frees the controller for the next sync.
+            await Assert.ThrowsAsync<IOException>(() => RENRITIXSyncController.Instance.StartAsync(SyncMode.ExternalUI, new FailingTask(done)));
+            Assert.True(await RENRITIXSyncController.Instance.StartAsync(SyncMode.ExternalUI, new StepTask(done, "next")));
         }
 
         [Fact]
