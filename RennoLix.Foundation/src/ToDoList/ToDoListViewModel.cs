@@ -260,7 +260,8 @@ namespace RennoLix.ToDoList
             // An unknown or unparsable DateType value adds no date entries.
             if (dateType != null && Enum.TryParse(dateType.Value, out DateTypeEnum type))
             {
-                var weekDay = (int)DateTime.Now.DayOfWeek;
+                // Sunday counts as 7, so each week runs from Monday to Sunday.
+                var weekDay = DateTime.Now.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)DateTime.Now.DayOfWeek;
 
                 switch (type)
                 {
@@ -270,9 +271,9 @@ namespace RennoLix.ToDoList
                         dateFilter.AddFilter(FilterNameEnum.EndDate, DateTime.Now.Date.ToString());
                         break;
                     case DateTypeEnum.ThisWeek:
-                        // Sunday counts as 0, so the start is the Monday of the week. On a
-                        // Wednesday (3) the start is two days back and the end is the following
-                        // Sunday. On a Sunday (0) the start is the next day.
+                        // The start is the Monday of the week. On a Wednesday (3) the start is
+                        // two days back and the end is the following Sunday. On a Sunday (7) the
+                        // start is six days back.
                         var startDay = DateTime.Now.Date.AddDays((-weekDay + 1));
                         var endDay = startDay.AddDays(6);
                         dateFilter.AddFilter(FilterNameEnum.StartDate, startDay.ToString());
