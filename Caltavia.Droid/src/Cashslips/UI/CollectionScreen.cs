@@ -296,13 +296,14 @@ namespace Caltavia.Cashslips.UI
                 attachmentFiles.Clear();
 
                 // Runtime permissions exist only from API 23 (M). Older versions grant them at
-                // install, so the picker opens directly.
+                // install, so the storage directory is set up and the picker opens directly.
                 if(Build.VERSION.SdkInt >= BuildVersionCodes.M && CheckPermissionsAreNeeded())
                 {
                     RequestRequiredPermissions();
                 }
                 else
                 {
+                    InitializeCurrentDirectory();
                     TakePicture();
                 }
             };
