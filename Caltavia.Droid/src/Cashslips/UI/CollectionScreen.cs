@@ -652,7 +652,8 @@ namespace Caltavia.Cashslips.UI
 
         /// <summary>
         /// Runs off the UI thread and handles only the newest image in the list. The disk cache
-        /// resolves the image's name to a path before SaveAttachment reads its size.
+        /// resolves the image's name to a path before SaveAttachment reads its size; the save runs
+        /// on the UI thread, where the page counter and attachment list are read.
         /// </summary>
         public async void OnImageCreated(IList<ImageInfo> imagesList, CollectedFacts collected, IList<double> captureShakeValues)
         {
@@ -668,7 +669,7 @@ namespace Caltavia.Cashslips.UI
 
                         var path = await PhotoPickerService.DiskCache.GetFilePathAsync(resultData.FileName);
 
-                        SaveAttachment(path);
+                        RunOnUiThread(() => SaveAttachment(path));
                     }
                     catch (Exception exception)
                     {
