@@ -222,10 +222,9 @@ namespace Caltavia.PhotoPicker
 
                         PhotoPicker.Instance.NotifyAboutUiEventChanged(
                             FlowKey, UIEvent.ReviewScreenClosed, CurrentImageInfo, null);
+                        base.OnBackPressed();
                     }));
             }
-
-            base.OnBackPressed();
         }
 
         private void OnSaveButtonClicked(object sender, EventArgs args)
