@@ -16,6 +16,7 @@ namespace Caltavia.Tests
         {
             public readonly List<IList<ImageInfo>> Created = new List<IList<ImageInfo>>();
             public readonly List<UIEvent> Events = new List<UIEvent>();
+            public readonly List<GenericAction> Actions = new List<GenericAction>();
             public void OnImageCreated(IList<ImageInfo> imagesList, CollectedFacts collected, IList<double> captureShakeValues) => Created.Add(imagesList);
             public void OnImageRetaken(IList<ImageInfo> imagesList, CollectedFacts collected, ImageInfo sourceImage, IList<double> captureShakeValues) { }
             public void OnImageDataUpdated(ImageInfo imageInfo, CollectedFacts facts) { }
@@ -25,7 +26,7 @@ namespace Caltavia.Tests
             public bool OnRequestImage(ImageInfo imageInfo, IBaseSessionObserver.UpdateProgressDelegate updateProgress) => false;
             public void OnImageDownloadCancel() { }
             public IReadOnlyList<FactAction> OnRequestFactActions(IReadOnlyList<CollectedFact> collectedData) => new List<FactAction>();
-            public IReadOnlyList<GenericAction> OnRequestGenericAction(IReadOnlyList<CollectedFact> collectedData) => new List<GenericAction>();
+            public IReadOnlyList<GenericAction> OnRequestGenericAction(IReadOnlyList<CollectedFact> collectedData) => Actions;
             public void OnShortcutStarted() { }
             public void OnUIChanged(UIEvent uiEvent, ImageInfo imageInfo, CollectedFacts collectedFacts) => Events.Add(uiEvent);
             public void OnImageAutoCorrected(ImageInfo imageInfo) { }
@@ -102,7 +103,7 @@ namespace Caltavia.Tests
             Application.Context.StartActivity(new Android.Content.Intent(Application.Context, typeof(Activity)));
             var host = Xamarin.Essentials.Platform.CurrentActivity;
             var observer = new Observer();
-            var settings = new SessionSettings { NavigationMode = NavigationModes.SingleImage, ShakeIdleTime = 0, ContinuousFocus = false };
+            var settings = new SessionSettings { NavigationMode = NavigationModes.MultipleImages, ShakeIdleTime = 0, ContinuousFocus = false };
             var error = PhotoPickerService.StartPhotoPickerScreen(ScreenType.Photo, host, settings, observer, null);
             Assert.Equal(ErrorCodes.NoErrors, error);
             var screen = Assert.IsType<TakePhotoActivity>(Xamarin.Essentials.Platform.CurrentActivity);
@@ -121,6 +122,12 @@ namespace Caltavia.Tests
             Assert.Equal(new byte[] { 0xFF, 0xD8 }, bytes.Take(2));
             // The screen shows the new photo's thumbnail; closing the picker brings the host back.
             Assert.True(System.Threading.SpinWait.SpinUntil(() => viewFinder.Thumbnail.ImageBitmap != null, 10000));
+            // Its review's next part button closes it only once the host's validation lets it move ahead.
+            observer.Actions.Add(new GenericAction(GenericValidationAction.NotAllowMovingAhead, 0, "Not yet"));
+            viewFinder.Thumbnail.PerformClick();
+            var review = Assert.IsType<ReviewActivity>(Xamarin.Essentials.Platform.CurrentActivity);
+            review.FindViewById(Caltavia.PhotoPicker.Resource.Id.image_next_part_button).PerformClick();
+            Assert.False(review.IsFinishing);
             PhotoPickerService.ClosePhotoPicker(host);
             Assert.True(screen.IsFinishing);
             Assert.Same(host, Xamarin.Essentials.Platform.CurrentActivity);
