@@ -254,10 +254,9 @@ namespace Caltavia.PhotoPicker
                         PhotoPicker.Instance.OnMultipartImageRestarted(FlowKey);
                         PhotoPicker.Instance.NotifyAboutUiEventChanged(
                             FlowKey, UIEvent.ReviewScreenClosed, CurrentImageInfo, null);
+                        base.OnBackPressed();
                     }));
             }
-
-            base.OnBackPressed();
         }
 
         private void OnProcessButtonClicked(object sender, EventArgs args)
