@@ -122,11 +122,14 @@ namespace Caltavia.Tests
             Assert.Equal(new byte[] { 0xFF, 0xD8 }, bytes.Take(2));
             // The screen shows the new photo's thumbnail; closing the picker brings the host back.
             Assert.True(System.Threading.SpinWait.SpinUntil(() => viewFinder.Thumbnail.ImageBitmap != null, 10000));
-            // Its review's next part button closes it only once the host's validation lets it move ahead.
+            // Its review's next part and save buttons close it only once the host's validation lets it move ahead.
             observer.Actions.Add(new GenericAction(GenericValidationAction.NotAllowMovingAhead, 0, "Not yet"));
             viewFinder.Thumbnail.PerformClick();
             var review = Assert.IsType<ReviewActivity>(Xamarin.Essentials.Platform.CurrentActivity);
             review.FindViewById(Caltavia.PhotoPicker.Resource.Id.image_next_part_button).PerformClick();
+            Assert.False(review.IsFinishing);
+            System.Threading.Thread.Sleep(600);
+            review.FindViewById(Caltavia.PhotoPicker.Resource.Id.save_bottom_bar_button).PerformClick();
             Assert.False(review.IsFinishing);
             PhotoPickerService.ClosePhotoPicker(host);
             Assert.True(screen.IsFinishing);
