@@ -89,13 +89,12 @@ namespace Caltavia.PhotoPicker
             catch (FileNotFoundException)
             {
                 Console.WriteLine("Can not move file from " + sourceFilePath + ", file not found");
-                // A missing source is rethrown, while other failures are only logged and the path
-                // is still returned.
                 throw;
             }
             catch (Exception e)
             {
                 Console.WriteLine($"An error occured while writing to disk cache for {key}", e);
+                throw;
             }
             finally
             {
