@@ -64,6 +64,11 @@ namespace Caltavia.Tests
             Assert.Equal(new byte[] { 2, 3 }, File.ReadAllBytes(path));
             Assert.False(await cache.ExistsAsync(removed));
             Assert.False(await cache.ExistsAsync(overwritten));
+
+            // A move the cache cannot make (a folder holds the key's name) fails instead of returning the path.
+            var blocked = Guid.NewGuid() + ".jpg";
+            Directory.CreateDirectory(Path.Combine(Path.GetDirectoryName(path), blocked));
+            await Assert.ThrowsAnyAsync<IOException>(() => cache.MoveAsync(blocked, Path.GetTempFileName()));
         }
 
         [Fact]
