@@ -1500,10 +1500,10 @@ namespace Caltavia.PhotoPicker
             if (camera != null)
             {
                 var parameters = camera.GetParameters();
-                if (parameters != null)
+                // Modes missing from flashModeMapping, such as UnSupported or Default, leave the
+                // camera's flash as it is.
+                if (parameters != null && flashModeMapping.ContainsKey(mode))
                 {
-                    // Throws KeyNotFound for modes missing from flashModeMapping, such as
-                    // UnSupported or Default, whenever a camera is open.
                     parameters.FlashMode = flashModeMapping[mode];
                     camera.SetParameters(parameters);
                 }
