@@ -108,7 +108,8 @@ namespace Caltavia.Tests
             Application.Context.StartActivity(new Android.Content.Intent(Application.Context, typeof(Activity)));
             var host = Xamarin.Essentials.Platform.CurrentActivity;
             var observer = new Observer();
-            var settings = new SessionSettings { NavigationMode = NavigationModes.MultipleImages, ShakeIdleTime = 0, ContinuousFocus = false };
+            // The session's flash is disabled, so the opened camera's flash is left as it is.
+            var settings = new SessionSettings { NavigationMode = NavigationModes.MultipleImages, ShakeIdleTime = 0, ContinuousFocus = false, FlashMode = FlashModes.Disabled };
             var error = PhotoPickerService.StartPhotoPickerScreen(ScreenType.Photo, host, settings, observer, null);
             Assert.Equal(ErrorCodes.NoErrors, error);
             var screen = Assert.IsType<TakePhotoActivity>(Xamarin.Essentials.Platform.CurrentActivity);
@@ -117,6 +118,7 @@ namespace Caltavia.Tests
             // The camera opens in the background (the screen then shows the gallery thumbnail); a tap on the view
             // finder takes the photo.
             Assert.True(System.Threading.SpinWait.SpinUntil(() => viewFinder.Thumbnail.Drawable != null, 10000));
+            Assert.Equal(FlashModes.UnSupported, viewFinder.CameraFlashMode);
             viewFinder.PerformClick();
             System.Threading.SpinWait.SpinUntil(() => observer.Created.Count > 0, 20000);
 
