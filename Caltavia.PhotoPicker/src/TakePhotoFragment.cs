@@ -1881,6 +1881,11 @@ namespace Caltavia.PhotoPicker
                     .Show();
                 }
             }
+            else
+            {
+                // Without a valid surface the camera is released; the next resume opens it again.
+                camera?.Release();
+            }
             // Cleared in every branch so StartCamera can run again, including when the surface was
             // not yet valid.
             startCameraTask = null;
