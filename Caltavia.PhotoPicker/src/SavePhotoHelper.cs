@@ -75,8 +75,8 @@ namespace Caltavia.PhotoPicker
 
     private async Task CalculateImageDimensions()
     {
-      // The size is read before rotation processing, so the recorded width and height are those of
-      // the raw capture.
+      // The size is read before rotation processing; ReadImageParameters swaps width and height for
+      // a 90 or 270 degree orientation, so they are those of the rotated image.
       Utilities.ReadImageParameters(imageData, out width, out height);
       model.SetImageSize(width, height);
 
