@@ -233,11 +233,10 @@ namespace RennoLix.AzureManager
 
                 if (authType == AuthType.AccountKeyAuth)
                 {
-                    // The content length in the signature must equal the Content-Length that is
-                    // sent, which is why content.Length is used in both places. The content type here
-                    // is empty even when a mapped Content-Type was set, so the signed and sent
-                    // values differ for mapped extensions.
-                    string message = GetBlobSignature("PUT", content.Length.ToString(), "", GetCanonicalizedHeaders(httpRequestMessage), GetCanonicalizedResource(httpRequestMessage.RequestUri, true));
+                    // The content length and type in the signature must equal the Content-Length
+                    // and Content-Type that are sent, which is why content.Length is used in both
+                    // places and the type is read back from the content (empty when none was mapped).
+                    string message = GetBlobSignature("PUT", content.Length.ToString(), httpRequestMessage.Content.Headers.ContentType?.ToString() ?? "", GetCanonicalizedHeaders(httpRequestMessage), GetCanonicalizedResource(httpRequestMessage.RequestUri, true));
                     SetAuthorizationHeader(httpRequestMessage, message);
                 }
                 var response = await caltaviaHTTPClient.SendAsync(httpRequestMessage);

@@ -201,9 +201,9 @@ namespace Cashslips.Forms
 
                 if (authType == AuthType.AccountKeyAuth)
                 {
-                    // The content length passed in must equal the Content-Length header that is
-                    // actually sent, or the signature will not match.
-                    string messageSignature = GetBlobSignature(httpMethod, sourceFileInfo.Length.ToString(), "", GetCanonicalizedHeaders(httpRequestMessage), GetCanonicalizedResource(httpRequestMessage.RequestUri, true));
+                    // The content length and type passed in must equal the Content-Length and
+                    // Content-Type headers that are actually sent, or the signature will not match.
+                    string messageSignature = GetBlobSignature(httpMethod, sourceFileInfo.Length.ToString(), httpRequestMessage.Content.Headers.ContentType.ToString(), GetCanonicalizedHeaders(httpRequestMessage), GetCanonicalizedResource(httpRequestMessage.RequestUri, true));
                     SetAuthorizationHeader(httpRequestMessage, messageSignature);
                 }
 
