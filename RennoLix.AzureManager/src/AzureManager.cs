@@ -1261,8 +1261,6 @@ namespace RennoLix.AzureManager
                                     // on both the success and the exception paths.
                                     SetClientRangeHeader(fs.Length);
                                 }
-                                // GetAzureStream sends no date, version or authorization header,
-                                // so this fetch relies only on the SAS token in the query string.
                                 using (var streamToRead = await GetAzureStream(sourcePath))
                                 {
                                     // The progress instance receives byte positions counted from
@@ -1372,7 +1370,17 @@ namespace RennoLix.AzureManager
                 uriRequest = uriRequest + "?" + encodedSasToken;
             }
 
-            return await caltaviaHTTPClient.GetStreamAsync(new System.Uri(uriRequest));
+            var httpRequestMessage = new HttpRequestMessage(HttpMethod.Get, uriRequest);
+            SetDateHeader(httpRequestMessage);
+            SetVersionHeader(httpRequestMessage);
+            if (authType == AuthType.AccountKeyAuth)
+            {
+                string message = GetBlobSignature("GET", "", "", GetCanonicalizedHeaders(httpRequestMessage), GetCanonicalizedResource(httpRequestMessage.RequestUri, true));
+                SetAuthorizationHeader(httpRequestMessage, message);
+            }
+
+            var response = await caltaviaHTTPClient.SendAsync(httpRequestMessage, HttpCompletionOption.ResponseHeadersRead);
+            return await response.EnsureSuccessStatusCode().Content.ReadAsStreamAsync();
         }
 
         /// <summary>
