@@ -1200,7 +1200,7 @@ namespace RennoLix.AzureManager
         }
 
         /// <summary>
-        /// Downloads large file in blocks using tricky client range header
+        /// Downloads large file in blocks using a range header
         /// </summary>
         /// <param name="sourcePath">full path for the file</param>        
         /// <param name="destinationDir">destination directory</param>
@@ -1254,14 +1254,10 @@ namespace RennoLix.AzureManager
                                 {
                                     fs.Position = fs.Length;
                                     progress?.Report(fs.Length);
-                                    // The range is set on the shared client's default headers, not
-                                    // on this request. It therefore also applies to any other
-                                    // request sent through the same client until
-                                    // ClearClientRequestHeaders runs, which is why it is cleared
-                                    // on both the success and the exception paths.
-                                    SetClientRangeHeader(fs.Length);
                                 }
-                                using (var streamToRead = await GetAzureStream(sourcePath))
+                                // The range is set on this download's own request, so other
+                                // requests sent through the shared client never carry it.
+                                using (var streamToRead = await GetAzureStream(sourcePath, fs.Length))
                                 {
                                     // The progress instance receives byte positions counted from
                                     // the start of the file. This matches the earlier
@@ -1285,15 +1281,8 @@ namespace RennoLix.AzureManager
             }
             catch (Exception e)
             {
-                // The range header must be removed before rethrowing. Otherwise the next download
-                // would inherit a stale start offset.
-                ClearClientRequestHeaders();
                 throw e;
             }
-
-            // This runs on every non-throwing path, including the auth error path where no header
-            // was ever added. The removal is guarded by Contains.
-            ClearClientRequestHeaders();
 
             return azureManagerResponse;
         }
@@ -1361,7 +1350,8 @@ namespace RennoLix.AzureManager
         /// Gets file content stream from the azure blob storage
         /// </summary>
         /// <param name="sourcePath">path to the file</param>
-        private async Task<Stream> GetAzureStream(string sourcePath)
+        /// <param name="startByte">first byte to fetch, 0 for the whole file</param>
+        private async Task<Stream> GetAzureStream(string sourcePath, long startByte)
         {
             string uriRequest = GetUriString(BlobServiceName, accountName) + sourcePath;
 
@@ -1371,10 +1361,16 @@ namespace RennoLix.AzureManager
             }
 
             var httpRequestMessage = new HttpRequestMessage(HttpMethod.Get, uriRequest);
-            SetDateHeader(httpRequestMessage);
-            SetVersionHeader(httpRequestMessage);
+            if (startByte > 0)
+            {
+                SetRangeHeader(httpRequestMessage, startByte);
+            }
+            // Only the shared key needs the date and version headers. A SAS fetch goes without
+            // them, so the client still throws its own exceptions for a refused or failed reply.
             if (authType == AuthType.AccountKeyAuth)
             {
+                SetDateHeader(httpRequestMessage);
+                SetVersionHeader(httpRequestMessage);
                 string message = GetBlobSignature("GET", "", "", GetCanonicalizedHeaders(httpRequestMessage), GetCanonicalizedResource(httpRequestMessage.RequestUri, true));
                 SetAuthorizationHeader(httpRequestMessage, message);
             }
@@ -1699,17 +1695,9 @@ namespace RennoLix.AzureManager
             httpRequestMessage.Headers.Add("x-ms-requires-sync", true.ToString());
         }
 
-        private void SetClientRangeHeader(long startByte, long? endByte = null)
+        private void SetRangeHeader(HttpRequestMessage httpRequestMessage, long startByte, long? endByte = null)
         {
-            caltaviaHTTPClient.DefaultRequestHeaders.Add(RangeHeaderName, $"bytes={startByte}-{endByte}");
-        }
-
-        private void ClearClientRequestHeaders()
-        {
-            if (caltaviaHTTPClient.DefaultRequestHeaders.Contains(RangeHeaderName))
-            {
-                caltaviaHTTPClient.DefaultRequestHeaders.Remove(RangeHeaderName);
-            }
+            httpRequestMessage.Headers.Add(RangeHeaderName, $"bytes={startByte}-{endByte}");
         }
 
         /// <summary>
