@@ -497,7 +497,7 @@ namespace RennoLix.AzureManager
                     }
 
                     XElement document = XElement.Parse(xmlString);
-                    var list = document.Elements("Container");
+                    var list = document.Elements("Containers").Elements("Container");
                     foreach (var container in list)
                     {
                         var containerName = container.Element(NameElementKey)?.Value;

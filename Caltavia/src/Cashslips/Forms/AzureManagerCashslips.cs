@@ -414,9 +414,8 @@ namespace Cashslips.Forms
                     }
                     XElement parseObject = XElement.Parse(fileListString);
 
-                    // Elements("Container") only looks at direct children of the root. Any
-                    // containers nested deeper are not collected.
-                    IEnumerable<XElement> enumerations = parseObject.Elements("Container");
+                    // The Container elements sit in the Containers element under the root.
+                    IEnumerable<XElement> enumerations = parseObject.Elements("Containers").Elements("Container");
 
                     foreach (XElement enumeration in enumerations)
                     {
