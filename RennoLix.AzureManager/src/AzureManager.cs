@@ -542,9 +542,9 @@ namespace RennoLix.AzureManager
 
             if (authType != AuthType.NoInfo && !string.IsNullOrEmpty(containerDir))
             {
-                // Replace removes every occurrence of the container text, not only the leading
-                // one. A prefix that repeats the container name is altered too.
-                sourceDir = sourceDir.Replace(containerDir, string.Empty);
+                // Only the leading container part is cut off, so a prefix that repeats the
+                // container name is kept whole.
+                sourceDir = sourceDir.Substring(containerDir.Length);
                 var accountUri = GetUriString(BlobServiceName, accountName);
                 // Path.Combine is used to join a URL. This relies on '/' separators, since
                 // containerDir ends in '/' whenever a slash was present.
