@@ -8,6 +8,7 @@ using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using Cashslips.Forms;
 using Newtonsoft.Json.Linq;
 using RennoLix.AzureManager;
 using RennoLix.HTTP;
@@ -110,6 +111,18 @@ namespace Caltavia.Tests
             Assert.Equal(HttpStatusCode.Accepted, (await azure.DeleteFile("cashslips/s1/slip.txt")).statusCode);
             Assert.Empty((await azure.FileListAsync("cashslips/s1")).result);
             Assert.Equal("cash slip 17", (await azure.ReadTextBlob("cashslips/s2/moved.txt")).result.Single());
+        }
+
+        [Fact]
+        public async Task BlobIsUploadedWithTheSharedKey()
+        {
+            // Azurite's published development account and key.
+            var details = new AzureDetails { AccountName = "devstoreaccount1", AccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==" };
+            var file = Path.Combine(Directory.CreateTempSubdirectory().FullName, "key.txt");
+            File.WriteAllText(file, "cash slip 18");
+
+            Assert.Equal(HttpStatusCode.Created, (await new AzureManager(details).UploadFile(file, "cashslips/k1")).statusCode);
+            Assert.Equal(HttpStatusCode.Created, (await new AzureManagerCashslips(details).UploadFile(file, "cashslips/k2")).statusCode);
         }
 
         [Fact]
