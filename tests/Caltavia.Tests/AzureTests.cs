@@ -114,7 +114,7 @@ namespace Caltavia.Tests
         }
 
         [Fact]
-        public async Task BlobIsUploadedWithTheSharedKey()
+        public async Task BlobIsUploadedAndResumedWithTheSharedKey()
         {
             // Azurite's published development account and key.
             var details = new AzureDetails { AccountName = "devstoreaccount1", AccountKey = "Eby8vdM02xNOcqFlqUwJPLlmEtlCDXJ1OUzFT50uSRZ6IFsuFq2UVErCz4I6tq/K1SZFPTOtr/KBHBeksoGMGw==" };
@@ -123,6 +123,9 @@ namespace Caltavia.Tests
 
             Assert.Equal(HttpStatusCode.Created, (await new AzureManager(details).UploadFile(file, "cashslips/k1")).statusCode);
             Assert.Equal(HttpStatusCode.Created, (await new AzureManagerCashslips(details).UploadFile(file, "cashslips/k2")).statusCode);
+            File.WriteAllText(file, "cash ");
+            Assert.Equal(HttpStatusCode.OK, (await new AzureManager(details).DownloadFileStream("cashslips/k1/key.txt", Path.GetDirectoryName(file), null)).statusCode);
+            Assert.Equal("cash slip 18", File.ReadAllText(file));
         }
 
         [Fact]
