@@ -111,6 +111,19 @@ namespace Caltavia.Tests
             Assert.Equal(HttpStatusCode.Accepted, (await azure.DeleteFile("cashslips/s1/slip.txt")).statusCode);
             Assert.Empty((await azure.FileListAsync("cashslips/s1")).result);
             Assert.Equal("cash slip 17", (await azure.ReadTextBlob("cashslips/s2/moved.txt")).result.Single());
+
+            // A resumed download keeps its range from the requests sent meanwhile.
+            var bytes = Enumerable.Range(0, 8 << 20).Select(i => (byte)(i % 251)).ToArray();
+            var big = Path.Combine(Path.GetDirectoryName(file), "big.bin");
+            File.WriteAllBytes(big, bytes);
+            await azure.UploadFile(big, "cashslips/s3");
+            File.WriteAllBytes(big, bytes.Take(5).ToArray());
+            var download = azure.DownloadFileStream("cashslips/s3/big.bin", Path.GetDirectoryName(file), null);
+            var reads = new System.Collections.Generic.List<HttpStatusCode>();
+            while (!download.IsCompleted) reads.Add((await azure.ReadTextBlob("cashslips/s2/moved.txt")).statusCode);
+            Assert.Equal(HttpStatusCode.OK, (await download).statusCode);
+            Assert.Equal(bytes, File.ReadAllBytes(big));
+            Assert.All(reads, status => Assert.Equal(HttpStatusCode.OK, status));
         }
 
         [Fact]
