@@ -112,6 +112,8 @@ namespace Caltavia.Tests
             Assert.Empty((await azure.FileListAsync("cashslips/s1")).result);
             Assert.Equal("cash slip 17", (await azure.ReadTextBlob("cashslips/s2/moved.txt")).result.Single());
 
+            Assert.Contains("cashslips", (await azure.BlobListAsync()).result);
+            Assert.Contains("cashslips", (await new AzureManagerCashslips(new AzureDetails { AccountName = (string)details["accountName"], SasToken = (string)details["sasToken"] }).FileListAsync()).result);
             // A resumed download keeps its range from the requests sent meanwhile.
             var bytes = Enumerable.Range(0, 8 << 20).Select(i => (byte)(i % 251)).ToArray();
             var big = Path.Combine(Path.GetDirectoryName(file), "big.bin");
