@@ -114,6 +114,9 @@ namespace Caltavia.Tests
 
             Assert.Contains("cashslips", (await azure.BlobListAsync()).result);
             Assert.Contains("cashslips", (await new AzureManagerCashslips(new AzureDetails { AccountName = (string)details["accountName"], SasToken = (string)details["sasToken"] }).FileListAsync()).result);
+            // A folder whose path repeats the container name lists its own files only.
+            await azure.UploadFile(file, "cashslips/s2/cashslips");
+            Assert.Equal(new object[] { "cashslips/s2/cashslips/slip.txt" }, (await azure.FileListAsync("cashslips/s2/cashslips/")).result);
             // A resumed download keeps its range from the requests sent meanwhile.
             var bytes = Enumerable.Range(0, 8 << 20).Select(i => (byte)(i % 251)).ToArray();
             var big = Path.Combine(Path.GetDirectoryName(file), "big.bin");
