@@ -248,7 +248,7 @@ namespace Caltavia.Tests
             Assert.IsType<LoginPage>(await Run(navigation, "RegisterCommand"));
         }
 
-        // 40018 has no security questions yet: it picks and answers two and sets its password, then its PIN (a
+        // 40018 has no security questions yet: it picks and answers all three and sets its password, then its PIN (a
         // confirmation that differs is refused, and its message stays), then changes its password by its answers.
         [Fact]
         public async Task VendorAnswersItsSecurityQuestionsSetsAPinAndChangesItsPassword()
@@ -256,7 +256,7 @@ namespace Caltavia.Tests
             var navigation = Start(Flow.NoRegistration);
             var page = await Login(navigation, "40018", "Vendor-18");
             var questions = page.FindByName<StackLayout>("questionsLayout").Children;
-            await Until(() => questions.Count >= 2);
+            await Until(() => questions.Count == 3);
             foreach (RENRITIXDropdownAndTextView question in questions)
             {
                 question.Descendants().OfType<Picker>().Single().SelectedIndex = 0;
